@@ -10,7 +10,7 @@ namespace DevComponents.DotNetBar
         public SubItemsCollection Items { get; } = new SubItemsCollection();
         internal virtual IEnumerable<BaseItem> Shown { get { return Items; } }
         protected override void OnLayout(LayoutEventArgs e) { Sync(); base.OnLayout(e); }
-        void Sync()
+        internal void Sync()
         {
             var want = Shown.ToList();
             if (want.SequenceEqual(built)) return;
@@ -37,7 +37,7 @@ namespace DevComponents.DotNetBar
     // A header strip with one button per RibbonTabItem (then the other items and the quick toolbar) above the tabs' RibbonPanels.
     public class RibbonControl : Panel
     {
-        class Header : ItemStrip { internal RibbonControl R; internal override IEnumerable<BaseItem> Shown { get { return R.Items.Concat(R.QuickToolbarItems); } } }
+        class Header : ItemStrip { internal RibbonControl R; internal override IEnumerable<BaseItem> Shown { get { return R == null ? Items : R.Items.Concat(R.QuickToolbarItems); } } }
         readonly Header header;
         public RibbonControl()
         {
@@ -54,7 +54,7 @@ namespace DevComponents.DotNetBar
         {
             var tabs = Items.OfType<RibbonTabItem>().ToList();
             sel = sel ?? tabs.FirstOrDefault(t => t.Checked) ?? tabs.FirstOrDefault();
-            foreach (var t in tabs) t.Mark(t == sel);
+            foreach (var t in tabs) { t.Mark(t == sel); foreach (var b in t.Panel?.Controls.OfType<ItemStrip>() ?? Enumerable.Empty<ItemStrip>()) b.Sync(); }
         }
     }
     public class RibbonPanel : Panel

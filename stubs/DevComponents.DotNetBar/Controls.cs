@@ -6,7 +6,7 @@ namespace DevComponents.DotNetBar
     public class ButtonX : Button
     {
         public eButtonColor ColorTable { get; set; } public eDotNetBarStyle Style { get; set; } public ShortcutsCollection Shortcuts { get; } = new ShortcutsCollection();
-        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (Shortcuts.Count > 0 && !registered) { registered = true; Accel.Add(this, Shortcuts, PerformClick); } }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (Shortcuts.Count > 0 && !registered) { registered = true; Accel.Add(this, Shortcuts, () => { bool ok = Visible && Enabled; if (ok) PerformClick(); return ok; }); } }
         bool registered;
     }
     // Title strip on top; collapsing shrinks the panel to a 30 px strip on the side it collapses to.

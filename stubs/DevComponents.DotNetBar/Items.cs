@@ -77,7 +77,7 @@ namespace DevComponents.DotNetBar
         public ShortcutsCollection Shortcuts { get; } = new ShortcutsCollection(); public int SubItemsExpandWidth { get; set; }
         internal override Control CreateView()
         {
-            var b = new Button { FlatStyle = FlatStyle.Flat, Margin = new Padding(2), TabStop = false };
+            var b = new Button { FlatStyle = FlatStyle.Flat, Margin = new Padding(2), TabStop = false, BackColor = Color.Transparent };
             b.FlatAppearance.BorderSize = 0;
             b.Click += (s, e) =>
             {
@@ -86,7 +86,7 @@ namespace DevComponents.DotNetBar
                 foreach (var i in SubItems.Where(i => i.Visible)) m.Items.Add(i.Text, null, (o, a) => i.RaiseClick()).Enabled = i.Enabled;
                 m.Show(b, 0, b.Height);
             };
-            Accel.Add(b, Shortcuts, RaiseClick);
+            Accel.Add(b, Shortcuts, () => { bool ok = Visible && Enabled; if (ok) RaiseClick(); return ok; });
             return b;
         }
         internal override void UpdateView(Control v)
@@ -160,11 +160,11 @@ namespace DevComponents.DotNetBar
         public ElementStyle TitleStyle { get; } = new ElementStyle(); public string TitleText { get { return title; } set { title = value; Refresh(); } } string title;
     }
 
-    // Keyboard shortcuts of ButtonX/ButtonItem: a message filter that clicks the first matching, usable button of the focused window.
+    // Keyboard shortcuts of ButtonX/ButtonItem: a message filter that clicks the first matching visible, enabled button of the focused window.
     internal class Accel : IMessageFilter
     {
-        static readonly List<Tuple<Control, ShortcutsCollection, Action>> all = new List<Tuple<Control, ShortcutsCollection, Action>>();
-        internal static void Add(Control c, ShortcutsCollection s, Action a)
+        static readonly List<Tuple<Control, ShortcutsCollection, Func<bool>>> all = new List<Tuple<Control, ShortcutsCollection, Func<bool>>>();
+        internal static void Add(Control c, ShortcutsCollection s, Func<bool> a)
         {
             if (all.Count == 0) Application.AddMessageFilter(new Accel());
             all.Add(Tuple.Create(c, s, a));
@@ -179,10 +179,7 @@ namespace DevComponents.DotNetBar
         {
             if (m.Msg != 0x100 && m.Msg != 0x104) return false;
             Keys k = (Keys)(int)m.WParam | Control.ModifierKeys;
-            var hit = all.FirstOrDefault(t => t.Item2.Any(s => Map(s) == k) && t.Item1.Visible && t.Item1.Enabled && t.Item1.FindForm()?.ContainsFocus == true);
-            if (hit == null) return false;
-            hit.Item3();
-            return true;
+            return all.ToList().Any(t => t.Item2.Any(s => Map(s) == k) && t.Item1.FindForm()?.ContainsFocus == true && t.Item3());
         }
     }
 
