@@ -93,6 +93,7 @@ namespace DevComponents.DotNetBar
         protected override void RemoveItem(int i)
         {
             var p = this[i].AttachedControl;
+            if (C.SelectedTab == p && C.TabCount > 1) C.SelectedIndex = i > 0 ? i - 1 : 1;
             base.RemoveItem(i);
             C.TabPages.Remove(p);
             p.Dispose();

@@ -44,8 +44,9 @@ namespace DevComponents.DotNetBar
         {
             var r = title.ClientRectangle;
             using (var b = new SolidBrush(StyleManager.Accent)) e.Graphics.FillRectangle(b, r);
-            using (var f = new StringFormat { LineAlignment = StringAlignment.Center, Alignment = expanded ? StringAlignment.Near : StringAlignment.Center, FormatFlags = expanded ? 0 : StringFormatFlags.DirectionVertical })
-                e.Graphics.DrawString((expanded ? "▾ " : "") + titleText, Font, Brushes.White, new RectangleF(r.X + 4, r.Y, r.Width - 4, r.Height), f);
+            if (!expanded) { e.Graphics.TranslateTransform(r.Width, 0); e.Graphics.RotateTransform(90); r = new Rectangle(0, 0, r.Height, r.Width); }
+            using (var f = new StringFormat { LineAlignment = StringAlignment.Center })
+                e.Graphics.DrawString((expanded ? "▾ " : "▸ ") + titleText, Font, Brushes.White, new RectangleF(r.X + 4, r.Y, r.Width - 4, r.Height), f);
         }
     }
 }
