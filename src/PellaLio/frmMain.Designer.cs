@@ -70,9 +70,89 @@ namespace PellaLio
             this.notifyIcon_khachdaden = new System.Windows.Forms.NotifyIcon(this.components);
             this.buttonItem_gioihandatban = new DevComponents.DotNetBar.ButtonItem();
             this.buttonItem2 = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_home = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_mayin = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_capnhatphanmem = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_saoluu = new DevComponents.DotNetBar.ButtonItem();
+            this.btndanhmuccapbac = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_monan = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_loaimonan = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_loainuocuong = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_nuocuong = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_donvitinh = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_loairuou = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_loaichi = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_themngoaite = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_danhsachban = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_sodoban = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_datban = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_xemdatban = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_chitietbooking = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_khoadatban = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_bansaithoigian = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_capnhatphut = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_baocaobooking = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_khachhang_the = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_thevip = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_masovoucher = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_truno = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_lichsu_kh_no = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_khachtra = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_khachquaylai = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_khquaylai = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_inkhachhang = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_quatang = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_tangqua = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_khuvuc = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_quan = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_baocao = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_lichsuhd = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_lichsu_hoadon = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_hoadontam = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_thuchi = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_chi = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_inlichsu = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_baocaodoanhthu_nv = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_baocaokymoi = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_baocaohanghoa = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_gioihankyno = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_gioihankymoi = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_gioihangiamgia = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_gioihanvoucher = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_gioihantiepkhach = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_gioihanhuybill = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_gioihaninhd = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_gioihanchi = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_thietlap = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_vantay = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_xemvantay = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_upload = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_taikhoan = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_ngatketnoi = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem_deletedb = new DevComponents.DotNetBar.ButtonItem();
+            this.ribbonPanel_ban = new DevComponents.DotNetBar.RibbonPanel();
+            this.ribbonBar_ban = new DevComponents.DotNetBar.RibbonBar();
+            this.ribbonTabItem_ban = new DevComponents.DotNetBar.RibbonTabItem();
+            this.ribbonPanel_khachhang = new DevComponents.DotNetBar.RibbonPanel();
+            this.ribbonBar_khachhang = new DevComponents.DotNetBar.RibbonBar();
+            this.ribbonTabItem_khachhang = new DevComponents.DotNetBar.RibbonTabItem();
+            this.ribbonPanel_baocao = new DevComponents.DotNetBar.RibbonPanel();
+            this.ribbonBar_baocao = new DevComponents.DotNetBar.RibbonBar();
+            this.ribbonTabItem_baocao = new DevComponents.DotNetBar.RibbonTabItem();
+            this.ribbonPanel_gioihan = new DevComponents.DotNetBar.RibbonPanel();
+            this.ribbonBar_gioihan = new DevComponents.DotNetBar.RibbonBar();
+            this.ribbonTabItem_gioihan = new DevComponents.DotNetBar.RibbonTabItem();
+            this.ribbonPanel_thietlap = new DevComponents.DotNetBar.RibbonPanel();
+            this.ribbonBar_thietlap = new DevComponents.DotNetBar.RibbonBar();
+            this.ribbonTabItem_thietlap = new DevComponents.DotNetBar.RibbonTabItem();
             this.ribbonControl1.SuspendLayout();
             this.ribbonPanel1.SuspendLayout();
             this.ribbonPanel2.SuspendLayout();
+            this.ribbonPanel_ban.SuspendLayout();
+            this.ribbonPanel_khachhang.SuspendLayout();
+            this.ribbonPanel_baocao.SuspendLayout();
+            this.ribbonPanel_gioihan.SuspendLayout();
+            this.ribbonPanel_thietlap.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bar1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.superTabControl1)).BeginInit();
             this.panel1.SuspendLayout();
@@ -84,11 +164,21 @@ namespace PellaLio
             this.ribbonControl1.CaptionVisible = true;
             this.ribbonControl1.Controls.Add(this.ribbonPanel2);
             this.ribbonControl1.Controls.Add(this.ribbonPanel1);
+            this.ribbonControl1.Controls.Add(this.ribbonPanel_ban);
+            this.ribbonControl1.Controls.Add(this.ribbonPanel_khachhang);
+            this.ribbonControl1.Controls.Add(this.ribbonPanel_baocao);
+            this.ribbonControl1.Controls.Add(this.ribbonPanel_gioihan);
+            this.ribbonControl1.Controls.Add(this.ribbonPanel_thietlap);
             this.ribbonControl1.Dock = System.Windows.Forms.DockStyle.Top;
             this.ribbonControl1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.ribbonControl1.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.ribbonTabItem_hethong,
             this.ribbonTabItem_chucnang,
+            this.ribbonTabItem_ban,
+            this.ribbonTabItem_khachhang,
+            this.ribbonTabItem_baocao,
+            this.ribbonTabItem_gioihan,
+            this.ribbonTabItem_thietlap,
             this.labelItem_thongbao,
             this.labelItem_hhhh});
             this.ribbonControl1.KeyTipsFont = new System.Drawing.Font("Tahoma", 7F);
@@ -150,7 +240,11 @@ namespace PellaLio
             this.buttonItem_phanquyen,
             this.buttonItem_nguoidung,
             this.buttonItem3,
-            this.buttonItem4});
+            this.buttonItem4,
+            this.buttonItem_home,
+            this.buttonItem_mayin,
+            this.buttonItem_capnhatphanmem,
+            this.buttonItem_saoluu});
             this.ribbonBar1.Location = new System.Drawing.Point(3, 0);
             this.ribbonBar1.Name = "ribbonBar1";
             this.ribbonBar1.Size = new System.Drawing.Size(1258, 91);
@@ -271,7 +365,16 @@ namespace PellaLio
             this.btndanhmucnhanvien,
             this.btndanhmuckh,
             this.buttonItem_sinhnhat,
-            this.buttonItem_hoadon});
+            this.buttonItem_hoadon,
+            this.btndanhmuccapbac,
+            this.buttonItem_monan,
+            this.buttonItem_loaimonan,
+            this.buttonItem_loainuocuong,
+            this.buttonItem_nuocuong,
+            this.buttonItem_donvitinh,
+            this.buttonItem_loairuou,
+            this.buttonItem_loaichi,
+            this.buttonItem_themngoaite});
             this.ribbonBar2.Location = new System.Drawing.Point(3, 0);
             this.ribbonBar2.Name = "ribbonBar2";
             this.ribbonBar2.Size = new System.Drawing.Size(1258, 91);
@@ -326,6 +429,8 @@ namespace PellaLio
             // buttonItem_hoadon
             // 
             this.buttonItem_hoadon.Name = "buttonItem_hoadon";
+            this.buttonItem_hoadon.Text = "Hoá Đơn";
+            this.buttonItem_hoadon.Click += new System.EventHandler(this.buttonItem_hoadon_Click);
             // 
             // ribbonTabItem_hethong
             // 
@@ -530,6 +635,7 @@ namespace PellaLio
             this.buttonItem_gioihandatban.SubItemsExpandWidth = 14;
             this.buttonItem_gioihandatban.Text = "Giới Hạn Đặt Bàn";
             this.buttonItem_gioihandatban.Visible = false;
+            this.buttonItem_gioihandatban.Click += new System.EventHandler(this.datban_gioihan_Click);
             // 
             // buttonItem2
             // 
@@ -540,6 +646,671 @@ namespace PellaLio
             this.buttonItem2.SubItemsExpandWidth = 14;
             this.buttonItem2.Text = "Giới Hạn Đặt Bàn";
             this.buttonItem2.Visible = false;
+            this.buttonItem2.Click += new System.EventHandler(this.buttonItem2_Click);
+            // 
+            // buttonItem_home
+            // 
+            this.buttonItem_home.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_home.Name = "buttonItem_home";
+            this.buttonItem_home.SubItemsExpandWidth = 14;
+            this.buttonItem_home.Text = "Trang Chủ";
+            this.buttonItem_home.Click += new System.EventHandler(this.buttonItem_home_Click);
+            // 
+            // buttonItem_mayin
+            // 
+            this.buttonItem_mayin.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_mayin.Name = "buttonItem_mayin";
+            this.buttonItem_mayin.SubItemsExpandWidth = 14;
+            this.buttonItem_mayin.Text = "Máy In";
+            this.buttonItem_mayin.Click += new System.EventHandler(this.buttonItem3_Click);
+            // 
+            // buttonItem_capnhatphanmem
+            // 
+            this.buttonItem_capnhatphanmem.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_capnhatphanmem.Name = "buttonItem_capnhatphanmem";
+            this.buttonItem_capnhatphanmem.SubItemsExpandWidth = 14;
+            this.buttonItem_capnhatphanmem.Text = "Cập Nhật Phần Mềm";
+            this.buttonItem_capnhatphanmem.Click += new System.EventHandler(this.buttonItem4_Click);
+            // 
+            // buttonItem_saoluu
+            // 
+            this.buttonItem_saoluu.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_saoluu.Name = "buttonItem_saoluu";
+            this.buttonItem_saoluu.SubItemsExpandWidth = 14;
+            this.buttonItem_saoluu.Text = "Sao Lưu";
+            this.buttonItem_saoluu.Click += new System.EventHandler(this.buttonItem_saoluu_Click);
+            // 
+            // btndanhmuccapbac
+            // 
+            this.btndanhmuccapbac.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.btndanhmuccapbac.Name = "btndanhmuccapbac";
+            this.btndanhmuccapbac.SubItemsExpandWidth = 14;
+            this.btndanhmuccapbac.Text = "Cấp Bậc";
+            this.btndanhmuccapbac.Click += new System.EventHandler(this.btndanhmuccapbac_Click);
+            // 
+            // buttonItem_monan
+            // 
+            this.buttonItem_monan.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_monan.Name = "buttonItem_monan";
+            this.buttonItem_monan.SubItemsExpandWidth = 14;
+            this.buttonItem_monan.Text = "Menu";
+            this.buttonItem_monan.Click += new System.EventHandler(this.buttonItem_monan_Click);
+            // 
+            // buttonItem_loaimonan
+            // 
+            this.buttonItem_loaimonan.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_loaimonan.Name = "buttonItem_loaimonan";
+            this.buttonItem_loaimonan.SubItemsExpandWidth = 14;
+            this.buttonItem_loaimonan.Text = "Loại Thực Đơn";
+            this.buttonItem_loaimonan.Click += new System.EventHandler(this.buttonItem_loaimonan_Click);
+            // 
+            // buttonItem_loainuocuong
+            // 
+            this.buttonItem_loainuocuong.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_loainuocuong.Name = "buttonItem_loainuocuong";
+            this.buttonItem_loainuocuong.SubItemsExpandWidth = 14;
+            this.buttonItem_loainuocuong.Text = "Thực Đơn";
+            this.buttonItem_loainuocuong.Click += new System.EventHandler(this.buttonItem_loainuocuong_Click);
+            // 
+            // buttonItem_nuocuong
+            // 
+            this.buttonItem_nuocuong.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_nuocuong.Name = "buttonItem_nuocuong";
+            this.buttonItem_nuocuong.SubItemsExpandWidth = 14;
+            this.buttonItem_nuocuong.Text = "Nước Uống";
+            this.buttonItem_nuocuong.Click += new System.EventHandler(this.buttonItem_nuocuong_Click);
+            // 
+            // buttonItem_donvitinh
+            // 
+            this.buttonItem_donvitinh.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_donvitinh.Name = "buttonItem_donvitinh";
+            this.buttonItem_donvitinh.SubItemsExpandWidth = 14;
+            this.buttonItem_donvitinh.Text = "Đơn Vị Tính";
+            this.buttonItem_donvitinh.Click += new System.EventHandler(this.buttonItem_donvitinh_Click);
+            // 
+            // buttonItem_loairuou
+            // 
+            this.buttonItem_loairuou.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_loairuou.Name = "buttonItem_loairuou";
+            this.buttonItem_loairuou.SubItemsExpandWidth = 14;
+            this.buttonItem_loairuou.Text = "Loại Rượu";
+            this.buttonItem_loairuou.Click += new System.EventHandler(this.buttonItem_loairuou_Click);
+            // 
+            // buttonItem_loaichi
+            // 
+            this.buttonItem_loaichi.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_loaichi.Name = "buttonItem_loaichi";
+            this.buttonItem_loaichi.SubItemsExpandWidth = 14;
+            this.buttonItem_loaichi.Text = "Loại Chi";
+            this.buttonItem_loaichi.Click += new System.EventHandler(this.buttonItem_loaichi_Click);
+            // 
+            // buttonItem_themngoaite
+            // 
+            this.buttonItem_themngoaite.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_themngoaite.Name = "buttonItem_themngoaite";
+            this.buttonItem_themngoaite.SubItemsExpandWidth = 14;
+            this.buttonItem_themngoaite.Text = "Ngoại Tệ";
+            this.buttonItem_themngoaite.Click += new System.EventHandler(this.buttonItem_themngoaite_Click);
+            // 
+            // buttonItem_danhsachban
+            // 
+            this.buttonItem_danhsachban.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_danhsachban.Name = "buttonItem_danhsachban";
+            this.buttonItem_danhsachban.SubItemsExpandWidth = 14;
+            this.buttonItem_danhsachban.Text = "Danh Sách Bàn";
+            this.buttonItem_danhsachban.Click += new System.EventHandler(this.buttonItem_danhsachban_Click);
+            // 
+            // buttonItem_sodoban
+            // 
+            this.buttonItem_sodoban.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_sodoban.Name = "buttonItem_sodoban";
+            this.buttonItem_sodoban.SubItemsExpandWidth = 14;
+            this.buttonItem_sodoban.Text = "Sơ Đồ Bàn";
+            this.buttonItem_sodoban.Click += new System.EventHandler(this.buttonItem_sodoban_Click);
+            // 
+            // buttonItem_datban
+            // 
+            this.buttonItem_datban.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_datban.Name = "buttonItem_datban";
+            this.buttonItem_datban.SubItemsExpandWidth = 14;
+            this.buttonItem_datban.Text = "Booking Bàn";
+            this.buttonItem_datban.Click += new System.EventHandler(this.buttonItem_datban_Click);
+            // 
+            // buttonItem_xemdatban
+            // 
+            this.buttonItem_xemdatban.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_xemdatban.Name = "buttonItem_xemdatban";
+            this.buttonItem_xemdatban.SubItemsExpandWidth = 14;
+            this.buttonItem_xemdatban.Text = "Xem Đặt Bàn";
+            this.buttonItem_xemdatban.Click += new System.EventHandler(this.buttonItem_xemdatban_Click);
+            // 
+            // buttonItem_chitietbooking
+            // 
+            this.buttonItem_chitietbooking.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_chitietbooking.Name = "buttonItem_chitietbooking";
+            this.buttonItem_chitietbooking.SubItemsExpandWidth = 14;
+            this.buttonItem_chitietbooking.Text = "Chi Tiết Booking";
+            this.buttonItem_chitietbooking.Click += new System.EventHandler(this.buttonItem_chitietbooking_Click);
+            // 
+            // buttonItem_khoadatban
+            // 
+            this.buttonItem_khoadatban.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_khoadatban.Name = "buttonItem_khoadatban";
+            this.buttonItem_khoadatban.SubItemsExpandWidth = 14;
+            this.buttonItem_khoadatban.Text = "Khoá Đặt Bàn";
+            this.buttonItem_khoadatban.Click += new System.EventHandler(this.buttonItem_khoadatban_Click);
+            // 
+            // buttonItem_bansaithoigian
+            // 
+            this.buttonItem_bansaithoigian.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_bansaithoigian.Name = "buttonItem_bansaithoigian";
+            this.buttonItem_bansaithoigian.SubItemsExpandWidth = 14;
+            this.buttonItem_bansaithoigian.Text = "Xác Nhận Đặt Bàn";
+            this.buttonItem_bansaithoigian.Click += new System.EventHandler(this.buttonItem_bansaithoigian_Click);
+            // 
+            // buttonItem_capnhatphut
+            // 
+            this.buttonItem_capnhatphut.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_capnhatphut.Name = "buttonItem_capnhatphut";
+            this.buttonItem_capnhatphut.SubItemsExpandWidth = 14;
+            this.buttonItem_capnhatphut.Text = "Giờ Booking";
+            this.buttonItem_capnhatphut.Click += new System.EventHandler(this.buttonItem_capnhatphut_Click);
+            // 
+            // buttonItem_baocaobooking
+            // 
+            this.buttonItem_baocaobooking.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_baocaobooking.Name = "buttonItem_baocaobooking";
+            this.buttonItem_baocaobooking.SubItemsExpandWidth = 14;
+            this.buttonItem_baocaobooking.Text = "Báo Cáo Booking";
+            this.buttonItem_baocaobooking.Click += new System.EventHandler(this.buttonItem_baocaobooking_Click);
+            // 
+            // buttonItem_khachhang_the
+            // 
+            this.buttonItem_khachhang_the.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_khachhang_the.Name = "buttonItem_khachhang_the";
+            this.buttonItem_khachhang_the.SubItemsExpandWidth = 14;
+            this.buttonItem_khachhang_the.Text = "Thẻ Khách Hàng";
+            this.buttonItem_khachhang_the.Click += new System.EventHandler(this.buttonItem_khachhang_the_Click);
+            // 
+            // buttonItem_thevip
+            // 
+            this.buttonItem_thevip.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_thevip.Name = "buttonItem_thevip";
+            this.buttonItem_thevip.SubItemsExpandWidth = 14;
+            this.buttonItem_thevip.Text = "Thẻ Vip";
+            this.buttonItem_thevip.Click += new System.EventHandler(this.buttonItem_thevip_Click);
+            // 
+            // buttonItem_masovoucher
+            // 
+            this.buttonItem_masovoucher.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_masovoucher.Name = "buttonItem_masovoucher";
+            this.buttonItem_masovoucher.SubItemsExpandWidth = 14;
+            this.buttonItem_masovoucher.Text = "Thẻ Voucher";
+            this.buttonItem_masovoucher.Click += new System.EventHandler(this.buttonItem_masovoucher_Click);
+            // 
+            // buttonItem_truno
+            // 
+            this.buttonItem_truno.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_truno.Name = "buttonItem_truno";
+            this.buttonItem_truno.SubItemsExpandWidth = 14;
+            this.buttonItem_truno.Text = "Ghi Nợ Khách Hàng";
+            this.buttonItem_truno.Click += new System.EventHandler(this.buttonItem_truno_Click);
+            // 
+            // buttonItem_lichsu_kh_no
+            // 
+            this.buttonItem_lichsu_kh_no.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_lichsu_kh_no.Name = "buttonItem_lichsu_kh_no";
+            this.buttonItem_lichsu_kh_no.SubItemsExpandWidth = 14;
+            this.buttonItem_lichsu_kh_no.Text = "Lịch Sử Nợ";
+            this.buttonItem_lichsu_kh_no.Click += new System.EventHandler(this.buttonItem_lichsu_kh_no_Click);
+            // 
+            // buttonItem_khachtra
+            // 
+            this.buttonItem_khachtra.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_khachtra.Name = "buttonItem_khachtra";
+            this.buttonItem_khachtra.SubItemsExpandWidth = 14;
+            this.buttonItem_khachtra.Text = "Khách Trả Nợ";
+            this.buttonItem_khachtra.Click += new System.EventHandler(this.buttonItem_khachtra_Click);
+            // 
+            // buttonItem_khachquaylai
+            // 
+            this.buttonItem_khachquaylai.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_khachquaylai.Name = "buttonItem_khachquaylai";
+            this.buttonItem_khachquaylai.SubItemsExpandWidth = 14;
+            this.buttonItem_khachquaylai.Text = "Khách Quay Lại";
+            this.buttonItem_khachquaylai.Click += new System.EventHandler(this.buttonItem_khachquaylai_Click);
+            // 
+            // buttonItem_khquaylai
+            // 
+            this.buttonItem_khquaylai.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_khquaylai.Name = "buttonItem_khquaylai";
+            this.buttonItem_khquaylai.SubItemsExpandWidth = 14;
+            this.buttonItem_khquaylai.Text = "Kiểm Tra Quay Lại";
+            this.buttonItem_khquaylai.Click += new System.EventHandler(this.buttonItem_khquaylai_Click);
+            // 
+            // buttonItem_inkhachhang
+            // 
+            this.buttonItem_inkhachhang.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_inkhachhang.Name = "buttonItem_inkhachhang";
+            this.buttonItem_inkhachhang.SubItemsExpandWidth = 14;
+            this.buttonItem_inkhachhang.Text = "In Khách Hàng";
+            this.buttonItem_inkhachhang.Click += new System.EventHandler(this.buttonItem_inkhachhang_Click);
+            // 
+            // buttonItem_quatang
+            // 
+            this.buttonItem_quatang.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_quatang.Name = "buttonItem_quatang";
+            this.buttonItem_quatang.SubItemsExpandWidth = 14;
+            this.buttonItem_quatang.Text = "Quà Tặng";
+            this.buttonItem_quatang.Click += new System.EventHandler(this.buttonItem_quatang_Click);
+            // 
+            // buttonItem_tangqua
+            // 
+            this.buttonItem_tangqua.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_tangqua.Name = "buttonItem_tangqua";
+            this.buttonItem_tangqua.SubItemsExpandWidth = 14;
+            this.buttonItem_tangqua.Text = "Tặng Quà";
+            this.buttonItem_tangqua.Click += new System.EventHandler(this.buttonItem_tangqua_Click);
+            // 
+            // buttonItem_khuvuc
+            // 
+            this.buttonItem_khuvuc.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_khuvuc.Name = "buttonItem_khuvuc";
+            this.buttonItem_khuvuc.SubItemsExpandWidth = 14;
+            this.buttonItem_khuvuc.Text = "Khu Vực";
+            this.buttonItem_khuvuc.Click += new System.EventHandler(this.buttonItem_khuvuc_Click);
+            // 
+            // buttonItem_quan
+            // 
+            this.buttonItem_quan.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_quan.Name = "buttonItem_quan";
+            this.buttonItem_quan.SubItemsExpandWidth = 14;
+            this.buttonItem_quan.Text = "Quận";
+            this.buttonItem_quan.Click += new System.EventHandler(this.buttonItem_quan_Click);
+            // 
+            // buttonItem_baocao
+            // 
+            this.buttonItem_baocao.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_baocao.Name = "buttonItem_baocao";
+            this.buttonItem_baocao.SubItemsExpandWidth = 14;
+            this.buttonItem_baocao.Text = "Lịch Sử Vào Bar";
+            this.buttonItem_baocao.Click += new System.EventHandler(this.buttonItem_baocao_Click);
+            // 
+            // buttonItem_lichsuhd
+            // 
+            this.buttonItem_lichsuhd.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_lichsuhd.Name = "buttonItem_lichsuhd";
+            this.buttonItem_lichsuhd.SubItemsExpandWidth = 14;
+            this.buttonItem_lichsuhd.Text = "Lịch Sử Hoá Đơn";
+            this.buttonItem_lichsuhd.Click += new System.EventHandler(this.buttonItem_lichsuhd_Click);
+            // 
+            // buttonItem_lichsu_hoadon
+            // 
+            this.buttonItem_lichsu_hoadon.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_lichsu_hoadon.Name = "buttonItem_lichsu_hoadon";
+            this.buttonItem_lichsu_hoadon.SubItemsExpandWidth = 14;
+            this.buttonItem_lichsu_hoadon.Text = "Danh Mục Hoá Đơn";
+            this.buttonItem_lichsu_hoadon.Click += new System.EventHandler(this.buttonItem_lichsu_hoadon_Click);
+            // 
+            // buttonItem_hoadontam
+            // 
+            this.buttonItem_hoadontam.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_hoadontam.Name = "buttonItem_hoadontam";
+            this.buttonItem_hoadontam.SubItemsExpandWidth = 14;
+            this.buttonItem_hoadontam.Text = "Doanh Thu Tạm";
+            this.buttonItem_hoadontam.Click += new System.EventHandler(this.buttonItem_hoadontam_Click);
+            // 
+            // buttonItem_thuchi
+            // 
+            this.buttonItem_thuchi.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_thuchi.Name = "buttonItem_thuchi";
+            this.buttonItem_thuchi.SubItemsExpandWidth = 14;
+            this.buttonItem_thuchi.Text = "Thu - Chi";
+            this.buttonItem_thuchi.Click += new System.EventHandler(this.buttonItem_thuchi_Click);
+            // 
+            // buttonItem_chi
+            // 
+            this.buttonItem_chi.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_chi.Name = "buttonItem_chi";
+            this.buttonItem_chi.SubItemsExpandWidth = 14;
+            this.buttonItem_chi.Text = "Chi";
+            this.buttonItem_chi.Click += new System.EventHandler(this.buttonItem_chi_Click);
+            // 
+            // buttonItem_inlichsu
+            // 
+            this.buttonItem_inlichsu.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_inlichsu.Name = "buttonItem_inlichsu";
+            this.buttonItem_inlichsu.SubItemsExpandWidth = 14;
+            this.buttonItem_inlichsu.Text = "In Lịch Sử";
+            this.buttonItem_inlichsu.Click += new System.EventHandler(this.buttonItem_inlichsu_Click);
+            // 
+            // buttonItem_baocaodoanhthu_nv
+            // 
+            this.buttonItem_baocaodoanhthu_nv.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_baocaodoanhthu_nv.Name = "buttonItem_baocaodoanhthu_nv";
+            this.buttonItem_baocaodoanhthu_nv.SubItemsExpandWidth = 14;
+            this.buttonItem_baocaodoanhthu_nv.Text = "Báo Cáo Doanh Thu";
+            this.buttonItem_baocaodoanhthu_nv.Click += new System.EventHandler(this.buttonItem_baocaodoanhthu_nv_Click);
+            // 
+            // buttonItem_baocaokymoi
+            // 
+            this.buttonItem_baocaokymoi.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_baocaokymoi.Name = "buttonItem_baocaokymoi";
+            this.buttonItem_baocaokymoi.SubItemsExpandWidth = 14;
+            this.buttonItem_baocaokymoi.Text = "Nhân Viên Ký Mời";
+            this.buttonItem_baocaokymoi.Click += new System.EventHandler(this.buttonItem_baocaokymoi_Click);
+            // 
+            // buttonItem_baocaohanghoa
+            // 
+            this.buttonItem_baocaohanghoa.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_baocaohanghoa.Name = "buttonItem_baocaohanghoa";
+            this.buttonItem_baocaohanghoa.SubItemsExpandWidth = 14;
+            this.buttonItem_baocaohanghoa.Text = "Báo Cáo Hàng Hóa";
+            this.buttonItem_baocaohanghoa.Click += new System.EventHandler(this.buttonItem_baocaohanghoa_Click);
+            // 
+            // buttonItem_gioihankyno
+            // 
+            this.buttonItem_gioihankyno.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_gioihankyno.Name = "buttonItem_gioihankyno";
+            this.buttonItem_gioihankyno.SubItemsExpandWidth = 14;
+            this.buttonItem_gioihankyno.Text = "Ký Nợ";
+            this.buttonItem_gioihankyno.Click += new System.EventHandler(this.buttonItem_gioihankyno_Click);
+            // 
+            // buttonItem_gioihankymoi
+            // 
+            this.buttonItem_gioihankymoi.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_gioihankymoi.Name = "buttonItem_gioihankymoi";
+            this.buttonItem_gioihankymoi.SubItemsExpandWidth = 14;
+            this.buttonItem_gioihankymoi.Text = "Ký Mời";
+            this.buttonItem_gioihankymoi.Click += new System.EventHandler(this.buttonItem_gioihankymoi_Click);
+            // 
+            // buttonItem_gioihangiamgia
+            // 
+            this.buttonItem_gioihangiamgia.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_gioihangiamgia.Name = "buttonItem_gioihangiamgia";
+            this.buttonItem_gioihangiamgia.SubItemsExpandWidth = 14;
+            this.buttonItem_gioihangiamgia.Text = "Giảm Giá";
+            this.buttonItem_gioihangiamgia.Click += new System.EventHandler(this.buttonItem_gioihangiamgia_Click);
+            // 
+            // buttonItem_gioihanvoucher
+            // 
+            this.buttonItem_gioihanvoucher.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_gioihanvoucher.Name = "buttonItem_gioihanvoucher";
+            this.buttonItem_gioihanvoucher.SubItemsExpandWidth = 14;
+            this.buttonItem_gioihanvoucher.Text = "Xác Nhận Voucher";
+            this.buttonItem_gioihanvoucher.Click += new System.EventHandler(this.buttonItem_gioihanvoucher_Click);
+            // 
+            // buttonItem_gioihantiepkhach
+            // 
+            this.buttonItem_gioihantiepkhach.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_gioihantiepkhach.Name = "buttonItem_gioihantiepkhach";
+            this.buttonItem_gioihantiepkhach.SubItemsExpandWidth = 14;
+            this.buttonItem_gioihantiepkhach.Text = "Tiếp Khách";
+            this.buttonItem_gioihantiepkhach.Click += new System.EventHandler(this.buttonItem_gioihantiepkhach_Click);
+            // 
+            // buttonItem_gioihanhuybill
+            // 
+            this.buttonItem_gioihanhuybill.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_gioihanhuybill.Name = "buttonItem_gioihanhuybill";
+            this.buttonItem_gioihanhuybill.SubItemsExpandWidth = 14;
+            this.buttonItem_gioihanhuybill.Text = "Huỷ Bill";
+            this.buttonItem_gioihanhuybill.Click += new System.EventHandler(this.buttonItem_gioihanhuybill_Click);
+            // 
+            // buttonItem_gioihaninhd
+            // 
+            this.buttonItem_gioihaninhd.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_gioihaninhd.Name = "buttonItem_gioihaninhd";
+            this.buttonItem_gioihaninhd.SubItemsExpandWidth = 14;
+            this.buttonItem_gioihaninhd.Text = "In Lại Hoá Đơn";
+            this.buttonItem_gioihaninhd.Click += new System.EventHandler(this.buttonItem_gioihaninhd_Click);
+            // 
+            // buttonItem_gioihanchi
+            // 
+            this.buttonItem_gioihanchi.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_gioihanchi.Name = "buttonItem_gioihanchi";
+            this.buttonItem_gioihanchi.SubItemsExpandWidth = 14;
+            this.buttonItem_gioihanchi.Text = "Chi";
+            this.buttonItem_gioihanchi.Click += new System.EventHandler(this.buttonItem_gioihanchi_Click);
+            // 
+            // buttonItem_thietlap
+            // 
+            this.buttonItem_thietlap.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_thietlap.Name = "buttonItem_thietlap";
+            this.buttonItem_thietlap.SubItemsExpandWidth = 14;
+            this.buttonItem_thietlap.Text = "Cảnh Báo";
+            this.buttonItem_thietlap.Click += new System.EventHandler(this.buttonItem_thietlap_Click);
+            // 
+            // buttonItem_vantay
+            // 
+            this.buttonItem_vantay.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_vantay.Name = "buttonItem_vantay";
+            this.buttonItem_vantay.SubItemsExpandWidth = 14;
+            this.buttonItem_vantay.Text = "Đăng Ký Vân Tay";
+            this.buttonItem_vantay.Click += new System.EventHandler(this.buttonItem_vantay_Click);
+            // 
+            // buttonItem_xemvantay
+            // 
+            this.buttonItem_xemvantay.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_xemvantay.Name = "buttonItem_xemvantay";
+            this.buttonItem_xemvantay.SubItemsExpandWidth = 14;
+            this.buttonItem_xemvantay.Text = "Xem Vân Tay";
+            this.buttonItem_xemvantay.Click += new System.EventHandler(this.buttonItem2_Click_2);
+            // 
+            // buttonItem_upload
+            // 
+            this.buttonItem_upload.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_upload.Name = "buttonItem_upload";
+            this.buttonItem_upload.SubItemsExpandWidth = 14;
+            this.buttonItem_upload.Text = "Upload Dữ Liệu";
+            this.buttonItem_upload.Click += new System.EventHandler(this.buttonItem2_Click_1);
+            // 
+            // buttonItem_taikhoan
+            // 
+            this.buttonItem_taikhoan.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_taikhoan.Name = "buttonItem_taikhoan";
+            this.buttonItem_taikhoan.SubItemsExpandWidth = 14;
+            this.buttonItem_taikhoan.Text = "Tài Khoản";
+            this.buttonItem_taikhoan.Click += new System.EventHandler(this.buttonItem_taikhoan_Click);
+            // 
+            // buttonItem_ngatketnoi
+            // 
+            this.buttonItem_ngatketnoi.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_ngatketnoi.Name = "buttonItem_ngatketnoi";
+            this.buttonItem_ngatketnoi.SubItemsExpandWidth = 14;
+            this.buttonItem_ngatketnoi.Text = "Ngắt Kết Nối";
+            this.buttonItem_ngatketnoi.Click += new System.EventHandler(this.buttonItem_ngatketnoi_Click);
+            // 
+            // buttonItem_deletedb
+            // 
+            this.buttonItem_deletedb.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.buttonItem_deletedb.Name = "buttonItem_deletedb";
+            this.buttonItem_deletedb.SubItemsExpandWidth = 14;
+            this.buttonItem_deletedb.Text = "Xoá Cấu Hình";
+            this.buttonItem_deletedb.Click += new System.EventHandler(this.buttonItem_deletedb_Click);
+            // 
+            // ribbonPanel_ban
+            // 
+            this.ribbonPanel_ban.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
+            this.ribbonPanel_ban.Controls.Add(this.ribbonBar_ban);
+            this.ribbonPanel_ban.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ribbonPanel_ban.Location = new System.Drawing.Point(0, 53);
+            this.ribbonPanel_ban.Name = "ribbonPanel_ban";
+            this.ribbonPanel_ban.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
+            this.ribbonPanel_ban.Size = new System.Drawing.Size(1264, 94);
+            this.ribbonPanel_ban.Visible = false;
+            // 
+            // ribbonBar_ban
+            // 
+            this.ribbonBar_ban.AutoOverflowEnabled = true;
+            this.ribbonBar_ban.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ribbonBar_ban.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItem_danhsachban,
+            this.buttonItem_sodoban,
+            this.buttonItem_datban,
+            this.buttonItem_xemdatban,
+            this.buttonItem_chitietbooking,
+            this.buttonItem_khoadatban,
+            this.buttonItem_bansaithoigian,
+            this.buttonItem_capnhatphut,
+            this.buttonItem_baocaobooking});
+            this.ribbonBar_ban.Location = new System.Drawing.Point(3, 0);
+            this.ribbonBar_ban.Name = "ribbonBar_ban";
+            this.ribbonBar_ban.Size = new System.Drawing.Size(1258, 91);
+            this.ribbonBar_ban.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
+            // 
+            // ribbonTabItem_ban
+            // 
+            this.ribbonTabItem_ban.Name = "ribbonTabItem_ban";
+            this.ribbonTabItem_ban.Panel = this.ribbonPanel_ban;
+            this.ribbonTabItem_ban.Text = "Bàn && Đặt Bàn";
+            // 
+            // ribbonPanel_khachhang
+            // 
+            this.ribbonPanel_khachhang.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
+            this.ribbonPanel_khachhang.Controls.Add(this.ribbonBar_khachhang);
+            this.ribbonPanel_khachhang.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ribbonPanel_khachhang.Location = new System.Drawing.Point(0, 53);
+            this.ribbonPanel_khachhang.Name = "ribbonPanel_khachhang";
+            this.ribbonPanel_khachhang.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
+            this.ribbonPanel_khachhang.Size = new System.Drawing.Size(1264, 94);
+            this.ribbonPanel_khachhang.Visible = false;
+            // 
+            // ribbonBar_khachhang
+            // 
+            this.ribbonBar_khachhang.AutoOverflowEnabled = true;
+            this.ribbonBar_khachhang.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ribbonBar_khachhang.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItem_khachhang_the,
+            this.buttonItem_thevip,
+            this.buttonItem_masovoucher,
+            this.buttonItem_truno,
+            this.buttonItem_lichsu_kh_no,
+            this.buttonItem_khachtra,
+            this.buttonItem_khachquaylai,
+            this.buttonItem_khquaylai,
+            this.buttonItem_inkhachhang,
+            this.buttonItem_quatang,
+            this.buttonItem_tangqua,
+            this.buttonItem_khuvuc,
+            this.buttonItem_quan});
+            this.ribbonBar_khachhang.Location = new System.Drawing.Point(3, 0);
+            this.ribbonBar_khachhang.Name = "ribbonBar_khachhang";
+            this.ribbonBar_khachhang.Size = new System.Drawing.Size(1258, 91);
+            this.ribbonBar_khachhang.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
+            // 
+            // ribbonTabItem_khachhang
+            // 
+            this.ribbonTabItem_khachhang.Name = "ribbonTabItem_khachhang";
+            this.ribbonTabItem_khachhang.Panel = this.ribbonPanel_khachhang;
+            this.ribbonTabItem_khachhang.Text = "Khách Hàng";
+            // 
+            // ribbonPanel_baocao
+            // 
+            this.ribbonPanel_baocao.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
+            this.ribbonPanel_baocao.Controls.Add(this.ribbonBar_baocao);
+            this.ribbonPanel_baocao.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ribbonPanel_baocao.Location = new System.Drawing.Point(0, 53);
+            this.ribbonPanel_baocao.Name = "ribbonPanel_baocao";
+            this.ribbonPanel_baocao.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
+            this.ribbonPanel_baocao.Size = new System.Drawing.Size(1264, 94);
+            this.ribbonPanel_baocao.Visible = false;
+            // 
+            // ribbonBar_baocao
+            // 
+            this.ribbonBar_baocao.AutoOverflowEnabled = true;
+            this.ribbonBar_baocao.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ribbonBar_baocao.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItem_baocao,
+            this.buttonItem2,
+            this.buttonItem_lichsuhd,
+            this.buttonItem_lichsu_hoadon,
+            this.buttonItem_hoadontam,
+            this.buttonItem_thuchi,
+            this.buttonItem_chi,
+            this.buttonItem_inlichsu,
+            this.buttonItem_baocaodoanhthu_nv,
+            this.buttonItem_baocaokymoi,
+            this.buttonItem_baocaohanghoa});
+            this.ribbonBar_baocao.Location = new System.Drawing.Point(3, 0);
+            this.ribbonBar_baocao.Name = "ribbonBar_baocao";
+            this.ribbonBar_baocao.Size = new System.Drawing.Size(1258, 91);
+            this.ribbonBar_baocao.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
+            // 
+            // ribbonTabItem_baocao
+            // 
+            this.ribbonTabItem_baocao.Name = "ribbonTabItem_baocao";
+            this.ribbonTabItem_baocao.Panel = this.ribbonPanel_baocao;
+            this.ribbonTabItem_baocao.Text = "Báo Cáo";
+            // 
+            // ribbonPanel_gioihan
+            // 
+            this.ribbonPanel_gioihan.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
+            this.ribbonPanel_gioihan.Controls.Add(this.ribbonBar_gioihan);
+            this.ribbonPanel_gioihan.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ribbonPanel_gioihan.Location = new System.Drawing.Point(0, 53);
+            this.ribbonPanel_gioihan.Name = "ribbonPanel_gioihan";
+            this.ribbonPanel_gioihan.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
+            this.ribbonPanel_gioihan.Size = new System.Drawing.Size(1264, 94);
+            this.ribbonPanel_gioihan.Visible = false;
+            // 
+            // ribbonBar_gioihan
+            // 
+            this.ribbonBar_gioihan.AutoOverflowEnabled = true;
+            this.ribbonBar_gioihan.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ribbonBar_gioihan.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItem_gioihandatban,
+            this.buttonItem_gioihankyno,
+            this.buttonItem_gioihankymoi,
+            this.buttonItem_gioihangiamgia,
+            this.buttonItem_gioihanvoucher,
+            this.buttonItem_gioihantiepkhach,
+            this.buttonItem_gioihanhuybill,
+            this.buttonItem_gioihaninhd,
+            this.buttonItem_gioihanchi});
+            this.ribbonBar_gioihan.Location = new System.Drawing.Point(3, 0);
+            this.ribbonBar_gioihan.Name = "ribbonBar_gioihan";
+            this.ribbonBar_gioihan.Size = new System.Drawing.Size(1258, 91);
+            this.ribbonBar_gioihan.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
+            // 
+            // ribbonTabItem_gioihan
+            // 
+            this.ribbonTabItem_gioihan.Name = "ribbonTabItem_gioihan";
+            this.ribbonTabItem_gioihan.Panel = this.ribbonPanel_gioihan;
+            this.ribbonTabItem_gioihan.Text = "Giới Hạn";
+            // 
+            // ribbonPanel_thietlap
+            // 
+            this.ribbonPanel_thietlap.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
+            this.ribbonPanel_thietlap.Controls.Add(this.ribbonBar_thietlap);
+            this.ribbonPanel_thietlap.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ribbonPanel_thietlap.Location = new System.Drawing.Point(0, 53);
+            this.ribbonPanel_thietlap.Name = "ribbonPanel_thietlap";
+            this.ribbonPanel_thietlap.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
+            this.ribbonPanel_thietlap.Size = new System.Drawing.Size(1264, 94);
+            this.ribbonPanel_thietlap.Visible = false;
+            // 
+            // ribbonBar_thietlap
+            // 
+            this.ribbonBar_thietlap.AutoOverflowEnabled = true;
+            this.ribbonBar_thietlap.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ribbonBar_thietlap.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.buttonItem_thietlap,
+            this.buttonItem_vantay,
+            this.buttonItem_xemvantay,
+            this.buttonItem_upload,
+            this.buttonItem_taikhoan,
+            this.buttonItem_ngatketnoi,
+            this.buttonItem_deletedb});
+            this.ribbonBar_thietlap.Location = new System.Drawing.Point(3, 0);
+            this.ribbonBar_thietlap.Name = "ribbonBar_thietlap";
+            this.ribbonBar_thietlap.Size = new System.Drawing.Size(1258, 91);
+            this.ribbonBar_thietlap.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
+            // 
+            // ribbonTabItem_thietlap
+            // 
+            this.ribbonTabItem_thietlap.Name = "ribbonTabItem_thietlap";
+            this.ribbonTabItem_thietlap.Panel = this.ribbonPanel_thietlap;
+            this.ribbonTabItem_thietlap.Text = "Thiết Lập";
             // 
             // frmMain
             // 
@@ -563,6 +1334,11 @@ namespace PellaLio
             this.ribbonControl1.PerformLayout();
             this.ribbonPanel1.ResumeLayout(false);
             this.ribbonPanel2.ResumeLayout(false);
+            this.ribbonPanel_ban.ResumeLayout(false);
+            this.ribbonPanel_khachhang.ResumeLayout(false);
+            this.ribbonPanel_baocao.ResumeLayout(false);
+            this.ribbonPanel_gioihan.ResumeLayout(false);
+            this.ribbonPanel_thietlap.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.bar1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.superTabControl1)).EndInit();
             this.panel1.ResumeLayout(false);
@@ -623,5 +1399,80 @@ namespace PellaLio
         private DevComponents.DotNetBar.ButtonItem buttonItem_hoadon;
         private DevComponents.DotNetBar.ButtonItem buttonItem3;
         private DevComponents.DotNetBar.ButtonItem buttonItem4;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_home;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_mayin;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_capnhatphanmem;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_saoluu;
+        private DevComponents.DotNetBar.ButtonItem btndanhmuccapbac;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_monan;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_loaimonan;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_loainuocuong;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_nuocuong;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_donvitinh;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_loairuou;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_loaichi;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_themngoaite;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_danhsachban;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_sodoban;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_datban;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_xemdatban;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_chitietbooking;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_khoadatban;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_bansaithoigian;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_capnhatphut;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_baocaobooking;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_khachhang_the;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_thevip;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_masovoucher;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_truno;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_lichsu_kh_no;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_khachtra;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_khachquaylai;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_khquaylai;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_inkhachhang;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_quatang;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_tangqua;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_khuvuc;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_quan;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_baocao;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_lichsuhd;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_lichsu_hoadon;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_hoadontam;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_thuchi;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_chi;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_inlichsu;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_baocaodoanhthu_nv;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_baocaokymoi;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_baocaohanghoa;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_gioihankyno;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_gioihankymoi;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_gioihangiamgia;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_gioihanvoucher;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_gioihantiepkhach;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_gioihanhuybill;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_gioihaninhd;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_gioihanchi;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_thietlap;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_vantay;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_xemvantay;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_upload;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_taikhoan;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_ngatketnoi;
+        private DevComponents.DotNetBar.ButtonItem buttonItem_deletedb;
+        private DevComponents.DotNetBar.RibbonPanel ribbonPanel_ban;
+        private DevComponents.DotNetBar.RibbonBar ribbonBar_ban;
+        private DevComponents.DotNetBar.RibbonTabItem ribbonTabItem_ban;
+        private DevComponents.DotNetBar.RibbonPanel ribbonPanel_khachhang;
+        private DevComponents.DotNetBar.RibbonBar ribbonBar_khachhang;
+        private DevComponents.DotNetBar.RibbonTabItem ribbonTabItem_khachhang;
+        private DevComponents.DotNetBar.RibbonPanel ribbonPanel_baocao;
+        private DevComponents.DotNetBar.RibbonBar ribbonBar_baocao;
+        private DevComponents.DotNetBar.RibbonTabItem ribbonTabItem_baocao;
+        private DevComponents.DotNetBar.RibbonPanel ribbonPanel_gioihan;
+        private DevComponents.DotNetBar.RibbonBar ribbonBar_gioihan;
+        private DevComponents.DotNetBar.RibbonTabItem ribbonTabItem_gioihan;
+        private DevComponents.DotNetBar.RibbonPanel ribbonPanel_thietlap;
+        private DevComponents.DotNetBar.RibbonBar ribbonBar_thietlap;
+        private DevComponents.DotNetBar.RibbonTabItem ribbonTabItem_thietlap;
     }
 }
