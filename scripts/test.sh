@@ -1,0 +1,18 @@
+#!/usr/bin/env bash
+# Builds the program and its tests, then runs the tests under Mono on a virtual X display.
+# Needs the database stand-in running (scripts/db-start.sh). Prints "N passed, N failed" last.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build tests/PellaLio.Tests.csproj -nologo -v q
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+out=$(mktemp -d)
+set +e
+MONO_IOMAP=all xvfb-run -a -s "-screen 0 1400x900x24" mono "$runner" tests/bin/Debug/net48/PellaLio.Tests.dll -noshadow -xml "$out/results.xml" "$@"
+rc=$?
+set -e
+python3 - "$out/results.xml" <<'PY'
+import sys, xml.etree.ElementTree as ET
+a = ET.parse(sys.argv[1]).getroot().find('assembly')
+print(f"{int(a.get('passed'))} passed, {int(a.get('failed')) + int(a.get('errors', 0))} failed, {int(a.get('skipped'))} skipped")
+PY
+exit $rc
