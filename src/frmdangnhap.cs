@@ -313,6 +313,7 @@ namespace PellaLio.Admin
             string strSqlStatement = "SELECT * FROM IDIFINGERPRINT ORDER BY IndexValue";
             SqlDataAdapter da = new SqlDataAdapter();
             SqlCommandBuilder cmdBuilder = new SqlCommandBuilder(da);
+            _FingerPrintConnection = tv.GetConnect();
             da.SelectCommand = new SqlCommand(strSqlStatement, _FingerPrintConnection);
             da.Fill(ds);
             foreach (DataRow rowCnt in ds.Tables[0].Rows)

@@ -601,12 +601,12 @@ namespace PellaLio.Admin
         {
             switch (e.IdentMessage.MsgID)
             {
-                case IdiMsgTypes.IdiTryHasIdent:
+                case (int)IdiMsgTypes.IdiTryHasIdent:
                     // Tag is the EmpID stored in LoadFingerPrintInfo. Setting the text fires
                     // txtfinger_nv_TextChanged, which looks up the employee.
                     txtfinger_nv.Text = e.IdentMessage.Tag;
                     break;
-                case IdiMsgTypes.IdiTryNoIdent:
+                case (int)IdiMsgTypes.IdiTryNoIdent:
                     // Setting the text to empty runs the handler's empty branch, which also clears
                     // txtmabp.
                     txtfinger_nv.Text = "";
