@@ -1,0 +1,10 @@
+#!/usr/bin/env bash
+# Starts the database stand-in, builds the program and runs it under Mono on the display in $DISPLAY.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+# What a Windows user profile always has and Mono's registry (~/.mono/registry) lacks: the Run key.
+mkdir -p ~/.mono/registry/CurrentUser/software/microsoft/windows/currentversion/run
+bash scripts/db-start.sh
+dotnet build src/PellaLio.csproj -nologo -v q
+cd src/bin/Debug/net48
+MONO_IOMAP=all exec mono PellaLio.exe
