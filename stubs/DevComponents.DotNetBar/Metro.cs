@@ -99,7 +99,7 @@ namespace DevComponents.DotNetBar.Metro
                 using (var f = Format(st.TextAlignment == eStyleTextAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.TopLeft))
                     g.DrawString(t.Text, st.Font ?? Font, b, inner, f);
                 if (string.IsNullOrEmpty(t.TitleText)) continue;
-                var tf = t.TitleTextFont == null || t.TitleTextFont.Unit == GraphicsUnit.Inch ? Font : t.TitleTextFont;
+                var tf = t.TitleTextFont ?? Font;
                 using (var b = new SolidBrush(t.TitleTextColor.IsEmpty ? Color.White : t.TitleTextColor))
                 using (var f = Format(t.TitleTextAlignment == 0 ? ContentAlignment.BottomLeft : t.TitleTextAlignment))
                     g.DrawString(t.TitleText, tf, b, inner, f);
