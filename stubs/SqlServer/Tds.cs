@@ -102,10 +102,9 @@ sealed class Rd
                 {
                     U32();
                     if (type != 0x22) Bytes(5);
-                    n = U8();
-                    if (n == 0) return null;
-                    Bytes(n + 8);
-                    var data = Bytes(I32());
+                    n = I32();
+                    if (n < 0) return null;
+                    var data = Bytes(n);
                     return type == 0x63 ? Encoding.Unicode.GetString(data) : type == 0x23 ? Encoding.Latin1.GetString(data) : data;
                 }
         }

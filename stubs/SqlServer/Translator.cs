@@ -250,7 +250,7 @@ static class Translator
             case "LEN": return new Tok(K.Raw, "length(rtrim((" + Emit(args, null) + ")::text))");
             case "COUNT": return new Tok(K.Raw, "count(" + Emit(args, null) + ")::int");
             case "DAY": case "MONTH": case "YEAR":
-                return new Tok(K.Raw, $"extract({name} from {A(0)})::int");
+                return new Tok(K.Raw, $"extract({name} from {A(0)}::timestamp)::int");
             case "STR":
                 {
                     string len = a.Count > 1 ? Emit(a[1], null) : "10", dec = a.Count > 2 ? Emit(a[2], null) : "0";
@@ -282,7 +282,7 @@ static class Translator
             case "DATEDIFF":
                 {
                     if (a.Count != 3) return null;
-                    string part = Emit(a[0], null).ToUpperInvariant(), x = A(1), y = A(2);
+                    string part = Emit(a[0], null).ToUpperInvariant(), x = A(1) + "::timestamp", y = A(2) + "::timestamp";
                     switch (part)
                     {
                         case "DAY": case "DD": case "D": return new Tok(K.Raw, $"({y}::date - {x}::date)");
