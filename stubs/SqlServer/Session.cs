@@ -130,7 +130,17 @@ sealed class Session : IDisposable
     }
 
     // Windows authentication: the stand-in plays the sign-in service and accepts the SSPI exchange as it comes.
-    bool Sspi(byte[] d) => false;
+    bool Sspi(byte[] d)
+    {
+        int at = BitConverter.ToUInt16(d, 78), len = BitConverter.ToUInt16(d, 80);
+        if (len == 0xFFFF) len = BitConverter.ToInt32(d, 90);
+        int ntlm = Ntlm.Find(d, at, len);
+        if (ntlm < 0) return false;
+        var challenge = Ntlm.Challenge(d, ntlm, ntlm != at);
+        Send(new Wr().U8(0xED).U16(challenge.Length).Raw(challenge));
+        var m = Read();
+        return m != null && m.Value.type == 17;
+    }
 
     // ------------------------------------------------------------------ RPC
     Wr Rpc(Rd r)
