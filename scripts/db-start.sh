@@ -19,6 +19,10 @@ if ! "${RUNAS[@]}" "$PGBIN/pg_ctl" -D "$PGDATA" status >/dev/null 2>&1; then
     -o "-p $PGPORT -k $PGDATA -c listen_addresses=127.0.0.1 -c fsync=off" start >/dev/null
 fi
 
+# Windows sign-in (Integrated Security) through gss-ntlmssp: any entry will do, the stand-in checks none.
+NTLMFILE="${NTLM_USER_FILE:-/tmp/pellalio-ntlm-users}"
+[ -f "$NTLMFILE" ] || printf 'PELLALIO:%s:pellalio\n' "$(id -un)" >"$NTLMFILE"
+
 PIDFILE="$PGDATA.sqlserver.pid"
 if [ -f "$PIDFILE" ] && kill -0 "$(cat "$PIDFILE")" 2>/dev/null; then
   exit 0

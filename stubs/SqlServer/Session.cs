@@ -17,6 +17,7 @@ sealed class Session : IDisposable
     static long txCounter;
     long txId;
     string database;
+    volatile CancellationTokenSource running;
 
     public Session(TcpClient c) { client = c; c.NoDelay = true; net = c.GetStream(); }
 
@@ -58,7 +59,22 @@ sealed class Session : IDisposable
         try
         {
             if (!Login()) return;
-            while (Read() is { } m)
+            var queue = new System.Collections.Concurrent.BlockingCollection<(int type, int status, byte[] data)>();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (Read() is { } msg)
+                    {
+                        if (Program.Trace) Console.Error.WriteLine($"{DateTime.Now:HH:mm:ss.fff} packet {msg.type}");
+                        if (msg.type == 6) try { running?.Cancel(); } catch { }
+                        queue.Add(msg);
+                    }
+                }
+                catch { }
+                queue.CompleteAdding();
+            }) { IsBackground = true }.Start();
+            foreach (var m in queue.GetConsumingEnumerable())
             {
                 if ((m.status & 0x18) != 0 && tx != null) { try { tx.Rollback(); } catch { } tx = null; }
                 var r = new Rd(m.data);
@@ -235,7 +251,9 @@ sealed class Session : IDisposable
                 string text = Translator.Emit(st, prm);
                 if (Program.Trace) Console.Error.WriteLine("pg: " + text);
                 using var cmd = new NpgsqlCommand(text, pg, tx);
-                using var rd = cmd.ExecuteReader();
+                using var cts = new CancellationTokenSource();
+                running = cts;
+                using var rd = cmd.ExecuteReaderAsync(cts.Token).GetAwaiter().GetResult();
                 do
                 {
                     if (rd.FieldCount > 0) { long n = Results.Write(w, rd, t.HasStar); w.Done(doneTok, 0x11, 0xC1, n); }
@@ -251,6 +269,7 @@ sealed class Session : IDisposable
             w.Error(Number(e.SqlState), 16, e.MessageText, Server);
         }
         catch (Exception e) when (e is not IOException) { failed = true; w.Error(50000, 16, e.Message, Server); }
+        running = null;
         if (rpc) w.U8(0x79).I32(failed ? -6 : 0).Done(0xFE, failed ? 2 : 0, 0xE0, 0);
         else w.Done(0xFD, failed ? 2 : 0, 0, 0);
         return w;
