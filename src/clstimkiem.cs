@@ -14,8 +14,10 @@ namespace PellaLio.Admin
     {
         public const string sqlnhanvien = "select nv.MANV[Mã NV],nv.HOTENNV[Họ Tên],bp.TENBP[Bộ Phận],nv.SDTNV[Điện Thoại] from NHANVIEN nv,BOPHAN bp"
             + " where nv.BOPHAN=bp.MABP and nv.MANV!='NV00003' and (nv.DANGHIVIEC='False' or nv.DANGHIVIEC is null) order by nv.HOTENNV";
-        public const string sqlkhachhang = "select kh.MAKH[Mã KH],kh.HOTENKH[Tên Khách Hàng],kh.SDT[Điện Thoại],kh.NHANVIEN[Mã NV CS],nv.HOTENNV[NV Chăm Sóc]"
-            + " from KHACHHANG kh left join NHANVIEN nv on nv.MANV=kh.NHANVIEN";
+        /// <summary>Khách hàng, kèm booking hôm nay chưa nhập (mã booking, số phút từ giờ đặt đến giờ này).</summary>
+        public const string sqlkhachhang = "select kh.MAKH[Mã KH],kh.HOTENKH[Tên Khách Hàng],kh.SDT[Điện Thoại],kh.NHANVIEN[Mã NV CS],nv.HOTENNV[NV Chăm Sóc],"
+            + "bk.MABK[Mã Booking],DATEDIFF(MINUTE, bk.TGIANDAT, getdate())[Số Phút] from KHACHHANG kh left join NHANVIEN nv on nv.MANV=kh.NHANVIEN"
+            + " left join BOOKINGBAN bk on bk.KHACHHANG=kh.MAKH and bk.CASHIERNHAP='False' and DATEDIFF(DAY, bk.TGIANDAT, getdate())=0";
 
         static SqlCommand Lenh(string sql, SqlConnection cn, SqlTransaction tr, object[] thamso)
         {
@@ -34,7 +36,17 @@ namespace PellaLio.Admin
             return t;
         }
 
-        /// <summary>Chạy câu lệnh với tham số @p0, @p1 … trong giao tác tr.</summary>
+        /// <summary>Chạy câu lệnh với tham số @p0, @p1 … (trong giao tác tr nếu có).</summary>
+        public static int ThucThi(string sql, params object[] thamso)
+        {
+            using (SqlConnection cn = new clsKetNoi().GetConnect())
+            {
+                cn.Open();
+                return Lenh(sql, cn, null, thamso).ExecuteNonQuery();
+            }
+        }
+
+
         public static int ThucThi(SqlTransaction tr, string sql, params object[] thamso)
         {
             return Lenh(sql, tr.Connection, tr, thamso).ExecuteNonQuery();

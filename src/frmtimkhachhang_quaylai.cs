@@ -15,7 +15,7 @@ namespace PellaLio.Admin
 
         private void frmtimkhachhang_quaylai_Load(object sender, EventArgs e)
         {
-            clstimkiem.Nap(this, dgv_tim, txttim, clstimkiem.sqlkhachhang + " where kh.MAKH in (select KHACHHANG from DATBAN)", v => GetData(v[0], v[1], v[2], v[3], "", "0", "1"));
+            clstimkiem.Nap(this, dgv_tim, txttim, clstimkiem.sqlkhachhang + " where kh.MAKH in (select KHACHHANG from DATBAN)", v => GetData(v[0], v[1], v[2], v[3], v[5], v[6], "1"));
         }
     }
 }

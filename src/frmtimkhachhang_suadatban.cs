@@ -15,7 +15,7 @@ namespace PellaLio.Admin
 
         private void frmtimkhachhang_suadatban_Load(object sender, EventArgs e)
         {
-            clstimkiem.Nap(this, dgv_tim, txttim, clstimkiem.sqlkhachhang, v => GetData(v[0], v[1], v[2], v[3], ""));
+            clstimkiem.Nap(this, dgv_tim, txttim, clstimkiem.sqlkhachhang, v => GetData(v[0], v[1], v[2], v[3], v[5]));
         }
     }
 }

@@ -16,7 +16,7 @@ namespace PellaLio.Admin
 
         private void frmtimkhachhang_themdatban_Load(object sender, EventArgs e)
         {
-            clstimkiem.Nap(this, dgv_tim, txttim, clstimkiem.sqlkhachhang, v => GetData("", v[0], v[1], v[2], "0"));
+            clstimkiem.Nap(this, dgv_tim, txttim, clstimkiem.sqlkhachhang, v => GetData(v[5], v[0], v[1], v[2], v[6]));
         }
     }
 }
