@@ -176,6 +176,8 @@ namespace PellaLio.Admin
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_kymoi;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
         private DevComponents.DotNetBar.Controls.TextBoxX txtmanhanvien_xacnhanvoucher;
+        private DevComponents.DotNetBar.ButtonX btndoitien;
+        private DevComponents.DotNetBar.ButtonX btnluu_them;
 
         #endregion khai bao control
 
