@@ -437,14 +437,14 @@ namespace PellaLio.Admin
             this.labelX40.BackColor = System.Drawing.Color.Transparent;
             this.labelX40.Location = new System.Drawing.Point(6, 18);
             this.labelX40.Name = "labelX40";
-            this.labelX40.Size = new System.Drawing.Size(72, 18);
+            this.labelX40.Size = new System.Drawing.Size(80, 18);
             this.labelX40.TabIndex = 25;
             this.labelX40.Text = "Mã NV";
             // 
             // txtnhanvien_cs
             // 
             this.txtnhanvien_cs.Border.Class = "TextBoxBorder";
-            this.txtnhanvien_cs.Location = new System.Drawing.Point(80, 16);
+            this.txtnhanvien_cs.Location = new System.Drawing.Point(88, 16);
             this.txtnhanvien_cs.Name = "txtnhanvien_cs";
             this.txtnhanvien_cs.Size = new System.Drawing.Size(100, 20);
             this.txtnhanvien_cs.TabIndex = 26;
@@ -455,7 +455,7 @@ namespace PellaLio.Admin
             this.labelX41.BackColor = System.Drawing.Color.Transparent;
             this.labelX41.Location = new System.Drawing.Point(6, 42);
             this.labelX41.Name = "labelX41";
-            this.labelX41.Size = new System.Drawing.Size(72, 18);
+            this.labelX41.Size = new System.Drawing.Size(80, 18);
             this.labelX41.TabIndex = 27;
             this.labelX41.Text = "Tên NV";
             // 
@@ -463,9 +463,9 @@ namespace PellaLio.Admin
             // 
             this.txthotennvcs.Border.Class = "TextBoxBorder";
             this.txthotennvcs.ReadOnly = true;
-            this.txthotennvcs.Location = new System.Drawing.Point(80, 40);
+            this.txthotennvcs.Location = new System.Drawing.Point(88, 40);
             this.txthotennvcs.Name = "txthotennvcs";
-            this.txthotennvcs.Size = new System.Drawing.Size(270, 20);
+            this.txthotennvcs.Size = new System.Drawing.Size(265, 20);
             this.txthotennvcs.TabIndex = 28;
             // 
             // labelX19
@@ -473,7 +473,7 @@ namespace PellaLio.Admin
             this.labelX19.BackColor = System.Drawing.Color.Transparent;
             this.labelX19.Location = new System.Drawing.Point(6, 66);
             this.labelX19.Name = "labelX19";
-            this.labelX19.Size = new System.Drawing.Size(72, 18);
+            this.labelX19.Size = new System.Drawing.Size(80, 18);
             this.labelX19.TabIndex = 29;
             this.labelX19.Text = "Người Đặt Hộ";
             // 
@@ -481,7 +481,7 @@ namespace PellaLio.Admin
             // 
             this.txtmanv_datdum.Border.Class = "TextBoxBorder";
             this.txtmanv_datdum.ReadOnly = true;
-            this.txtmanv_datdum.Location = new System.Drawing.Point(80, 64);
+            this.txtmanv_datdum.Location = new System.Drawing.Point(88, 64);
             this.txtmanv_datdum.Name = "txtmanv_datdum";
             this.txtmanv_datdum.Size = new System.Drawing.Size(100, 20);
             this.txtmanv_datdum.TabIndex = 30;
@@ -490,9 +490,9 @@ namespace PellaLio.Admin
             // 
             this.txttennv_datdum.Border.Class = "TextBoxBorder";
             this.txttennv_datdum.ReadOnly = true;
-            this.txttennv_datdum.Location = new System.Drawing.Point(185, 64);
+            this.txttennv_datdum.Location = new System.Drawing.Point(193, 64);
             this.txttennv_datdum.Name = "txttennv_datdum";
-            this.txttennv_datdum.Size = new System.Drawing.Size(165, 20);
+            this.txttennv_datdum.Size = new System.Drawing.Size(160, 20);
             this.txttennv_datdum.TabIndex = 31;
             // 
             // groupBox2
@@ -863,9 +863,9 @@ namespace PellaLio.Admin
             // labelX31
             // 
             this.labelX31.BackColor = System.Drawing.Color.Transparent;
-            this.labelX31.Location = new System.Drawing.Point(300, 40);
+            this.labelX31.Location = new System.Drawing.Point(295, 40);
             this.labelX31.Name = "labelX31";
-            this.labelX31.Size = new System.Drawing.Size(95, 18);
+            this.labelX31.Size = new System.Drawing.Size(108, 18);
             this.labelX31.TabIndex = 67;
             this.labelX31.Text = "Người Quyết Định";
             // 
@@ -873,7 +873,7 @@ namespace PellaLio.Admin
             // 
             this.txtnguoiquyetdinh.Border.Class = "TextBoxBorder";
             this.txtnguoiquyetdinh.ReadOnly = true;
-            this.txtnguoiquyetdinh.Location = new System.Drawing.Point(398, 38);
+            this.txtnguoiquyetdinh.Location = new System.Drawing.Point(405, 38);
             this.txtnguoiquyetdinh.Name = "txtnguoiquyetdinh";
             this.txtnguoiquyetdinh.Size = new System.Drawing.Size(120, 20);
             this.txtnguoiquyetdinh.TabIndex = 68;
@@ -1117,7 +1117,7 @@ namespace PellaLio.Admin
             this.txtgiamgia_bill.Border.Class = "TextBoxBorder";
             this.txtgiamgia_bill.Location = new System.Drawing.Point(341, 246);
             this.txtgiamgia_bill.Name = "txtgiamgia_bill";
-            this.txtgiamgia_bill.Size = new System.Drawing.Size(70, 20);
+            this.txtgiamgia_bill.Size = new System.Drawing.Size(50, 20);
             this.txtgiamgia_bill.TabIndex = 88;
             this.txtgiamgia_bill.Text = "0";
             this.txtgiamgia_bill.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtgiamgia_bill_KeyPress);
@@ -1128,9 +1128,9 @@ namespace PellaLio.Admin
             this.btnthevip.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.btnthevip.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
             this.btnthevip.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.btnthevip.Location = new System.Drawing.Point(416, 245);
+            this.btnthevip.Location = new System.Drawing.Point(396, 245);
             this.btnthevip.Name = "btnthevip";
-            this.btnthevip.Size = new System.Drawing.Size(65, 22);
+            this.btnthevip.Size = new System.Drawing.Size(92, 22);
             this.btnthevip.TabIndex = 89;
             this.btnthevip.Text = "Thẻ VIP";
             this.btnthevip.Click += new System.EventHandler(this.btnthevip_Click);
@@ -1168,7 +1168,7 @@ namespace PellaLio.Admin
             this.txtvoucher.Border.Class = "TextBoxBorder";
             this.txtvoucher.Location = new System.Drawing.Point(341, 272);
             this.txtvoucher.Name = "txtvoucher";
-            this.txtvoucher.Size = new System.Drawing.Size(70, 20);
+            this.txtvoucher.Size = new System.Drawing.Size(50, 20);
             this.txtvoucher.TabIndex = 93;
             this.txtvoucher.Text = "0";
             this.txtvoucher.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtvoucher_KeyPress);
@@ -1179,9 +1179,9 @@ namespace PellaLio.Admin
             this.btnvoucher.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.btnvoucher.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
             this.btnvoucher.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.btnvoucher.Location = new System.Drawing.Point(416, 271);
+            this.btnvoucher.Location = new System.Drawing.Point(396, 271);
             this.btnvoucher.Name = "btnvoucher";
-            this.btnvoucher.Size = new System.Drawing.Size(65, 22);
+            this.btnvoucher.Size = new System.Drawing.Size(92, 22);
             this.btnvoucher.TabIndex = 94;
             this.btnvoucher.Text = "Thẻ Voucher";
             this.btnvoucher.Click += new System.EventHandler(this.btnvoucher_Click);
