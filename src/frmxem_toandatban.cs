@@ -1,0 +1,17 @@
+using System;
+
+namespace PellaLio.Admin
+{
+    public partial class frmxem_toandatban : DevComponents.DotNetBar.OfficeForm
+    {
+        public frmxem_toandatban()
+        {
+            InitializeComponent();
+        }
+
+        private void laydanhsach(object sender, EventArgs e)
+        {
+            clsdanhsach.napluoi(dgv, frmBookingban.SQL_BOOKING + " order by bk.tgiandat desc");
+        }
+    }
+}
