@@ -71,6 +71,7 @@ namespace PellaLio.Admin
             this.ClientSize = new System.Drawing.Size(784, 461);
             this.Controls.Add(this.dgv);
             this.Controls.Add(this.panel1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmkhachhang_the";
             this.Text = "Danh Sách Thẻ Khách Hàng";
             this.Load += new System.EventHandler(this.laydanhsach);

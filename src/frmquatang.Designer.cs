@@ -31,6 +31,7 @@ namespace PellaLio.Admin
             // 
             this.ClientSize = new System.Drawing.Size(784, 461);
             this.Controls.Add(this.labelX1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmquatang";
             this.Text = "Danh Mục Quà Tặng";
             this.ResumeLayout(false);

@@ -32,6 +32,7 @@ namespace PellaLio.Admin
             // 
             this.ClientSize = new System.Drawing.Size(784, 461);
             this.Controls.Add(this.dgv);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmthekhachhang";
             this.Text = "Danh Sách Thẻ Vip";
             this.Load += new System.EventHandler(this.laydanhsach);

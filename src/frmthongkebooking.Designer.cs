@@ -102,6 +102,7 @@ namespace PellaLio.Admin
             this.ClientSize = new System.Drawing.Size(784, 461);
             this.Controls.Add(this.dgv);
             this.Controls.Add(this.panel1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmthongkebooking";
             this.Text = "Báo Cáo Booking Bàn";
             this.Load += new System.EventHandler(this.laydanhsach);

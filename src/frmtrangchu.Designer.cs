@@ -32,6 +32,7 @@ namespace PellaLio.Admin
             // 
             this.ClientSize = new System.Drawing.Size(784, 461);
             this.Controls.Add(this.labelX1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmtrangchu";
             this.Text = "Danh Mục Trang Chủ";
             this.Load += new System.EventHandler(this.frmtrangchu_Load);

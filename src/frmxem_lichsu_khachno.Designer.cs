@@ -102,6 +102,7 @@ namespace PellaLio.Admin
             this.ClientSize = new System.Drawing.Size(784, 461);
             this.Controls.Add(this.dgv);
             this.Controls.Add(this.panel1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmxem_lichsu_khachno";
             this.Text = "Xem Danh Lịch Sử Khách Hàng Nợ";
             this.Load += new System.EventHandler(this.laydanhsach);
