@@ -1,0 +1,9 @@
+namespace PellaLio.Admin
+{
+    public class frmgioihangiamgia : frmgioihan_quyen
+    {
+        public frmgioihangiamgia() : base("Giới Hạn Giảm Giá", null, "")
+        {
+        }
+    }
+}
