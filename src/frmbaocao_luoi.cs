@@ -27,9 +27,10 @@ namespace PellaLio.Admin
             this.sql = sql;
             label_ghichu.Text = ghichu;
             label_ghichu.Visible = ghichu != "";
-            labelX1.Visible = dt_tungay.Visible = labelX2.Visible = dt_denngay.Visible = sql.Contains("@tungay");
-            label_nhanvien.Visible = cmbnhanvien.Visible = sql.Contains("@nhanvien");
-            panel_loc.Visible = dt_tungay.Visible || cmbnhanvien.Visible;
+            bool ngay = sql.Contains("@tungay"), nhanvien = sql.Contains("@nhanvien");
+            labelX1.Visible = dt_tungay.Visible = labelX2.Visible = dt_denngay.Visible = ngay;
+            label_nhanvien.Visible = cmbnhanvien.Visible = nhanvien;
+            panel_loc.Visible = ngay || nhanvien;
             dt_tungay.Value = dt_denngay.Value = DateTime.Today;
         }
 
@@ -68,7 +69,7 @@ namespace PellaLio.Admin
         {
             if (sql == null)
                 return;
-            if (cmbnhanvien.Visible)
+            if (sql.Contains("@nhanvien"))
             {
                 try
                 {
