@@ -114,7 +114,7 @@ namespace PellaLio.Admin
             this.label_ghichu.ForeColor = System.Drawing.Color.Blue;
             this.label_ghichu.Name = "label_ghichu";
             this.label_ghichu.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
-            this.label_ghichu.Size = new System.Drawing.Size(800, 40);
+            this.label_ghichu.Size = new System.Drawing.Size(800, 30);
             // 
             // dgv_baocao
             // 

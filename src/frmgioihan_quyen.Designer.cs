@@ -33,7 +33,7 @@ namespace PellaLio.Admin
             this.label_thongbao.ForeColor = System.Drawing.Color.Blue;
             this.label_thongbao.Name = "label_thongbao";
             this.label_thongbao.Padding = new System.Windows.Forms.Padding(6, 0, 0, 0);
-            this.label_thongbao.Size = new System.Drawing.Size(800, 40);
+            this.label_thongbao.Size = new System.Drawing.Size(800, 30);
             // 
             // panel_quyen
             // 
