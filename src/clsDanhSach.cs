@@ -1,8 +1,10 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
+using DevComponents.Editors.DateTimeAdv;
 
 namespace PellaLio.Admin
 {
@@ -47,6 +49,16 @@ namespace PellaLio.Admin
         public static string Chon(DataGridView dgv, string cot)
         {
             return dgv.CurrentRow == null ? "" : Convert.ToString(dgv.CurrentRow.Cells[cot].Value);
+        }
+
+        public static string daungay(DateTimeInput dt)
+        {
+            return dt.Value.Date.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
+        }
+
+        public static string cuoingay(DateTimeInput dt)
+        {
+            return dt.Value.Date.AddDays(1).AddSeconds(-1).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
         }
     }
 }

@@ -13,8 +13,8 @@ namespace PellaLio.Admin
 
         private void laydanhsach(object sender, EventArgs e)
         {
-            clsdanhsach.napluoi(dgv, SQL_BOOKING + " where bk.tgiandat between @tungay and @denngay order by bk.tgiandat",
-                "@tungay", clsdanhsach.daungay(dt_tungay), "@denngay", clsdanhsach.cuoingay(dt_denngay));
+            clsDanhSach.NapLuoi(dgv, SQL_BOOKING + " where bk.tgiandat between @tungay and @denngay order by bk.tgiandat",
+                "@tungay", clsDanhSach.daungay(dt_tungay), "@denngay", clsDanhSach.cuoingay(dt_denngay));
         }
     }
 }

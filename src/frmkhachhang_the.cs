@@ -13,7 +13,7 @@ namespace PellaLio.Admin
 
         private void laydanhsach(object sender, EventArgs e)
         {
-            clsdanhsach.napluoi(dgv, "select kh.makh[Mã KH],kh.hotenkh[Họ Tên],kh.sdt[Số Điện Thoại],kh.ngaysinh[Ngày Sinh],kh.gioitinh[Nam],kh.diachikh[Địa Chỉ],kh.nghenghiep[Nghề Nghiệp],kh.luongkh[Lương],kh.sao[Cấp Bậc],nv.hotennv[NV Chăm Sóc] from khachhang kh left join nhanvien nv on kh.nhanvien=nv.manv order by kh.makh");
+            clsDanhSach.NapLuoi(dgv, "select kh.makh[Mã KH],kh.hotenkh[Họ Tên],kh.sdt[Số Điện Thoại],kh.ngaysinh[Ngày Sinh],kh.gioitinh[Nam],kh.diachikh[Địa Chỉ],kh.nghenghiep[Nghề Nghiệp],kh.luongkh[Lương],kh.sao[Cấp Bậc],nv.hotennv[NV Chăm Sóc] from khachhang kh left join nhanvien nv on kh.nhanvien=nv.manv order by kh.makh");
         }
 
         private void btnsua_Click(object sender, EventArgs e)

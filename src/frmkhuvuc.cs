@@ -12,7 +12,7 @@ namespace PellaLio.Admin
 
         private void laydanhsach(object sender, EventArgs e)
         {
-            clsdanhsach.napluoi(dgv, "select makv[Mã Khu Vực],tenkv[Tên Khu Vực] from khuvuc order by makv");
+            clsDanhSach.NapLuoi(dgv, "select makv[Mã Khu Vực],tenkv[Tên Khu Vực] from khuvuc order by makv");
         }
     }
 }

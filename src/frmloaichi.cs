@@ -12,7 +12,7 @@ namespace PellaLio.Admin
 
         private void laydanhsach(object sender, EventArgs e)
         {
-            clsdanhsach.napluoi(dgv, "select idlc[Mã Loại Chi],tenloaichi[Tên Loại Chi] from chi_loai order by idlc");
+            clsDanhSach.NapLuoi(dgv, "select idlc[Mã Loại Chi],tenloaichi[Tên Loại Chi] from chi_loai order by idlc");
         }
     }
 }

@@ -12,7 +12,7 @@ namespace PellaLio.Admin
 
         private void laydanhsach(object sender, EventArgs e)
         {
-            clsdanhsach.napluoi(dgv, "select q.mq[Mã Quận],q.tenquan[Tên Quận],kv.tenkv[Khu Vực] from quan q,khuvuc kv where q.khuvuc=kv.makv order by q.mq");
+            clsDanhSach.NapLuoi(dgv, "select q.mq[Mã Quận],q.tenquan[Tên Quận],kv.tenkv[Khu Vực] from quan q,khuvuc kv where q.khuvuc=kv.makv order by q.mq");
         }
     }
 }

@@ -16,7 +16,7 @@ namespace PellaLio.Admin
 
         private void laydanhsach(object sender, EventArgs e)
         {
-            clsdanhsach.napluoi(dgv, "select makh[Mã KH],hotenkh[Họ Tên],sdt[Số Điện Thoại],sao[Cấp Bậc] from khachhang order by sao desc,makh");
+            clsDanhSach.NapLuoi(dgv, "select makh[Mã KH],hotenkh[Họ Tên],sdt[Số Điện Thoại],sao[Cấp Bậc] from khachhang order by sao desc,makh");
         }
 
         private void dgv_SelectionChanged(object sender, EventArgs e)

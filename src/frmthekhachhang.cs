@@ -13,7 +13,7 @@ namespace PellaLio.Admin
         private void laydanhsach(object sender, EventArgs e)
         {
             // Khách có cấp bậc (sao, "Cấp Độ" của frmsuakhachhang) là khách VIP.
-            clsdanhsach.napluoi(dgv, "select makh[Mã KH],hotenkh[Họ Tên],sdt[Số Điện Thoại],sao[Cấp Bậc] from khachhang where sao>0 order by sao desc,makh");
+            clsDanhSach.NapLuoi(dgv, "select makh[Mã KH],hotenkh[Họ Tên],sdt[Số Điện Thoại],sao[Cấp Bậc] from khachhang where sao>0 order by sao desc,makh");
         }
     }
 }

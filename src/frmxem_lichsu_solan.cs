@@ -12,8 +12,8 @@ namespace PellaLio.Admin
 
         private void laydanhsach(object sender, EventArgs e)
         {
-            clsdanhsach.napluoi(dgv, "select kh.makh[Mã KH],kh.hotenkh[Họ Tên],kh.sdt[Số Điện Thoại],count(ls.idls)[Số Lần],sum(ls.tienchitieu)[Tổng Chi Tiêu] from lichsu ls,khachhang kh where ls.khachhang=kh.makh and ls.ngayden between @tungay and @denngay group by kh.makh,kh.hotenkh,kh.sdt order by count(ls.idls) desc",
-                "@tungay", clsdanhsach.daungay(dt_tungay), "@denngay", clsdanhsach.cuoingay(dt_denngay));
+            clsDanhSach.NapLuoi(dgv, "select kh.makh[Mã KH],kh.hotenkh[Họ Tên],kh.sdt[Số Điện Thoại],count(ls.idls)[Số Lần],sum(ls.tienchitieu)[Tổng Chi Tiêu] from lichsu ls,khachhang kh where ls.khachhang=kh.makh and ls.ngayden between @tungay and @denngay group by kh.makh,kh.hotenkh,kh.sdt order by count(ls.idls) desc",
+                "@tungay", clsDanhSach.daungay(dt_tungay), "@denngay", clsDanhSach.cuoingay(dt_denngay));
         }
     }
 }

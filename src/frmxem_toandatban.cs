@@ -11,7 +11,7 @@ namespace PellaLio.Admin
 
         private void laydanhsach(object sender, EventArgs e)
         {
-            clsdanhsach.napluoi(dgv, frmBookingban.SQL_BOOKING + " order by bk.tgiandat desc");
+            clsDanhSach.NapLuoi(dgv, frmBookingban.SQL_BOOKING + " order by bk.tgiandat desc");
         }
     }
 }

@@ -12,7 +12,7 @@ namespace PellaLio.Admin
 
         private void laydanhsach(object sender, EventArgs e)
         {
-            clsdanhsach.napluoi(dgv, "select nv.manv[Mã NV],nv.hotennv[Họ Tên],fin.EmpID[Mã Chấm Công],fin.FingerIndex[Ngón Tay] from nhanvien nv,IdiFingerprint fin where nv.machamcong=fin.EmpID order by nv.manv,fin.FingerIndex");
+            clsDanhSach.NapLuoi(dgv, "select nv.manv[Mã NV],nv.hotennv[Họ Tên],fin.EmpID[Mã Chấm Công],fin.FingerIndex[Ngón Tay] from nhanvien nv,IdiFingerprint fin where nv.machamcong=fin.EmpID order by nv.manv,fin.FingerIndex");
         }
     }
 }
