@@ -27,8 +27,9 @@ namespace PellaLio.Tests
         /// <summary>Text of every message box or dialog closed since the body started: "caption|message".</summary>
         public static List<string> Shown { get { lock (shown) return new List<string>(shown); } }
 
-        static UI()
+        static void Start()
         {
+            if (host != null) return;
             Db.Configure();
             Environment.SetEnvironmentVariable("PELLALIO_PRINT_DIR", System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pellalio-printed"));
             var ready = new ManualResetEvent(false);
@@ -70,6 +71,7 @@ namespace PellaLio.Tests
         public static T Run<T>(Func<T> body, Func<Form, bool> onDialog = null, DialogResult answer = DialogResult.OK)
         {
             lock (shown) shown.Clear();
+            lock (typeof(UI)) Start();
             OnDialog = onDialog;
             Answer = answer;
             try
