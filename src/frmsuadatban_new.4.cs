@@ -559,6 +559,7 @@ namespace PellaLio.Admin
         {
             try
             {
+                if (dgv_hoadon.CurrentCell == null) return;
                 int i = dgv_hoadon.CurrentCell.RowIndex;
                 if (dgv_hoadon.SelectedRows.Count > 0)
                 {
