@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
 
@@ -39,13 +38,7 @@ namespace PellaLio.Admin
             }
             try
             {
-                using (SqlConnection cn = tv.GetConnect())
-                {
-                    cn.Open();
-                    SqlCommand cmd = new SqlCommand("update gioquydinh set phutquydinh=@phutquydinh", cn);
-                    cmd.Parameters.AddWithValue("@phutquydinh", phut.ToString());
-                    cmd.ExecuteNonQuery();
-                }
+                clsDanhSach.Chay("update gioquydinh set phutquydinh=@phutquydinh", "@phutquydinh", phut.ToString());
                 tv.ghilichsu(TAIKHOAN, "Danh Mục Cập Nhật Giờ Booking Bàn", "Sửa");
                 MessageBox.Show("Cập nhật thành công !");
                 this.Close();

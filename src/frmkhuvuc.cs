@@ -1,18 +1,12 @@
-using System;
-
 namespace PellaLio.Admin
 {
-    public partial class frmkhuvuc : DevComponents.DotNetBar.OfficeForm
+    public class frmkhuvuc : frmbaocao_luoi
     {
         public string TAIKHOAN;
-        public frmkhuvuc()
+        public frmkhuvuc() : base("Danh Mục Khu Vực",
+            "select makv[Mã Khu Vực],tenkv[Tên Khu Vực] from khuvuc order by makv",
+            "")
         {
-            InitializeComponent();
-        }
-
-        private void laydanhsach(object sender, EventArgs e)
-        {
-            clsdanhsach.napluoi(dgv, "select makv[Mã Khu Vực],tenkv[Tên Khu Vực] from khuvuc order by makv");
         }
     }
 }

@@ -1,18 +1,12 @@
-using System;
-
 namespace PellaLio.Admin
 {
-    public partial class frmloaichi : DevComponents.DotNetBar.OfficeForm
+    public class frmloaichi : frmbaocao_luoi
     {
         public string TAIKHOAN;
-        public frmloaichi()
+        public frmloaichi() : base("Danh Mục Loại Chi",
+            "select idlc[Mã Loại Chi],tenloaichi[Tên Loại Chi] from chi_loai order by idlc",
+            "")
         {
-            InitializeComponent();
-        }
-
-        private void laydanhsach(object sender, EventArgs e)
-        {
-            clsdanhsach.napluoi(dgv, "select idlc[Mã Loại Chi],tenloaichi[Tên Loại Chi] from chi_loai order by idlc");
         }
     }
 }

@@ -1,18 +1,12 @@
-using System;
-
 namespace PellaLio.Admin
 {
-    public partial class frmquan : DevComponents.DotNetBar.OfficeForm
+    public class frmquan : frmbaocao_luoi
     {
         public string TAIKHOAN;
-        public frmquan()
+        public frmquan() : base("Danh Mục Quận",
+            "select q.mq[Mã Quận],q.tenquan[Tên Quận],kv.tenkv[Khu Vực] from quan q left join khuvuc kv on kv.makv=q.khuvuc order by q.mq",
+            "")
         {
-            InitializeComponent();
-        }
-
-        private void laydanhsach(object sender, EventArgs e)
-        {
-            clsdanhsach.napluoi(dgv, "select q.mq[Mã Quận],q.tenquan[Tên Quận],kv.tenkv[Khu Vực] from quan q,khuvuc kv where q.khuvuc=kv.makv order by q.mq");
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
 
@@ -16,30 +15,22 @@ namespace PellaLio.Admin
 
         private void laydanhsach(object sender, EventArgs e)
         {
-            clsdanhsach.napluoi(dgv, "select makh[Mã KH],hotenkh[Họ Tên],sdt[Số Điện Thoại],sao[Cấp Bậc] from khachhang order by sao desc,makh");
+            clsDanhSach.NapLuoi(dgv, "select makh[Mã KH],hotenkh[Họ Tên],sdt[Số Điện Thoại],sao[Cấp Bậc] from khachhang order by sao desc,makh");
         }
 
         private void dgv_SelectionChanged(object sender, EventArgs e)
         {
-            int sao = 0;
-            if (dgv.CurrentRow != null)
-                int.TryParse(dgv.CurrentRow.Cells["Cấp Bậc"].Value.ToString(), out sao);
+            int sao;
+            int.TryParse(clsDanhSach.Chon(dgv, "Cấp Bậc"), out sao);
             ratingStar1.Rating = sao;
         }
 
         private void btnluu_Click(object sender, EventArgs e)
         {
-            if (dgv.CurrentRow == null) return;
+            if (clsDanhSach.Chon(dgv, "Mã KH") == "") return;
             try
             {
-                using (SqlConnection cn = tv.GetConnect())
-                {
-                    cn.Open();
-                    SqlCommand cmd = new SqlCommand("update khachhang set sao=@sao where makh=@makh", cn);
-                    cmd.Parameters.AddWithValue("@sao", ratingStar1.Rating.ToString());
-                    cmd.Parameters.AddWithValue("@makh", dgv.CurrentRow.Cells["Mã KH"].Value.ToString());
-                    cmd.ExecuteNonQuery();
-                }
+                clsDanhSach.Chay("update khachhang set sao=@sao where makh=@makh", "@sao", ratingStar1.Rating.ToString(), "@makh", clsDanhSach.Chon(dgv, "Mã KH"));
                 tv.ghilichsu(TAIKHOAN, "Danh Sách Cấp Bậc", "Sửa");
                 laydanhsach(null, null);
             }

@@ -1,19 +1,12 @@
-using System;
-
 namespace PellaLio.Admin
 {
-    public partial class frmthekhachhang : DevComponents.DotNetBar.OfficeForm
+    public class frmthekhachhang : frmbaocao_luoi
     {
         public string TAIKHOAN;
-        public frmthekhachhang()
+        public frmthekhachhang() : base("Danh Sách Thẻ Vip",
+            "select makh[Mã Thẻ],hotenkh[Khách Hàng],sdt[Điện Thoại],sao[Cấp Bậc] from khachhang where sao>0 order by sao desc,makh",
+            "Thẻ VIP: khách hàng có cấp bậc (số sao); mã thẻ là mã khách hàng.")
         {
-            InitializeComponent();
-        }
-
-        private void laydanhsach(object sender, EventArgs e)
-        {
-            // Khách có cấp bậc (sao, "Cấp Độ" của frmsuakhachhang) là khách VIP.
-            clsdanhsach.napluoi(dgv, "select makh[Mã KH],hotenkh[Họ Tên],sdt[Số Điện Thoại],sao[Cấp Bậc] from khachhang where sao>0 order by sao desc,makh");
         }
     }
 }

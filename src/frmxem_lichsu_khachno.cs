@@ -1,18 +1,12 @@
-using System;
-
 namespace PellaLio.Admin
 {
-    public partial class frmxem_lichsu_khachno : DevComponents.DotNetBar.OfficeForm
+    public class frmxem_lichsu_khachno : frmbaocao_luoi
     {
-        public frmxem_lichsu_khachno()
+        public frmxem_lichsu_khachno() : base("Xem Danh Lịch Sử Khách Hàng Nợ",
+            "select ls.id[ID],ls.khachhang[Mã KH],kh.hotenkh[Họ Tên],ls.sotienno[Số Tiền Nợ],convert(nvarchar,ls.ngayno,103)[Ngày Nợ],ls.sohoadon[Số Hoá Đơn],nv.hotennv[Thu Ngân],ls.datra[Đã Trả]"
+            + " from lichsukhachhang_no ls left join khachhang kh on kh.makh=ls.khachhang left join nhanvien nv on nv.manv=ls.thungan where ls.ngayno>=@tungay and ls.ngayno<@denngay order by ls.ngayno desc",
+            "")
         {
-            InitializeComponent();
-        }
-
-        private void laydanhsach(object sender, EventArgs e)
-        {
-            clsdanhsach.napluoi(dgv, "select ls.id[ID],ls.khachhang[Mã KH],kh.hotenkh[Họ Tên],ls.sotienno[Số Tiền Nợ],ls.ngayno[Ngày Nợ],ls.sohoadon[Số Hoá Đơn],nv.hotennv[Thu Ngân],ls.datra[Đã Trả] from lichsukhachhang_no ls left join khachhang kh on ls.khachhang=kh.makh left join nhanvien nv on ls.thungan=nv.manv where ls.ngayno between @tungay and @denngay order by ls.ngayno desc",
-                "@tungay", clsdanhsach.daungay(dt_tungay), "@denngay", clsdanhsach.cuoingay(dt_denngay));
         }
     }
 }

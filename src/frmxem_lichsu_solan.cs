@@ -1,19 +1,13 @@
-using System;
-
 namespace PellaLio.Admin
 {
-    public partial class frmxem_lichsu_solan : DevComponents.DotNetBar.OfficeForm
+    public class frmxem_lichsu_solan : frmbaocao_luoi
     {
         public string TAIKHOAN;
-        public frmxem_lichsu_solan()
+        public frmxem_lichsu_solan() : base("Danh Sách Lịch Sử Vào Bar",
+            "select kh.makh[Mã KH],kh.hotenkh[Họ Tên],kh.sdt[Điện Thoại],count(ls.idls)[Số Lần],sum(ls.tienchitieu)[Tổng Chi Tiêu] from lichsu ls,khachhang kh"
+            + " where ls.khachhang=kh.makh and ls.ngayden>=@tungay and ls.ngayden<@denngay group by kh.makh,kh.hotenkh,kh.sdt order by count(ls.idls) desc",
+            "Số lần khách vào bar trong khoảng ngày.")
         {
-            InitializeComponent();
-        }
-
-        private void laydanhsach(object sender, EventArgs e)
-        {
-            clsdanhsach.napluoi(dgv, "select kh.makh[Mã KH],kh.hotenkh[Họ Tên],kh.sdt[Số Điện Thoại],count(ls.idls)[Số Lần],sum(ls.tienchitieu)[Tổng Chi Tiêu] from lichsu ls,khachhang kh where ls.khachhang=kh.makh and ls.ngayden between @tungay and @denngay group by kh.makh,kh.hotenkh,kh.sdt order by count(ls.idls) desc",
-                "@tungay", clsdanhsach.daungay(dt_tungay), "@denngay", clsdanhsach.cuoingay(dt_denngay));
         }
     }
 }

@@ -1,18 +1,12 @@
-using System;
-
 namespace PellaLio.Admin
 {
-    public partial class frmxemvantaynhanvien : DevComponents.DotNetBar.OfficeForm
+    public class frmxemvantaynhanvien : frmbaocao_luoi
     {
         public string TAIKHOAN;
-        public frmxemvantaynhanvien()
+        public frmxemvantaynhanvien() : base("Danh Mục Xem Dấu Vân Tay",
+            "select nv.manv[Mã NV],nv.hotennv[Họ Tên],fin.EmpID[Mã Chấm Công],fin.FingerIndex[Ngón Tay] from nhanvien nv,IdiFingerprint fin where nv.machamcong=fin.EmpID order by nv.manv,fin.FingerIndex",
+            "")
         {
-            InitializeComponent();
-        }
-
-        private void laydanhsach(object sender, EventArgs e)
-        {
-            clsdanhsach.napluoi(dgv, "select nv.manv[Mã NV],nv.hotennv[Họ Tên],fin.EmpID[Mã Chấm Công],fin.FingerIndex[Ngón Tay] from nhanvien nv,IdiFingerprint fin where nv.machamcong=fin.EmpID order by nv.manv,fin.FingerIndex");
         }
     }
 }
