@@ -28,7 +28,7 @@ namespace PellaLio.Admin
             this.panel1.Controls.Add(this.btnluu);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(784, 36);
+            this.panel1.Size = new System.Drawing.Size(500, 36);
             this.panel1.TabIndex = 0;
             // 
             // ratingStar1
@@ -64,9 +64,11 @@ namespace PellaLio.Admin
             // 
             // frmsuasao
             // 
-            this.ClientSize = new System.Drawing.Size(784, 461);
+            this.ClientSize = new System.Drawing.Size(500, 400);
             this.Controls.Add(this.dgv);
             this.Controls.Add(this.panel1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.MaximizeBox = false;
             this.Name = "frmsuasao";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Danh Sách Cấp Bậc";
