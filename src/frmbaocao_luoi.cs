@@ -1,8 +1,5 @@
 using System;
-using System.Data;
-using System.Data.SqlClient;
 using System.Windows.Forms;
-using CauHinhSerVer_version2;
 using DevComponents.DotNetBar;
 
 namespace PellaLio.Admin
@@ -34,35 +31,10 @@ namespace PellaLio.Admin
             dt_tungay.Value = dt_denngay.Value = DateTime.Today;
         }
 
-        /// <summary>Lệnh với các tham số (tên, giá trị) mà câu sql dùng.</summary>
-        internal static SqlCommand lenh(string sql, SqlConnection cn, SqlTransaction tr, params object[] thamso)
-        {
-            SqlCommand cmd = new SqlCommand(sql, cn, tr);
-            for (int i = 0; i + 1 < thamso.Length; i += 2)
-                if (sql.Contains((string)thamso[i]))
-                    cmd.Parameters.AddWithValue((string)thamso[i], thamso[i + 1] ?? "");
-            return cmd;
-        }
-
-        internal static DataTable laybang(string sql, params object[] thamso)
-        {
-            DataTable t = new DataTable();
-            using (SqlConnection cn = new clsKetNoi().GetConnect())
-                new SqlDataAdapter(lenh(sql, cn, null, thamso)).Fill(t);
-            return t;
-        }
-
         void napluoi()
         {
-            try
-            {
-                dgv_baocao.DataSource = laybang(sql, "@tungay", dt_tungay.Value.Date, "@denngay", dt_denngay.Value.Date.AddDays(1),
-                    "@nhanvien", Convert.ToString(cmbnhanvien.SelectedValue));
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi lấy dữ liệu !");
-            }
+            clsDanhSach.NapLuoi(dgv_baocao, sql, "@tungay", dt_tungay.Value.Date, "@denngay", dt_denngay.Value.Date.AddDays(1),
+                "@nhanvien", Convert.ToString(cmbnhanvien.SelectedValue));
         }
 
         private void frmbaocao_luoi_Load(object sender, EventArgs e)
@@ -73,7 +45,7 @@ namespace PellaLio.Admin
             {
                 try
                 {
-                    cmbnhanvien.DataSource = laybang(sqlnhanvien);
+                    cmbnhanvien.DataSource = clsDanhSach.Bang(sqlnhanvien);
                 }
                 catch (Exception ex)
                 {

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
 using DevComponents.DotNetBar;
@@ -41,35 +40,21 @@ namespace PellaLio.Admin
 
         void napluoi()
         {
-            try
-            {
-                dgv_nhanvien.DataSource = frmbaocao_luoi.laybang(cau[0], "@chucnang", chucnang);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi lấy dữ liệu !");
-            }
+            clsDanhSach.NapLuoi(dgv_nhanvien, cau[0], "@chucnang", chucnang);
         }
 
         /// <summary>Thu hồi quyền của nhân viên manv, rồi cấp lại nếu cap.</summary>
         void luu(string manv, bool cap, string thaotac)
         {
-            using (SqlConnection cn = tv.GetConnect())
+            try
             {
-                cn.Open();
-                SqlTransaction tr = cn.BeginTransaction();
-                try
-                {
-                    for (int i = 1; i <= (cap ? 2 : 1); i++)
-                        frmbaocao_luoi.lenh(cau[i], cn, tr, "@nhanvien", manv, "@chucnang", chucnang, "@hethong", DateTime.Now).ExecuteNonQuery();
-                    tr.Commit();
-                    tv.ghilichsu(taikhoan, Text, thaotac);
-                }
-                catch (Exception ex)
-                {
-                    tr.Rollback();
-                    MessageBox.Show(ex.Message, "Lỗi lưu quyền !");
-                }
+                for (int i = 1; i <= (cap ? 2 : 1); i++)
+                    clsDanhSach.Chay(cau[i], "@nhanvien", manv, "@chucnang", chucnang, "@hethong", DateTime.Now);
+                tv.ghilichsu(taikhoan, Text, thaotac);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi lưu quyền !");
             }
             napluoi();
         }
@@ -80,7 +65,7 @@ namespace PellaLio.Admin
                 return;
             try
             {
-                cmbnhanvien.DataSource = frmbaocao_luoi.laybang(frmbaocao_luoi.sqlnhanvien);
+                cmbnhanvien.DataSource = clsDanhSach.Bang(frmbaocao_luoi.sqlnhanvien);
             }
             catch (Exception ex)
             {

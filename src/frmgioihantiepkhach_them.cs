@@ -14,15 +14,8 @@ namespace PellaLio
 
         void napluoi()
         {
-            try
-            {
-                dgv_tiepkhach.DataSource = frmbaocao_luoi.laybang("select tk.MATK[Mã TK],tk.NGUOITIEPKHACH[Người Tiếp Khách],tk.SOTIEN[Số Tiền],tk.LYDO[Lý Do],tk.GHICHU[Ghi Chú],"
-                    + "convert(nvarchar,tk.NGAY,103)[Ngày],tk.DATBAN[Đặt Bàn],tk.THUNGAN[Mã Thu Ngân],nv.HOTENNV[Thu Ngân] from TIEPKHACH tk left join NHANVIEN nv on nv.MANV=tk.THUNGAN order by tk.NGAY desc");
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi lấy dữ liệu !");
-            }
+            clsDanhSach.NapLuoi(dgv_tiepkhach, "select tk.MATK[Mã TK],tk.NGUOITIEPKHACH[Người Tiếp Khách],tk.SOTIEN[Số Tiền],tk.LYDO[Lý Do],tk.GHICHU[Ghi Chú],"
+                + "convert(nvarchar,tk.NGAY,103)[Ngày],tk.DATBAN[Đặt Bàn],tk.THUNGAN[Mã Thu Ngân],nv.HOTENNV[Thu Ngân] from TIEPKHACH tk left join NHANVIEN nv on nv.MANV=tk.THUNGAN order by tk.NGAY desc");
         }
 
         private void frmgioihantiepkhach_them_Load(object sender, EventArgs e)
