@@ -33,7 +33,7 @@ namespace CrystalDecisions.CrystalReports.Engine
                 int n = 1;
                 string path;
                 while (File.Exists(path = Path.Combine(dir, stem + "-" + n + ".txt"))) n++;
-                File.WriteAllText(path, page, Encoding.UTF8);
+                File.WriteAllText(path, page);
             }
         }
 

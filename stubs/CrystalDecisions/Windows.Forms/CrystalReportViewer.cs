@@ -14,8 +14,7 @@ namespace CrystalDecisions.Windows.Forms
             Dock = DockStyle.Fill,
             ReadOnly = true,
             AllowUserToAddRows = false,
-            AllowUserToDeleteRows = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells
+            AllowUserToDeleteRows = false
         };
         object reportSource;
 
@@ -40,12 +39,15 @@ namespace CrystalDecisions.Windows.Forms
             {
                 reportSource = value;
                 grid.DataSource = (value as ReportDocument)?.Data;
+                grid.AutoResizeColumns();
             }
         }
 
         public void Zoom(int zoomLevel)
         {
             grid.Font = new Font(Font.FontFamily, Font.Size * zoomLevel / 100f);
+            grid.AutoResizeColumns();
+            grid.AutoResizeRows();
         }
     }
 }
