@@ -66,7 +66,8 @@ namespace PellaLio.Admin
                 {
                     if (dgv.CurrentRow == null) return;
                     chon(dgv.CurrentRow.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray());
-                    if (f != null) f.Close();
+                    // đóng sau khi sự kiện chuột của lưới chạy xong
+                    if (f != null) f.BeginInvoke((Action)f.Close);
                 };
                 KeyEventHandler enter = (s, e) => { if (e.KeyCode == Keys.Enter) { e.Handled = true; lay(); } };
                 dgv.DoubleClick += (s, e) => lay();
