@@ -58,7 +58,6 @@ namespace PellaLio.Admin
             // 
             // cmbnhanvien
             // 
-            this.cmbnhanvien.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cmbnhanvien.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbnhanvien.FormattingEnabled = true;
             this.cmbnhanvien.Location = new System.Drawing.Point(80, 10);
@@ -79,7 +78,6 @@ namespace PellaLio.Admin
             // 
             // cmbchucnang
             // 
-            this.cmbchucnang.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cmbchucnang.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbchucnang.FormattingEnabled = true;
             this.cmbchucnang.Location = new System.Drawing.Point(80, 40);

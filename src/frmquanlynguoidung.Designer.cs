@@ -99,7 +99,6 @@ namespace PellaLio.Admin
             // 
             // cmbnhanvien
             // 
-            this.cmbnhanvien.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cmbnhanvien.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbnhanvien.FormattingEnabled = true;
             this.cmbnhanvien.Location = new System.Drawing.Point(80, 40);

@@ -15,7 +15,7 @@ namespace QuanLyDaiLyQQ.Admin
         void napluoi()
         {
             clsDanhSach.NapLuoi(dgv_ds, "select idthe[Mã Thẻ],menhgia[Mệnh Giá],convert(nvarchar,tungay,103)[Từ Ngày],convert(nvarchar,denngay,103)[Đến Ngày],"
-                + "dasudung[Đã Sử Dụng],convert(nvarchar,ngaysudung,103)[Ngày Sử Dụng] from masothekhuyenmai order by hethong desc");
+                + "dasudung[Đã Sử Dụng],convert(nvarchar,ngaysudung,103)[Ngày Sử Dụng] from masothekhuyenmai order by idthe");
         }
 
         private void frmmasokhuyenmai_Load(object sender, EventArgs e)
