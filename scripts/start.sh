@@ -2,6 +2,8 @@
 # Starts the database stand-in, builds the program and runs it under Mono on the display in $DISPLAY.
 set -euo pipefail
 cd "$(dirname "$0")/.."
+# Windows sign-in for the backup connection (gss-ntlmssp); db-start.sh writes the file.
+export NTLM_USER_FILE="${NTLM_USER_FILE:-/tmp/pellalio-ntlm-users}"
 # What a Windows user profile always has and Mono's registry (~/.mono/registry) lacks: the Run key.
 mkdir -p ~/.mono/registry/CurrentUser/software/microsoft/windows/currentversion/run
 bash scripts/db-start.sh

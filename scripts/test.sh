@@ -3,8 +3,10 @@
 # Needs the database stand-in running (scripts/db-start.sh). Prints "N passed, N failed" last.
 set -euo pipefail
 cd "$(dirname "$0")/.."
+# Windows sign-in for the backup connection (gss-ntlmssp); db-start.sh writes the file.
+export NTLM_USER_FILE="${NTLM_USER_FILE:-/tmp/pellalio-ntlm-users}"
 dotnet build tests/PellaLio.Tests.csproj -nologo -v q
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 out=$(mktemp -d)
 set +e
 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1400x900x24" mono "$runner" tests/bin/Debug/net48/PellaLio.Tests.dll -noshadow -xml "$out/results.xml" "$@"

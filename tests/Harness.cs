@@ -48,17 +48,24 @@ namespace PellaLio.Tests
             ready.WaitOne();
         }
 
+        static readonly HashSet<Form> seen = new HashSet<Form>();
+
+        /// <summary>Each modal form is handled once, from a posted call, so that what it opens is swept in turn.</summary>
         static void Sweep()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (f == host || !f.Visible || !f.Modal) continue;
+                if (f == host || !f.Visible || !f.Modal || !seen.Add(f)) continue;
                 var handler = OnDialog;
-                if (handler != null && handler(f)) continue;
-                lock (shown) shown.Add(f.Text + "|" + MessageText(f));
-                f.DialogResult = Answer;
-                f.Close();
+                host.BeginInvoke(new Action(() =>
+                {
+                    if (handler != null && handler(f)) return;
+                    lock (shown) shown.Add(f.Text + "|" + MessageText(f));
+                    f.DialogResult = Answer;
+                    f.Close();
+                }));
             }
+            seen.RemoveWhere(f => f.IsDisposed);
         }
 
         static string MessageText(Form f)
@@ -122,6 +129,36 @@ namespace PellaLio.Tests
         }
 
         public static void Click(object o, string method) { Call(o, method, o, EventArgs.Empty); }
+
+        /// <summary>Clicks a ribbon or tile item (DevComponents.DotNetBar.BaseItem) the way its container does.</summary>
+        public static void ClickItem(object item)
+        {
+            Call(item, "RaiseClick");
+        }
+
+        /// <summary>Opens the main window, as Program.Main does; logs in through the ribbon when a login is given.</summary>
+        public static PellaLio.frmMain Main(string taikhoan = null, string matkhau = null)
+        {
+            var f = new PellaLio.frmMain();
+            f.Show();
+            if (taikhoan != null)
+            {
+                OnDialog = d =>
+                {
+                    var dn = d as PellaLio.Admin.frmdangnhap;
+                    if (dn == null || dn.Tag != null) return false;
+                    dn.Tag = "";
+                    Find<Control>(dn, "txttaikhoan").Text = taikhoan;
+                    Find<Control>(dn, "txtmatkhau").Text = matkhau;
+                    Find<Button>(dn, "btnok").PerformClick();
+                    if (!dn.IsDisposed && dn.Visible) Find<Button>(dn, "btnhuy").PerformClick();
+                    return true;
+                };
+                ClickItem(Field<object>(f, "buttonItem_dangnhap"));
+                OnDialog = null;
+            }
+            return f;
+        }
     }
 
     /// <summary>The database the tests use: the SQL Server stand-in started by scripts/db-start.sh.</summary>

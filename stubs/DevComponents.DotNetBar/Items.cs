@@ -45,10 +45,10 @@ namespace DevComponents.DotNetBar
     // An item is a component; the container that shows it sets Owner (and View, when it shows it as a control).
     public class BaseItem : Component
     {
-        string text; bool visible = true, enabled = true;
+        string text = ""; bool visible = true, enabled = true;
         internal Control View, Owner;
         public string Name { get; set; }
-        public string Text { get { return text; } set { if (text == value) return; text = value; Refresh(); TextChanged?.Invoke(this, EventArgs.Empty); } }
+        public string Text { get { return text; } set { value = value ?? ""; if (text == value) return; text = value; Refresh(); TextChanged?.Invoke(this, EventArgs.Empty); } }
         public bool Visible { get { return visible; } set { if (visible == value) return; visible = value; Refresh(); } }
         public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; Refresh(); } }
         public bool Stretch { get; set; } public eItemAlignment ItemAlignment { get; set; } public SubItemsCollection SubItems { get; } = new SubItemsCollection();
