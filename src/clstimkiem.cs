@@ -27,25 +27,25 @@ namespace PellaLio.Admin
             return cmd;
         }
 
+        /// <summary>@p0, @p1 … theo thứ tự, thành cặp tên, giá trị của clsDanhSach.</summary>
+        static object[] Cap(object[] thamso)
+        {
+            object[] cap = new object[thamso.Length * 2];
+            for (int i = 0; i < thamso.Length; i++) { cap[2 * i] = "@p" + i; cap[2 * i + 1] = thamso[i]; }
+            return cap;
+        }
+
         /// <summary>Chạy câu select với tham số @p0, @p1 … theo thứ tự.</summary>
         public static DataTable Bang(string sql, params object[] thamso)
         {
-            DataTable t = new DataTable();
-            using (SqlConnection cn = new clsKetNoi().GetConnect())
-                new SqlDataAdapter(Lenh(sql, cn, null, thamso)).Fill(t);
-            return t;
+            return clsDanhSach.Bang(sql, Cap(thamso));
         }
 
-        /// <summary>Chạy câu lệnh với tham số @p0, @p1 … (trong giao tác tr nếu có).</summary>
+        /// <summary>Chạy câu lệnh với tham số @p0, @p1 …, hoặc trong giao tác tr.</summary>
         public static int ThucThi(string sql, params object[] thamso)
         {
-            using (SqlConnection cn = new clsKetNoi().GetConnect())
-            {
-                cn.Open();
-                return Lenh(sql, cn, null, thamso).ExecuteNonQuery();
-            }
+            return clsDanhSach.Chay(sql, Cap(thamso));
         }
-
 
         public static int ThucThi(SqlTransaction tr, string sql, params object[] thamso)
         {
