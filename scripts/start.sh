@@ -6,6 +6,8 @@ cd "$(dirname "$0")/.."
 export NTLM_USER_FILE="${NTLM_USER_FILE:-/tmp/pellalio-ntlm-users}"
 # What a Windows user profile always has and Mono's registry (~/.mono/registry) lacks: the Run key.
 mkdir -p ~/.mono/registry/CurrentUser/software/microsoft/windows/currentversion/run
+# and the C: drive that the program writes files to (MONO_IOMAP maps C:\x to ./C:/x in the working folder).
+mkdir -p "src/bin/Debug/net48/C:"
 bash scripts/db-start.sh
 dotnet build src/PellaLio.csproj -nologo -v q
 cd src/bin/Debug/net48

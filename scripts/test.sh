@@ -9,7 +9,7 @@ dotnet build tests/PellaLio.Tests.csproj -nologo -v q
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 out=$(mktemp -d)
 set +e
-MONO_IOMAP=all xvfb-run -a -s "-screen 0 1400x900x24" mono "$runner" tests/bin/Debug/net48/PellaLio.Tests.dll -noshadow -xml "$out/results.xml" "$@"
+MONO_IOMAP=all xvfb-run -a -s "-screen 0 1400x900x24" mono "$runner" tests/bin/Debug/net48/PellaLio.Tests.dll -noshadow -noappdomain -xml "$out/results.xml" "$@"
 rc=$?
 set -e
 python3 - "$out/results.xml" <<'PY'

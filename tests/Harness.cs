@@ -65,6 +65,8 @@ namespace PellaLio.Tests
                     f.Close();
                 }));
             }
+            // Closed dialogs the program never disposes would otherwise be finalized after GDI+ has shut down.
+            foreach (Form f in seen.Where(f => !f.IsDisposed && !f.Visible).ToList()) f.Dispose();
             seen.RemoveWhere(f => f.IsDisposed);
         }
 
@@ -164,16 +166,20 @@ namespace PellaLio.Tests
     /// <summary>The database the tests use: the SQL Server stand-in started by scripts/db-start.sh.</summary>
     public static class Db
     {
+        public static readonly string MayChu = Environment.GetEnvironmentVariable("PELLALIO_SQL") ?? "127.0.0.1,1433";
+
         public static void Configure()
         {
             using (var k = Registry.CurrentUser.CreateSubKey(@"Software\TALBEFEN_RR3local"))
             {
-                k.SetValue("ServerName", Environment.GetEnvironmentVariable("PELLALIO_SQL") ?? "127.0.0.1,1433");
+                k.SetValue("ServerName", MayChu);
                 k.SetValue("DatabaseName", "TALBEFEN_RR3");
                 k.SetValue("UserName", "sa");
                 k.SetValue("Password", "sa");
             }
             Registry.CurrentUser.DeleteSubKeyTree(@"Software\TALBEFEN_RR3server", false);
+            // What a Windows profile always has and a new Mono registry lacks.
+            Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run").Dispose();
         }
 
         public static DataTable Query(string sql, params object[] args)

@@ -18,7 +18,7 @@ namespace PellaLio.Tests
                     var f = new frmCauHinhSerVer();
                     f.Show();
                     UI.Find<ComboBoxEx>(f, "cmbketnoi").SelectedIndex = 1;
-                    UI.Find<TextBoxX>(f, "txtserver").Text = "127.0.0.1,1433";
+                    UI.Find<TextBoxX>(f, "txtserver").Text = Db.MayChu;
                     UI.Find<TextBoxX>(f, "txtdatabase").Text = "TALBEFEN_RR3";
                     UI.Find<TextBoxX>(f, "txtuser").Text = "sa";
                     UI.Find<TextBoxX>(f, "txtpassword").Text = "sa";
@@ -26,7 +26,7 @@ namespace PellaLio.Tests
                 });
                 Assert.Contains(UI.Shown, s => s.Contains("Đã lưu cấu hình"));
                 using (var k = Registry.CurrentUser.OpenSubKey(clsKetNoi.KeyServer))
-                    Assert.Equal("127.0.0.1,1433", k.GetValue("ServerName"));
+                    Assert.Equal(Db.MayChu, k.GetValue("ServerName"));
                 Assert.True(new clsKetNoi().KiemTraKetNoi_Server());
                 string doclai = UI.Run(() =>
                 {
