@@ -5,6 +5,8 @@ using System.Reflection;
 using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
+using PellaLio.Admin;
 using Xunit;
 
 namespace PellaLio.Tests
@@ -84,5 +86,98 @@ namespace PellaLio.Tests
 
     public class KhachHangTests
     {
+        static string KhachMoi(string ten, int sao)
+        {
+            string ma = Mo.Ma("KC");
+            Db.Exec("insert into khachhang(makh,hotenkh,sdt,ngaysinh,gioitinh,diachikh,nghenghiep,luongkh,nhanvien,ngaynhap,sao,khuvuc,quan)"
+                + " values(@p0,@p1,'0911000111','1990-05-20','True','1 Lê Lợi','Kỹ Sư',0,'NV00002',getdate(),@p2,'KV001','Q001')", ma, ten, sao);
+            return ma;
+        }
+
+        [Fact]
+        public void SuaKhachHang_TuTheKhachHang_DoiKhuVucQuanGiuNgaySinhVaSao()
+        {
+            string ma = KhachMoi("Khách t4 cũ", 2);
+            Mo.Chay(f =>
+            {
+                var ds = Mo.Tab<frmkhachhang_the>(f, "buttonItem_khachhang_the");
+                var dgv = UI.Find<DataGridViewX>(ds, "dgv");
+                Mo.Chon(dgv, "Mã KH", ma);
+                UI.Find<Button>(ds, "btnsua").PerformClick();
+                Mo.Chon(dgv, "Mã KH", ma);
+                Assert.Equal("Khách t4 mới", dgv.CurrentRow.Cells["Họ Tên"].Value);
+            }, Mo.Hop<frmsuakhachhang>(t =>
+            {
+                Assert.Equal(new DateTime(1990, 5, 20), t.dt_ngaysinh.Value.Date);
+                Assert.Equal(new object[] { "NV00002", "KV001", "Q001", 2 }, new object[] { t.cmbnhanvien.SelectedValue, t.cmbkhuvuc.SelectedValue, t.cmbquan.SelectedValue, t.ratingStar1.Rating });
+                t.txttenkh.Text = "";
+                t.btnluu_them.PerformClick();
+                UI.Pump();
+                Assert.True(t.Visible);
+                Assert.Contains(UI.Shown, s => s.Contains("Tên khách hàng không được bỏ trống"));
+                t.txttenkh.Text = "Khách t4 mới";
+                t.txtsdtkh.Text = "09012345678";
+                UI.Click(t, "cmbkhuvuc_DropDown");
+                t.cmbkhuvuc.SelectedValue = "KV002";
+                UI.Click(t, "cmbkhuvuc_SelectionChangeCommitted");
+                t.btnluu_them.PerformClick();
+                Assert.True(t.IsDisposed || !t.Visible);
+            }));
+            var r = Db.Query("select hotenkh,sdt,ngaysinh,nhanvien,sao,khuvuc,quan from khachhang where makh=@p0", ma).Rows[0];
+            Assert.Equal(new object[] { "Khách t4 mới", "09012345678", new DateTime(1990, 5, 20), "NV00002", 2, "KV002", "Q003" }, r.ItemArray);
+        }
+
+        [Fact]
+        public void AnhSang_ThemTenKhach_TuTheKhachHang()
+        {
+            string ten = Mo.Ma("Ánh sáng t4 ");
+            Mo.Chay(f =>
+            {
+                var ds = Mo.Tab<frmkhachhang_the>(f, "buttonItem_khachhang_the");
+                UI.Find<Button>(ds, "btnanhsang").PerformClick();
+            }, Mo.Hop<frmkhachhang_anhsang_toi>(t =>
+            {
+                UI.Find<Button>(t, "btnsua").PerformClick();
+                UI.Pump();
+                Assert.Contains(UI.Shown, s => s.EndsWith("|Nhập tên khách hàng !"));
+                UI.Find<TextBoxX>(t, "txtsophut").Text = ten;
+                UI.Find<Button>(t, "btnsua").PerformClick();
+                UI.Pump();
+                Assert.True(t.IsDisposed || !t.Visible);
+            }));
+            Assert.Contains(UI.Shown, s => s.EndsWith("|Thêm thành công !"));
+            var hethong = (DateTime)Db.Scalar("select hethong from khachhang_anhsang where hotenkh=@p0", ten);
+            Assert.Equal(DateTime.Today, hethong.Date);
+        }
+
+        [Fact]
+        public void CapBac_SuaSao_TheVipChiHienKhachCoSao()
+        {
+            string ma = KhachMoi("Khách t4 sao", 0);
+            Func<PellaLio.frmMain, string[]> vip = f =>
+            {
+                var tabs = UI.Field<DevComponents.DotNetBar.SuperTabControl>(f, "superTabControl1");
+                while (tabs.Tabs.Count > 0) tabs.Tabs.RemoveAt(0);
+                return Mo.Cot(UI.Find<DataGridView>(Mo.Tab<frmthekhachhang>(f, "buttonItem_thevip"), "dgv_baocao"), "Mã Thẻ");
+            };
+            int sao = 4;
+            Mo.Chay(f =>
+            {
+                Assert.DoesNotContain(ma, vip(f));
+                UI.ClickItem(UI.Field<object>(f, "btndanhmuccapbac"));
+                Assert.Contains(ma, vip(f));
+                sao = 0;
+                UI.ClickItem(UI.Field<object>(f, "btndanhmuccapbac"));
+                Assert.DoesNotContain(ma, vip(f));
+            }, Mo.Hop<frmsuasao>(t =>
+            {
+                Mo.Chon(UI.Find<DataGridView>(t, "dgv"), "Mã KH", ma);
+                var sao_ = UI.Find<RatingStar>(t, "ratingStar1");
+                Assert.Equal(sao == 4 ? 0 : 4, sao_.Rating);
+                sao_.Rating = sao;
+                UI.Find<Button>(t, "btnluu").PerformClick();
+                Assert.Equal(sao, Convert.ToInt32(Db.Scalar("select sao from khachhang where makh=@p0", ma)));
+            }));
+        }
     }
 }
