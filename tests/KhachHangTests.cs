@@ -179,5 +179,62 @@ namespace PellaLio.Tests
                 Assert.Equal(sao, Convert.ToInt32(Db.Scalar("select sao from khachhang where makh=@p0", ma)));
             }));
         }
+
+        [Fact]
+        public void TheVoucher_TaoMaLuuFileVaLuu_TrungMaBiTuChoi()
+        {
+            // MONO_IOMAP=all maps C:\ to a folder "C:" in the working directory; Windows always has that drive.
+            string oC = System.IO.Path.Combine(Environment.CurrentDirectory, "C:"), tep = System.IO.Path.Combine(oC,
+                "Ma_Voucher_Ngay_" + DateTime.Now.Day + "-" + DateTime.Now.Month + "-" + DateTime.Now.Year + ".txt");
+            bool coSan = System.IO.Directory.Exists(oC);
+            System.IO.Directory.CreateDirectory(oC);
+            string[] ma = null;
+            int lan = 0;
+            try
+            {
+                Mo.Chay(f =>
+                {
+                    var ds = Mo.Tab<QuanLyDaiLyQQ.Admin.frmmasokhuyenmai>(f, "buttonItem_masovoucher");
+                    UI.Find<Button>(ds, "btnthem").PerformClick();
+                    Assert.Subset(new System.Collections.Generic.HashSet<string>(Mo.Cot(UI.Find<DataGridViewX>(ds, "dgv_ds"), "Mã Thẻ")), ma.ToHashSet());
+                    UI.Find<Button>(ds, "btnthem").PerformClick();
+                }, Mo.Hop<QuanLyDaiLyQQ.Admin.frmmasokhuyenmai_them>(t =>
+                {
+                    var list = UI.Find<TextBoxX>(t, "txtlistmaso");
+                    if (lan++ == 1)
+                    {
+                        list.Text = ma[0] + ";";
+                        UI.Find<Button>(t, "btnluu_dong").PerformClick();
+                        UI.Pump();
+                        Assert.Contains(UI.Shown, s => s.Contains("Mệnh giá không được bỏ trống") && s.Contains("Mã số : " + ma[0] + " đã có trong hệ thống"));
+                        return;
+                    }
+                    UI.Find<Button>(t, "btntaoma").PerformClick();
+                    UI.Pump();
+                    Assert.Contains(UI.Shown, s => s.EndsWith("|Nhập số lượng thẻ cần tạo !"));
+                    UI.Find<TextBoxX>(t, "txtsoluongthe").Text = "3";
+                    UI.Find<Button>(t, "btntaoma").PerformClick();
+                    ma = list.Text.TrimEnd(';').Split(';');
+                    Assert.Equal(new[] { "1", "2", "3" }, ma.Select(m => m.Substring(0, 1)));
+                    Assert.All(ma, m => Assert.Matches("^[0-9]{11}$", m));
+                    UI.Find<TextBoxX>(t, "txtmenhgia").Text = "50000";
+                    UI.Find<Button>(t, "btnluu").PerformClick();
+                    UI.Pump();
+                    Assert.Contains(UI.Shown, s => s.EndsWith("|Lưu Thành Công ! Vào Ổ Đĩa C: lấy file"));
+                    UI.Find<Button>(t, "btnluu_dong").PerformClick();
+                    Assert.True(t.IsDisposed || !t.Visible);
+                }));
+                Assert.Equal(2, lan);
+                string noidung = System.IO.File.ReadAllText(tep);
+                Assert.All(ma, m => Assert.Contains("Menh Gia: 50,000, Ma The : " + m, noidung));
+                foreach (var m in ma)
+                    Assert.Equal(new object[] { 50000.0, DateTime.Today, false }, Db.Query("select menhgia,convert(date,tungay),dasudung from masothekhuyenmai where idthe=@p0", m).Rows[0].ItemArray);
+            }
+            finally
+            {
+                System.IO.File.Delete(tep);
+                if (!coSan) System.IO.Directory.Delete(oC);
+            }
+        }
     }
 }
