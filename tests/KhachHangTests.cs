@@ -236,5 +236,44 @@ namespace PellaLio.Tests
                 if (!coSan) System.IO.Directory.Delete(oC);
             }
         }
+
+        [Fact]
+        public void BaoCaoKhachHang_HienSoLieuTrongNgayCuaKhach()
+        {
+            string ma = KhachMoi(Mo.Ma("Khách t4 báo cáo "), 0), db = Mo.Ma("DBT");
+            string ten = (string)Db.Scalar("select hotenkh from khachhang where makh=@p0", ma);
+            Db.Exec("insert into lichsukhachhang_no(khachhang,sotienno,ngayno,thungan,sohoadon) values(@p0,111000,getdate(),'NV00001','HD1'),(@p0,222000,@p1,'NV00001','HD2')", ma, DateTime.Now.AddDays(-3));
+            Db.Exec("insert into khachang_tra(khachhang,sotien,ngaytra,thungan,hinhthuctra) values(@p0,33000,getdate(),'NV00001','True')", ma);
+            Db.Exec("insert into datban(madb,khachhang,ban,ngay,ngaydat,khachquaylai) values(@p1,@p0,'T4',getdate(),getdate(),'True'),(@p2,@p0,'T4',getdate(),getdate(),'True')", ma, db + "a", db + "b");
+            Db.Exec("insert into ctdatmonan(ctdatmonan,monan,slmonan,dongiama,nguoiky) values(@p0,'TD00001',2,-1,'NV00001')", db + "a");
+            Db.Exec("insert into lichsu(khachhang,ngayden,tienchitieu) values(@p0,getdate(),500000)", ma);
+            Mo.Chay(f =>
+            {
+                Func<string, string, string, DataGridViewRow[]> dong = (nut, cot, giatri) =>
+                {
+                    UI.ClickItem(UI.Field<object>(f, nut));
+                    var tab = UI.Field<DevComponents.DotNetBar.SuperTabControl>(f, "superTabControl1").SelectedTab;
+                    var dgv = UI.Find<DataGridView>(tab, "dgv_baocao");
+                    return dgv.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells[cot].Value) == giatri).ToArray();
+                };
+                Assert.Equal(new object[] { 111000.0 }, dong("buttonItem_lichsu_kh_no", "Mã KH", ma).Select(r => r.Cells["Số Tiền Nợ"].Value));
+                Assert.Equal(new object[] { "Tiền Mặt" }, dong("buttonItem_khachtra", "Mã KH", ma).Select(r => r.Cells["Hình Thức"].Value));
+                Assert.Equal(2, dong("buttonItem_khachquaylai", "Mã KH", ma).Length);
+                Assert.Equal(2, Convert.ToInt32(dong("buttonItem_khquaylai", "Mã KH", ma).Single().Cells["Số Lần Đến"].Value));
+                Assert.Equal("Gỏi Cuốn Tôm Thịt", dong("buttonItem_tangqua", "Khách Hàng", ten).Single().Cells["Món Tặng"].Value);
+                Assert.Equal(500000.0, dong("buttonItem_baocao", "Mã KH", ma).Single().Cells["Tổng Chi Tiêu"].Value);
+                UI.ClickItem(UI.Field<object>(f, "buttonItem_inkhachhang"));
+            }, Mo.Hop<frminkhachhang_chonhanvien>(t =>
+            {
+                var cmb = UI.Find<ComboBoxEx>(t, "cmbnhanvien");
+                var dgv = UI.Find<DataGridView>(t, "dgv_baocao");
+                cmb.SelectedValue = "NV00004";
+                UI.Find<Button>(t, "btnxem").PerformClick();
+                Assert.DoesNotContain(ma, Mo.Cot(dgv, "Mã KH"));
+                cmb.SelectedValue = "NV00002";
+                UI.Find<Button>(t, "btnxem").PerformClick();
+                Assert.Contains(ma, Mo.Cot(dgv, "Mã KH"));
+            }));
+        }
     }
 }
