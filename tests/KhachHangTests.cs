@@ -275,5 +275,37 @@ namespace PellaLio.Tests
                 Assert.Contains(ma, Mo.Cot(dgv, "Mã KH"));
             }));
         }
+
+        [Fact]
+        public void TiepKhach_ThemVoiThuNganDangNhap_SuaMoDungPhieu()
+        {
+            string nguoi = Mo.Ma("Tiếp khách t4 ");
+            Mo.Chay(f =>
+            {
+                var ds = Mo.Tab<frmgioihantiepkhach_them>(f, "buttonItem_gioihantiepkhach");
+                UI.Find<Button>(ds, "btnthem").PerformClick();
+                var dgv = UI.Find<DataGridViewX>(ds, "dgv_tiepkhach");
+                Mo.Chon(dgv, "Người Tiếp Khách", nguoi);
+                Assert.Equal(new object[] { 150000.0, "NV00001", "Quản Trị" }, new[] { "Số Tiền", "Mã Thu Ngân", "Thu Ngân" }.Select(c => dgv.CurrentRow.Cells[c].Value));
+                UI.Find<Button>(ds, "btnsua").PerformClick();
+            }, Mo.Hop<frmthemtiepkhachhang>(t =>
+            {
+                Assert.Equal("NV00001", UI.Find<TextBoxX>(t, "txtmanhanvien").Text);
+                UI.Find<Button>(t, "btnluu_dong").PerformClick();
+                UI.Pump();
+                Assert.True(t.Visible);
+                Assert.Contains(UI.Shown, s => s.Contains("Người tiếp khách không được bỏ trống") && s.Contains("Số tiền không được bỏ trống"));
+                UI.Find<TextBoxX>(t, "txtnguoitepkhach").Text = nguoi;
+                UI.Find<TextBoxX>(t, "txtsotien").Text = "150000";
+                UI.Find<TextBoxX>(t, "txtghichu").Text = "khách VIP";
+                UI.Find<Button>(t, "btnluu_dong").PerformClick();
+                Assert.True(t.IsDisposed || !t.Visible);
+            }), Mo.Hop<frmsuatiepkhach>(t =>
+            {
+                Assert.Equal(new[] { nguoi, "khách VIP", "NV00001" }, new[] { t.txtnguoitepkhach.Text, t.txtghichu.Text, t.txtmanhanvien.Text });
+                Assert.Equal(DateTime.Today, t.dt_ngay.Value.Date);
+            }));
+            Assert.Equal(DateTime.Today, ((DateTime)Db.Scalar("select ngay from tiepkhach where nguoitiepkhach=@p0", nguoi)).Date);
+        }
     }
 }
