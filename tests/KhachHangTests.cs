@@ -307,5 +307,39 @@ namespace PellaLio.Tests
             }));
             Assert.Equal(DateTime.Today, ((DateTime)Db.Scalar("select ngay from tiepkhach where nguoitiepkhach=@p0", nguoi)).Date);
         }
+
+        [Fact]
+        public void KhuVuc_ThemTuSuaKhachHang_HienTrongDanhMucVaHopChon()
+        {
+            string ma = KhachMoi("Khách t4 khu vực", 1), ten = Mo.Ma("Khu vực t4 ");
+            Mo.Chay(f =>
+            {
+                var ds = Mo.Tab<frmkhachhang_the>(f, "buttonItem_khachhang_the");
+                Mo.Chon(UI.Find<DataGridViewX>(ds, "dgv"), "Mã KH", ma);
+                UI.Find<Button>(ds, "btnsua").PerformClick();
+                var kv = Mo.Tab<frmkhuvuc>(f, "buttonItem_khuvuc");
+                Assert.Contains(ten, Mo.Cot(UI.Find<DataGridView>(kv, "dgv_baocao"), "Tên Khu Vực"));
+                var q = UI.Find<DataGridView>(Mo.Tab<frmquan>(f, "buttonItem_quan"), "dgv_baocao");
+                Mo.Chon(q, "Mã Quận", "Q003");
+                Assert.Equal("Hà Nội", q.CurrentRow.Cells["Khu Vực"].Value);
+            }, Mo.Hop<frmsuakhachhang>(t =>
+            {
+                string cuoi = new CauHinhSerVer_version2.clsKetNoi().GetLastID("khuvuc", "makv");
+                t.btnkhuvuc.PerformClick();
+                UI.Click(t, "cmbkhuvuc_DropDown");
+                t.cmbkhuvuc.SelectedValue = new CauHinhSerVer_version2.clsKetNoi().NextID(cuoi, "KV");
+                Assert.Equal(ten, t.cmbkhuvuc.Text);
+            }), Mo.Hop<frmthemkhuvuc>(t =>
+            {
+                UI.Find<Button>(t, "btnluu").PerformClick();
+                UI.Pump();
+                Assert.Contains(UI.Shown, s => s.Contains("Tên khu vực không được bỏ trống"));
+                UI.Find<TextBoxX>(t, "txttenkv").Text = ten;
+                UI.Find<Button>(t, "btnluu").PerformClick();
+                UI.Pump();
+                Assert.True(t.IsDisposed || !t.Visible);
+            }));
+            Assert.Contains(UI.Shown, s => s.EndsWith("|Thêm Thành Công !"));
+        }
     }
 }
