@@ -30,8 +30,8 @@ namespace PellaLio.Tests
                 {
                     f.Dispose();
                     // Closed dialogs the program never disposes would be finalized at shutdown, where Mono's GDI+ fails.
-                    var seen = (HashSet<Form>)typeof(UI).GetField("seen", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-                    foreach (var d in seen.Where(d => !d.Visible).ToList()) d.Dispose();
+                    var seen = typeof(UI).GetField("seen", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null) as HashSet<Form>;
+                    foreach (var d in seen?.Where(d => !d.Visible).ToList() ?? new List<Form>()) d.Dispose();
                 }
             });
             if (loi != null) ExceptionDispatchInfo.Capture(loi).Throw();
@@ -81,7 +81,7 @@ namespace PellaLio.Tests
             return dgv.Rows.Cast<DataGridViewRow>().Select(x => Convert.ToString(x.Cells[cot].Value)).ToArray();
         }
 
-        public static string Ma(string tiento) { return tiento + DateTime.Now.ToString("HHmmssfff"); }
+        public static string Ma(string tiento) { return tiento + DateTime.Now.ToString("yyMMddHHmmssfff"); }
     }
 
     public class KhachHangTests
