@@ -15,6 +15,23 @@ namespace PellaLio.Tests
     {
         public static readonly int Do = Color.FromArgb(255, 0, 0).ToArgb(), Vang = Color.FromArgb(255, 255, 0).ToArgb(), Xanh = Color.FromArgb(0, 255, 0).ToArgb();
 
+        static Exception loiHop;
+
+        /// <summary>UI.Run với hop; một lỗi trong hop đóng hộp thoại đó (thay vì treo) rồi được ném lại sau khi chạy xong.</summary>
+        public static T Chay<T>(Func<T> body, Func<Form, bool> hop)
+        {
+            loiHop = null;
+            T kq = UI.Run(body, d =>
+            {
+                try { return hop(d); }
+                catch (Exception ex) { loiHop = loiHop ?? ex; d.Close(); return true; }
+            });
+            if (loiHop != null) throw new Exception("Lỗi trong hộp thoại", loiHop);
+            return kq;
+        }
+
+        public static void Chay(Action body, Func<Form, bool> hop) { Chay<object>(() => { body(); return null; }, hop); }
+
         public static string Ma(string tiento) { return tiento + DateTime.Now.ToString("ddHHmmssfff"); }
 
         /// <summary>Mở sơ đồ bàn từ ribbon "Sơ Đồ Bàn" của frmMain (đăng nhập admin).</summary>
@@ -130,7 +147,7 @@ namespace PellaLio.Tests
             BanTro.TrangThai("V025", false, false);
             BanTro.TrangThai("V022", true, false);
             int lan = 0;
-            UI.Run(() =>
+            BanTro.Chay(() =>
             {
                 var ds = BanTro.MoSoDo(out var m);
                 UI.ClickItem(UI.Field<MetroTileItem>(ds, "A003"));
@@ -170,7 +187,7 @@ namespace PellaLio.Tests
         {
             string gop = BanTro.TaoOrder("V026", "KH00002", "TD00001", 1, 45000, "TD00004", 2, 30000);
             string nhan = BanTro.TaoOrder("V027", "KH00003", "TD00002", 1, 150000);
-            UI.Run(() =>
+            BanTro.Chay(() =>
             {
                 var ds = BanTro.MoSoDo(out var m);
                 UI.ClickItem(UI.Field<MetroTileItem>(ds, "A004"));
@@ -202,7 +219,7 @@ namespace PellaLio.Tests
             string makh = BanTro.TaoKhach();
             string den = BanTro.TaoBooking(makh, DateTime.Now.AddMinutes(-5));
             string huy = BanTro.TaoBooking(makh, DateTime.Now.AddMinutes(-4));
-            UI.Run(() =>
+            BanTro.Chay(() =>
             {
                 var m = BanTro.DangNhap();
                 UI.ClickItem(UI.Field<ButtonItem>(m, "buttonItem_bansaithoigian"));
@@ -251,7 +268,7 @@ namespace PellaLio.Tests
             string mabk = BanTro.TaoBooking(makh, DateTime.Now);
             BanTro.TrangThai("V023", true, true);
             bool khoa = false;
-            UI.Run(() =>
+            BanTro.Chay(() =>
             {
                 var m = BanTro.DangNhap();
                 foreach (var nut in new[] { "buttonItem_datban", "buttonItem_xemdatban", "buttonItem_chitietbooking", "buttonItem_baocaobooking", "buttonItem_khoadatban" })
