@@ -32,7 +32,8 @@ namespace PellaLio.Tests
 
         public static void Chay(Action body, Func<Form, bool> hop) { Chay<object>(() => { body(); return null; }, hop); }
 
-        public static string Ma(string tiento) { return tiento + DateTime.Now.ToString("ddHHmmssfff"); }
+        static int dem;
+        public static string Ma(string tiento) { return tiento + DateTime.Now.ToString("ddHHmmssfff") + (++dem); }
 
         /// <summary>Mở sơ đồ bàn từ ribbon "Sơ Đồ Bàn" của frmMain (đăng nhập admin).</summary>
         public static frmdanhsachban MoSoDo(out PellaLio.frmMain m)
