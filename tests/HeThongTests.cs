@@ -24,6 +24,11 @@ namespace PellaLio.Tests
             return null;
         }
 
+        public static System.Collections.Generic.IEnumerable<Control> Tat(Control root)
+        {
+            foreach (Control c in root.Controls) { yield return c; foreach (var x in Tat(c)) yield return x; }
+        }
+
         public static T Tab<T>(frmMain f) where T : Form
         {
             var t = Con<T>(f);
@@ -60,9 +65,17 @@ namespace PellaLio.Tests
             {
                 var t = d as T;
                 if (t == null) return false;
-                try { a(t); }
-                catch (Exception ex) { loi = loi ?? ex; }
-                if (!t.IsDisposed && t.Visible) t.Close();
+                Action lam = () =>
+                {
+                    try { a(t); }
+                    catch (Exception ex) { loi = loi ?? ex; }
+                    if (!t.IsDisposed && t.Visible) t.Close();
+                };
+                // Hộp thoại báo lỗi ngay trong Load: đợi form hiện hẳn rồi mới thao tác.
+                if (Application.OpenForms.Cast<Form>().Any(m => m != t && m.Visible && m.GetType().Name == "MessageBoxForm"))
+                    t.Shown += (s, e) => lam();
+                else
+                    lam();
                 return true;
             };
         }
@@ -276,6 +289,203 @@ namespace PellaLio.Tests
             });
             Assert.Contains(UI.Shown, s => s.Contains("Thiết lập thành công !"));
             Assert.Contains(UI.Shown, s => s.Contains("Đã huỷ bỏ thiết lập !"));
+        }
+
+        [Fact]
+        public void SaoLuu_ChonFileRoiGhiBanSaoLuuCoSoDuLieu()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Ma("t1bak"));
+            Directory.CreateDirectory(dir);
+            string file = Path.Combine(dir, "TALBEFEN_RR3.bak");
+            UI.Run(() =>
+            {
+                var f = UI.Main("admin", "admin");
+                UI.OnDialog = d =>
+                {
+                    if (d.Text != "Save File Bak") return false;
+                    Luoi.Tat(d).OfType<ComboBox>().First(c => c.Text == "TALBEFEN_RR3").Text = file;
+                    Luoi.Tat(d).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                    return true;
+                };
+                UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_saoluu"));
+                Luoi.Dong(f);
+            });
+            try
+            {
+                Assert.Contains("Thông Báo|Cơ Sở Dữ Liệu đã được sao lưu hoàn tất", UI.Shown);
+                Assert.True(new FileInfo(file).Length > 0);
+            }
+            finally { Directory.Delete(dir, true); }
+        }
+
+        [Fact]
+        public void MayIn_LuuTenMayInVaoBangMAYIN()
+        {
+            object cu = Db.Scalar("select tenmayin from mayin where id=1");
+            try
+            {
+                UI.Run(() =>
+                {
+                    var f = UI.Main("admin", "admin");
+                    UI.OnDialog = Luoi.Khi<frmconnectprint>(p =>
+                    {
+                        UI.Find<ComboBoxEx>(p, "cmbLocalPrinters").Text = "May In Quay T1";
+                        UI.Find<ButtonX>(p, "btnluu").PerformClick();
+                        Assert.True(p.IsDisposed || !p.Visible);
+                    });
+                    UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_mayin"));
+                    Luoi.Dong(f);
+                });
+                Luoi.Kiem();
+                Assert.Contains(UI.Shown, s => s.Contains("Thêm Thành Công"));
+                Assert.Equal("May In Quay T1", Db.Scalar("select tenmayin from mayin where id=1"));
+            }
+            finally { Db.Exec("update mayin set tenmayin=@p0 where id=1", cu); }
+        }
+
+        [Fact]
+        public void GioQuyDinh_CapNhatSoPhut_TuChoiKhongPhaiSo()
+        {
+            object cu = Db.Scalar("select phutquydinh from gioquydinh");
+            try
+            {
+                string hienthi = null;
+                UI.Run(() =>
+                {
+                    var f = UI.Main("admin", "admin");
+                    UI.OnDialog = Luoi.Khi<frmgioquydinh>(g =>
+                    {
+                        var txt = UI.Find<TextBoxX>(g, "txtphutquydinh");
+                        hienthi = txt.Text;
+                        txt.Text = "abc";
+                        UI.Find<ButtonX>(g, "btnluu").PerformClick();
+                        Assert.True(g.Visible);
+                        txt.Text = "27";
+                        UI.Find<ButtonX>(g, "btnluu").PerformClick();
+                    });
+                    UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_capnhatphut"));
+                    Luoi.Dong(f);
+                });
+                Luoi.Kiem();
+                Assert.Equal(Convert.ToString(cu), hienthi);
+                Assert.Contains(UI.Shown, s => s.Contains("Số phút phải là số nguyên !"));
+                Assert.Contains(UI.Shown, s => s.Contains("Cập nhật thành công !"));
+                Assert.Equal(27, Convert.ToInt32(Db.Scalar("select phutquydinh from gioquydinh")));
+            }
+            finally { Db.Exec("update gioquydinh set phutquydinh=@p0", cu); }
+        }
+
+        [Fact]
+        public void CanhBaoSinhNhat_CapNhatSoNgayChoMoiKhachHang_BoTrongBaoLoi()
+        {
+            string kh = Ma("T1KH");
+            Db.Exec("insert into khachhang(makh,hotenkh,nhacsinhnhat) values(@p0,N'Khách Sinh Nhật',3)", kh);
+            var cu = Db.Query("select makh,nhacsinhnhat from khachhang");
+            try
+            {
+                UI.Run(() =>
+                {
+                    var f = UI.Main("admin", "admin");
+                    UI.OnDialog = Luoi.Khi<frmnhacsinhnhat>(n =>
+                    {
+                        var txt = UI.Find<TextBoxX>(n, "txtso");
+                        txt.Text = "";
+                        UI.Find<ButtonX>(n, "btncapnhat").PerformClick();
+                        txt.Text = "9";
+                        UI.Find<ButtonX>(n, "btncapnhat").PerformClick();
+                    });
+                    UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_thietlap"));
+                    Luoi.Dong(f);
+                });
+                Luoi.Kiem();
+                Assert.Contains(UI.Shown, s => s.Contains("Nhập thông tin !"));
+                Assert.Contains(UI.Shown, s => s.Contains("Cập nhật thành công !"));
+                Assert.Equal(0, Convert.ToInt32(Db.Scalar("select count(*) from khachhang where nhacsinhnhat is null or nhacsinhnhat<>9")));
+            }
+            finally
+            {
+                foreach (System.Data.DataRow r in cu.Rows) Db.Exec("update khachhang set nhacsinhnhat=@p1 where makh=@p0", r[0], r[1]);
+                Db.Exec("delete from khachhang where makh=@p0", kh);
+            }
+        }
+
+        [Fact]
+        public void BanLamViec_ThemBanMoiHienTrongDanhSach_TenTrongBaoLoi()
+        {
+            string ten = Ma("Bàn T1 ");
+            try
+            {
+                UI.Run(() =>
+                {
+                    var f = UI.Main("admin", "admin");
+                    UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_banlamviec"));
+                    var blv = Luoi.Tab<frmbanlamviec>(f);
+                    UI.OnDialog = Luoi.Khi<frmthemban>(t =>
+                    {
+                        UI.Find<ButtonX>(t, "btnluu_dong").PerformClick();
+                        Assert.True(t.Visible);
+                        UI.Find<TextBoxX>(t, "txttenbp").Text = ten;
+                        UI.Find<ButtonX>(t, "btnluu_dong").PerformClick();
+                    });
+                    UI.Find<ButtonX>(blv, "btnthem").PerformClick();
+                    Assert.True(Luoi.Co(UI.Find<DataGridViewX>(blv, "dgv_ds"), "Tên Bàn", ten));
+                    Luoi.Dong(f);
+                });
+                Luoi.Kiem();
+                Assert.Contains(UI.Shown, s => s.Contains("Tên bàn không được bỏ trống !"));
+                Assert.Contains(UI.Shown, s => s.Contains("Thêm Thành Công"));
+                Assert.Equal(false, Db.Scalar("select trangthai from ban where tenban=@p0", ten));
+            }
+            finally { Db.Exec("delete from ban where tenban=@p0", ten); }
+        }
+
+        [Fact]
+        public void NgoaiTe_ThemNgoaiTeMoi_ThieuTenBaoLoi()
+        {
+            string ma = Ma("T1");
+            try
+            {
+                UI.Run(() =>
+                {
+                    var f = UI.Main("admin", "admin");
+                    UI.OnDialog = Luoi.Khi<frmthemngoaite>(n =>
+                    {
+                        UI.Find<TextBoxX>(n, "txtmaq").Text = ma;
+                        UI.Find<ButtonX>(n, "btnluu_dong").PerformClick();
+                        UI.Find<TextBoxX>(n, "txttenq").Text = "Đô La T1";
+                        UI.Find<ButtonX>(n, "btnluu_dong").PerformClick();
+                        Assert.Equal("Thêm Thành Công !", UI.Find<LabelX>(n, "label_thongbao").Text);
+                        Assert.Equal("", UI.Find<TextBoxX>(n, "txtmaq").Text);
+                    });
+                    UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_themngoaite"));
+                    Luoi.Dong(f);
+                });
+                Luoi.Kiem();
+                Assert.Contains(UI.Shown, s => s.StartsWith("Cảnh báo|") && s.Contains("Tên ngoại tệ không được bỏ trống !"));
+                Assert.Equal("Đô La T1", Db.Scalar("select tennt from ngoaite where mant=@p0", ma));
+            }
+            finally { Db.Exec("delete from ngoaite where mant=@p0", ma); }
+        }
+
+        [Fact]
+        public void Thoat_HoiXacNhan_KhongThiAnVaoKhay_CoThiDong()
+        {
+            UI.Run(() =>
+            {
+                var f = UI.Main();
+                f.Close();
+                Assert.False(f.IsDisposed);
+                Assert.False(f.Visible);
+                Luoi.Dong(f);
+            }, answer: DialogResult.No);
+            Assert.Contains("Thoát !|Bạn có chắc chắn thoát chương trình ?", UI.Shown);
+            UI.Run(() =>
+            {
+                var f = UI.Main();
+                f.Close();
+                Assert.True(f.IsDisposed);
+                Luoi.Dong(null);
+            }, answer: DialogResult.Yes);
         }
     }
 }
