@@ -174,22 +174,18 @@ namespace PellaLio.Admin
 
                 }
 
-                // Month input is added to tongngay together with 30 before saving, so 2 months
-                // gives thongbaotruoc 32 on a first save.
                 if (rdb_thang.Checked)
                 {
                     kieu_thongbao = "Tháng";
                     thanghinho = double.Parse(txtthang.Text.ToString());
-                    tongngay += thanghinho + 30;
+                    tongngay += thanghinho * 30;
                     bienao += thanghinho;
                 }
                 if (rdb_tuan.Checked)
                 {
                     kieu_thongbao = "Tuần";
                     tuanghinho = double.Parse(txttuan.Text.ToString());
-                    // Week input is added together with 7, so 3 weeks gives thongbaotruoc 10 on a
-                    // first save; bienao keeps only the raw 3.
-                    tongngay += tuanghinho + 7;
+                    tongngay += tuanghinho * 7;
                     bienao += tuanghinho;
                 }
                 // The flags are stored as the strings "True" and "False".
