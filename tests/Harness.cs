@@ -87,6 +87,8 @@ namespace PellaLio.Tests
             }
             finally
             {
+                // Closed dialogs the program never disposes would otherwise be finalized after GDI+ has shut down.
+                host.Invoke(new Action(() => { foreach (Form f in seen.ToList()) f.Dispose(); seen.Clear(); }));
                 OnDialog = null;
                 Answer = DialogResult.OK;
             }
@@ -171,16 +173,20 @@ namespace PellaLio.Tests
     /// <summary>The database the tests use: the SQL Server stand-in started by scripts/db-start.sh.</summary>
     public static class Db
     {
+        public static readonly string MayChu = Environment.GetEnvironmentVariable("PELLALIO_SQL") ?? "127.0.0.1,1433";
+
         public static void Configure()
         {
             using (var k = Registry.CurrentUser.CreateSubKey(@"Software\TALBEFEN_RR3local"))
             {
-                k.SetValue("ServerName", Environment.GetEnvironmentVariable("PELLALIO_SQL") ?? "127.0.0.1,1433");
+                k.SetValue("ServerName", MayChu);
                 k.SetValue("DatabaseName", "TALBEFEN_RR3");
                 k.SetValue("UserName", "sa");
                 k.SetValue("Password", "sa");
             }
             Registry.CurrentUser.DeleteSubKeyTree(@"Software\TALBEFEN_RR3server", false);
+            // What a Windows profile always has and a new Mono registry lacks.
+            Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run").Dispose();
         }
 
         public static DataTable Query(string sql, params object[] args)
