@@ -161,13 +161,6 @@ namespace PellaLio.Tests
             }
             return f;
         }
-
-        /// <summary>Disposes the modal forms already closed; left to the finalizer, Mono lays out their owner after GDI+ has shut down and the run crashes.</summary>
-        public static void DisposeClosed()
-        {
-            foreach (Form f in seen.Where(f => !f.Visible && !f.IsDisposed).ToList()) f.Dispose();
-            seen.RemoveWhere(f => f.IsDisposed);
-        }
     }
 
     /// <summary>The database the tests use: the SQL Server stand-in started by scripts/db-start.sh.</summary>

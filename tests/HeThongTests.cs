@@ -49,13 +49,6 @@ namespace PellaLio.Tests
             return dgv.Rows.Cast<DataGridViewRow>().Any(r => Convert.ToString(r.Cells[cot].Value) == giatri);
         }
 
-        /// <summary>Đóng frmMain và huỷ các hộp thoại đã đóng (xem UI.DisposeClosed).</summary>
-        public static void Dong(Form f)
-        {
-            if (f != null) f.Dispose();
-            UI.DisposeClosed();
-        }
-
         static Exception loi;
 
         /// <summary>Xử lý hộp thoại kiểu T bằng a rồi đóng nó; lỗi (kể cả Assert) được giữ lại cho Kiem().</summary>
@@ -110,7 +103,7 @@ namespace PellaLio.Tests
                         Assert.True(Luoi.Co(UI.Find<DataGridViewX>(nd, "dgv_ds"), "Tài Khoản", tk));
                     });
                     UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_nguoidung"));
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
                 Luoi.Kiem();
                 Assert.Contains(UI.Shown, s => s.Contains("Thêm Thành Công !"));
@@ -121,7 +114,7 @@ namespace PellaLio.Tests
                 {
                     var f = UI.Main(tk, "mk123");
                     string s = UI.Field<LabelItem>(f, "lab_user").Text + "|" + UI.Field<LabelItem>(f, "labelItem_nhanvien").Text;
-                    Luoi.Dong(f);
+                    f.Dispose();
                     return s;
                 });
                 Assert.Contains(UI.Shown, s => s.Contains("Đăng Nhập Thành Công"));
@@ -155,7 +148,6 @@ namespace PellaLio.Tests
                     txtmk.Text = "moi";
                     UI.Find<ButtonX>(nd, "btnsua").PerformClick();
                     nd.Close();
-                    Luoi.Dong(null);
                 });
                 Assert.Contains(UI.Shown, s => s.Contains("Tài khoản đã tồn tại !"));
                 Assert.Contains(UI.Shown, s => s.StartsWith("Cảnh báo|") && s.Contains("Mật khẩu không được bỏ trống !"));
@@ -171,7 +163,6 @@ namespace PellaLio.Tests
                     UI.Find<ButtonX>(nd, "btnxoa").PerformClick();
                     Assert.False(Luoi.Co(dgv, "Tài Khoản", tk));
                     nd.Close();
-                    Luoi.Dong(null);
                 });
                 Assert.Null(Db.Scalar("select taikhoan from nguoidung where taikhoan=@p0", tk));
             }
@@ -204,7 +195,7 @@ namespace PellaLio.Tests
                     Luoi.Chon(dgv, "Chức Năng", "buttonItem_dangxuat");
                     UI.Find<ButtonX>(pq, "btnxoa").PerformClick();
                     Assert.Equal(2, dgv.Rows.Count);
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
                 Assert.Equal(2, Convert.ToInt32(Db.Scalar("select count(*) from quyen where nhanvien=@p0 and kichhoat='True'", nv)));
 
@@ -217,7 +208,7 @@ namespace PellaLio.Tests
                     Assert.False(UI.Field<ButtonItem>(f, "buttonItem_dangxuat").Enabled);
                     // Đăng nhập có quyền buttonItem_dangnhap thì báo tình trạng kết nối (chỉ có máy client)
                     Assert.Equal("Đang sử dụng dữ liệu Client !", UI.Field<LabelItem>(f, "labelItem_hhhh").Text);
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
             }
             finally
@@ -244,7 +235,7 @@ namespace PellaLio.Tests
                 UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_dangnhap"));
                 string s = UI.Field<LabelItem>(f, "lab_user").Text;
                 Assert.True(UI.Field<ButtonItem>(f, "buttonItem_dangnhap").Enabled);
-                Luoi.Dong(f);
+                f.Dispose();
                 return s;
             });
             Luoi.Kiem();
@@ -267,7 +258,7 @@ namespace PellaLio.Tests
                 cmb.SelectedIndex = 4;
                 Assert.Equal(eStyle.Office2013, sm.ManagerStyle);
                 cmb.SelectedIndex = 1;
-                Luoi.Dong(f);
+                f.Dispose();
             });
         }
 
@@ -285,7 +276,7 @@ namespace PellaLio.Tests
                 UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem4"));
                 using (var k = Registry.CurrentUser.OpenSubKey(run))
                     Assert.Null(k.GetValue("QLCVBarSaiGon"));
-                Luoi.Dong(f);
+                f.Dispose();
             });
             Assert.Contains(UI.Shown, s => s.Contains("Thiết lập thành công !"));
             Assert.Contains(UI.Shown, s => s.Contains("Đã huỷ bỏ thiết lập !"));
@@ -308,7 +299,7 @@ namespace PellaLio.Tests
                     return true;
                 };
                 UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_saoluu"));
-                Luoi.Dong(f);
+                f.Dispose();
             });
             try
             {
@@ -334,7 +325,7 @@ namespace PellaLio.Tests
                         Assert.True(p.IsDisposed || !p.Visible);
                     });
                     UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_mayin"));
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
                 Luoi.Kiem();
                 Assert.Contains(UI.Shown, s => s.Contains("Thêm Thành Công"));
@@ -364,7 +355,7 @@ namespace PellaLio.Tests
                         UI.Find<ButtonX>(g, "btnluu").PerformClick();
                     });
                     UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_capnhatphut"));
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
                 Luoi.Kiem();
                 Assert.Equal(Convert.ToString(cu), hienthi);
@@ -395,7 +386,7 @@ namespace PellaLio.Tests
                         UI.Find<ButtonX>(n, "btncapnhat").PerformClick();
                     });
                     UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_thietlap"));
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
                 Luoi.Kiem();
                 Assert.Contains(UI.Shown, s => s.Contains("Nhập thông tin !"));
@@ -429,7 +420,7 @@ namespace PellaLio.Tests
                     });
                     UI.Find<ButtonX>(blv, "btnthem").PerformClick();
                     Assert.True(Luoi.Co(UI.Find<DataGridViewX>(blv, "dgv_ds"), "Tên Bàn", ten));
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
                 Luoi.Kiem();
                 Assert.Contains(UI.Shown, s => s.Contains("Tên bàn không được bỏ trống !"));
@@ -458,7 +449,7 @@ namespace PellaLio.Tests
                         Assert.Equal("", UI.Find<TextBoxX>(n, "txtmaq").Text);
                     });
                     UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_themngoaite"));
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
                 Luoi.Kiem();
                 Assert.Contains(UI.Shown, s => s.StartsWith("Cảnh báo|") && s.Contains("Tên ngoại tệ không được bỏ trống !"));
@@ -476,7 +467,7 @@ namespace PellaLio.Tests
                 f.Close();
                 Assert.False(f.IsDisposed);
                 Assert.False(f.Visible);
-                Luoi.Dong(f);
+                f.Dispose();
             }, answer: DialogResult.No);
             Assert.Contains("Thoát !|Bạn có chắc chắn thoát chương trình ?", UI.Shown);
             UI.Run(() =>
@@ -484,7 +475,6 @@ namespace PellaLio.Tests
                 var f = UI.Main();
                 f.Close();
                 Assert.True(f.IsDisposed);
-                Luoi.Dong(null);
             }, answer: DialogResult.Yes);
         }
     }

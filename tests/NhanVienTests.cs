@@ -42,7 +42,7 @@ namespace PellaLio.Tests
                     UI.Find<CheckBoxX>(bp, "chk_anbp").Checked = true;
                     UI.Find<ButtonX>(bp, "btnsua").PerformClick();
                     Assert.True(Luoi.Co(dgv, "Tên Bộ Phận", ten + " Sửa"));
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
                 Assert.Contains(UI.Shown, s => s.Contains("Tên bộ phận không được bỏ trống !"));
                 Assert.StartsWith("BP", mabp);
@@ -86,7 +86,7 @@ namespace PellaLio.Tests
                     UI.Find<ButtonX>(ds, "btnsua").PerformClick();
                     Luoi.Chon(dgv, "Mã NV", nv);
                     Assert.Equal("Nhân Viên Mới", dgv.CurrentRow.Cells["Họ Tên"].Value);
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
                 Luoi.Kiem();
                 Assert.Equal(new object[] { true, false }, thay);
@@ -136,7 +136,7 @@ namespace PellaLio.Tests
                     UI.Find<ButtonX>(cs, "btnsua").PerformClick();
                     Luoi.Chon(dgv, "Mã QL", nv);
                     Assert.Equal(800000.0, Convert.ToDouble(dgv.CurrentRow.Cells["Số Tiền"].Value));
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
                 Luoi.Kiem();
                 Assert.Contains(UI.Shown, s => s.Contains("Số Tiền không được bỏ trống !"));
@@ -174,7 +174,7 @@ namespace PellaLio.Tests
                     UI.ClickItem(UI.Field<ButtonItem>(f, "buttonItem_gioihanchi"));
                     var chi = Luoi.Tab<frmgioihanchi>(f);
                     Assert.StartsWith("Chương trình không lưu", UI.Find<LabelX>(chi, "label_thongbao").Text);
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
                 Assert.Null(Db.Scalar("select nhanvien from gioihankymoi where nhanvien=@p0", nv));
                 Assert.Equal(true, Db.Scalar("select kichhoat from quyen where nhanvien=@p0 and chucnang='btnhuybill'", nv));
@@ -204,7 +204,7 @@ namespace PellaLio.Tests
                     });
                     UI.Find<ButtonX>(cv, "btnthem").PerformClick();
                     Assert.True(Luoi.Co(UI.Find<DataGridViewX>(cv, "dgv_ds"), "Công Việc", ten));
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
                 Luoi.Kiem();
                 Assert.Contains(UI.Shown, s => s.Contains("Chọn loại thông báo nhắc nhở công việc !"));
@@ -232,7 +232,7 @@ namespace PellaLio.Tests
                     UI.OnDialog = Luoi.Khi(a);
                     UI.Find<ButtonX>(cv, "btnsua").PerformClick();
                     Assert.Equal(conlai, Luoi.Co(dgv, "Mã", id));
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
                 sua(s =>
                 {
@@ -287,7 +287,7 @@ namespace PellaLio.Tests
                     Assert.True(Luoi.Co(dgv, "Công Việc", den));
                     Assert.False(Luoi.Co(dgv, "Công Việc", tat));
                     Assert.False(Luoi.Co(dgv, "Công Việc", xa));
-                    Luoi.Dong(f);
+                    f.Dispose();
                 });
             }
             finally { Db.Exec("delete from congviec where congviec in (@p0,@p1,@p2)", den, tat, xa); }
