@@ -1,0 +1,342 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
+using PellaLio.Admin;
+using Xunit;
+
+namespace PellaLio.Tests
+{
+    /// <summary>Rows and printed pages the payment and report tests share.</summary>
+    static class HoaDonMau
+    {
+        /// <summary>Table p, customer pKH, order pDB (2 × Bò Lúc Lắc) and its invoice pHD on day ngay; the table is occupied.</summary>
+        public static void Tao(string p, double tongtien, DateTime ngay, string thungan = "NV00001", bool tienmat = true)
+        {
+            Db.Configure();
+            Xoa(p);
+            Db.Exec("insert into BAN(mab,tenban,trangthai,chotinhtien) values(@p0,@p0,'True','True')", p);
+            Db.Exec("insert into KHACHHANG(makh,hotenkh,sdt,nhanvien) values(@p0,@p1,'0987654321','NV00002')", p + "KH", "Khách " + p);
+            Db.Exec("insert into DATBAN(madb,khachhang,nhanvien,ban,songuoi,ngaydat,nvchamsoc,letanxacnhan) values(@p0,@p1,@p2,@p3,2,@p4,'NV00002','True')",
+                p + "DB", p + "KH", thungan, p, ngay);
+            Db.Exec("insert into CTDATMONAN(ctdatmonan,monan,slmonan,dongiama,giamgia) values(@p0,'TD00002',2,150000,0)", p + "DB");
+            Db.Exec("insert into HOADONTINHTIEN(mahd,datban,tongtien,phiphucvu,vat,giamgia_all,voucher,tiepkhach,tongcong,khachtra,nolai,nhanvien,ngaylap,ngayhdnew,hethong,tratienmat,ngoaite)"
+                + " values(@p0,@p1,@p2,0,0,0,0,0,@p2,@p2,0,@p3,@p4,@p4,@p4,@p5,'VND')", p + "HD", p + "DB", tongtien, thungan, ngay, tienmat);
+        }
+
+        public static void Xoa(string p)
+        {
+            Db.Exec("delete from LICHSUKHACHHANG_NO where khachhang=@p0", p + "KH");
+            Db.Exec("delete from LICHSU where khachhang=@p0", p + "KH");
+            Db.Exec("delete from HOADONTINHTIEN where mahd=@p0", p + "HD");
+            Db.Exec("delete from CTDATMONAN where ctdatmonan=@p0", p + "DB");
+            Db.Exec("delete from DATBAN where madb=@p0", p + "DB");
+            Db.Exec("delete from KHACHHANG where makh=@p0", p + "KH");
+            Db.Exec("delete from BAN where mab=@p0", p);
+        }
+
+        /// <summary>Pages of report `bao` printed since `tu`.</summary>
+        public static string[] TrangIn(DateTime tu, string bao)
+        {
+            string dir = Environment.GetEnvironmentVariable("PELLALIO_PRINT_DIR");
+            if (dir == null || !Directory.Exists(dir)) return new string[0];
+            return new DirectoryInfo(dir).GetFiles("*" + bao + "-*.txt")
+                .Where(f => f.LastWriteTime >= tu.AddSeconds(-1)).Select(f => File.ReadAllText(f.FullName)).ToArray();
+        }
+
+        /// <summary>Opens the order of table p as a tile double-click does, then double-clicks its invoice row.</summary>
+        public static void MoThanhToan(string p)
+        {
+            var f = new frmsuadatban_new();
+            f.USER = "admin";
+            f.soban = p;
+            f.cmbban.Text = p;
+            f.Show();
+            var dgv = UI.Field<DataGridView>(f, "dgv_hoadon");
+            Assert.Equal(1, dgv.Rows.Count);
+            dgv.CurrentCell = dgv.Rows[0].Cells[1];
+            dgv.Rows[0].Selected = true;
+            UI.Call(f, "dgv_hoadon_DoubleClick", dgv, EventArgs.Empty);
+            if (!f.IsDisposed) f.Dispose();
+        }
+
+        /// <summary>Runs body; the first modal T it opens is handed to lam, then closed; lam's failure fails the test.</summary>
+        public static void Chay<T>(Action body, Action<T> lam, Func<Form, bool> khac = null) where T : Form
+        {
+            Exception loi = null;
+            UI.Run(body, d =>
+            {
+                if (khac != null && khac(d)) return true;
+                var f = d as T;
+                if (f == null) return false;
+                try { lam(f); }
+                catch (Exception ex) { loi = ex; }
+                finally { if (!f.IsDisposed && f.Visible) f.Close(); }
+                return true;
+            });
+            if (loi != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(loi).Throw();
+        }
+
+        /// <summary>Picks the grid row whose cell 0 is `ma`, as a double-click on it does.</summary>
+        public static void ChonDong(Form picker, string luoi, string ma)
+        {
+            var dgv = UI.Field<DataGridView>(picker, luoi);
+            var row = dgv.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == ma);
+            dgv.CurrentCell = row.Cells[0];
+            UI.Call(dgv, "OnDoubleClick", EventArgs.Empty);
+        }
+    }
+
+    public class ThanhToanTests
+    {
+        [Fact]
+        public void ThanhToan_TienMatTraDu_GiaiPhongBanVaGhiLichSu()
+        {
+            HoaDonMau.Tao("T3TT1", 300000, DateTime.Now);
+            HoaDonMau.Chay<frmthanhtoan_new>(() => HoaDonMau.MoThanhToan("T3TT1"), f =>
+            {
+                Assert.Equal("T3TT1HD", UI.Field<TextBoxX>(f, "txtmahoadon").Text);
+                Assert.Equal(0, double.Parse(UI.Field<TextBoxX>(f, "txtnolai_tienvietnam").Text));
+                UI.Field<CheckBoxX>(f, "rdb_thanhtoantienmat").Checked = true;
+                UI.Field<Button>(f, "btnthanhtoan").PerformClick();
+            });
+            Assert.Empty(UI.Shown);
+            var ban = Db.Query("select trangthai,chotinhtien from BAN where mab='T3TT1'").Rows[0];
+            Assert.False((bool)ban[0]);
+            Assert.False((bool)ban[1]);
+            Assert.True((bool)Db.Scalar("select thanhtoan from DATBAN where madb='T3TT1DB'"));
+            Assert.Equal(300000.0, Convert.ToDouble(Db.Scalar("select tienchitieu from LICHSU where khachhang='T3TT1KH'")));
+            var hd = Db.Query("select tratienmat,ngoaite from HOADONTINHTIEN where mahd='T3TT1HD'").Rows[0];
+            Assert.True((bool)hd[0]);
+            Assert.Equal("VND", hd[1]);
+        }
+
+        [Fact]
+        public void ThanhToan_KhachGhiNoPhanConLai_GhiNoVaInHoaDonCungPhieuNo()
+        {
+            HoaDonMau.Tao("T3TT2", 300000, DateTime.Now);
+            var tu = DateTime.Now;
+            HoaDonMau.Chay<frmthanhtoan_new>(() => HoaDonMau.MoThanhToan("T3TT2"), f =>
+            {
+                UI.Field<CheckBoxX>(f, "rdb_thanhtoantienmat").Checked = true;
+                UI.Field<TextBoxX>(f, "txtkhachtra_vietnam").Text = "200000";
+                Assert.Equal(100000, double.Parse(UI.Field<TextBoxX>(f, "txtnolai_tienvietnam").Text));
+                UI.Field<Button>(f, "btnthanhtoan").PerformClick();
+                UI.Field<CheckBoxX>(f, "chk_khachghino").Checked = true;
+                UI.Field<Button>(f, "btnthanhtoan").PerformClick();
+                UI.Field<TextBoxX>(f, "txttenkh_thechap").Text = "Trần Thế Chấp";
+                UI.Field<TextBoxX>(f, "txtsdt_thechap").Text = "0933333333";
+                UI.Field<TextBoxX>(f, "txtthechap").Text = "CMND 123";
+                UI.Field<Button>(f, "btnthanhtoan").PerformClick();
+            });
+            Assert.Contains(UI.Shown, s => s.Contains("Chọn Nhân Viên Ghi Nợ hoặc Khách Ghi Nợ !"));
+            Assert.Contains(UI.Shown, s => s.Contains("Tên khách hàng thế chấp không được bỏ trống !") && s.Contains("Ghi nhận thông tin khách hàng thế chấp đầy đủ !"));
+            var no = Db.Query("select sotienno,tenkh_ghino,thechap_kh,sohoadon,thungan,datra,nhanvienghino from LICHSUKHACHHANG_NO where khachhang='T3TT2KH'");
+            Assert.Equal(1, no.Rows.Count);
+            Assert.Equal(100000.0, Convert.ToDouble(no.Rows[0][0]));
+            Assert.Equal("Trần Thế Chấp|CMND 123|T3TT2HD|NV00001|False|False", string.Join("|", no.Rows[0].ItemArray.Skip(1)));
+            var hd = Db.Query("select khachtra,nolai from HOADONTINHTIEN where mahd='T3TT2HD'").Rows[0];
+            Assert.Equal(200000.0, Convert.ToDouble(hd[0]));
+            Assert.Equal(100000.0, Convert.ToDouble(hd[1]));
+            Assert.False((bool)Db.Scalar("select trangthai from BAN where mab='T3TT2'"));
+            var bill = Assert.Single(HoaDonMau.TrangIn(tu, "CrystalReport_hoadon_final"));
+            Assert.Contains("| Bò Lúc Lắc | Đĩa | 2 | 150000 |", bill);
+            Assert.Contains("| 300000 |", bill);
+            Assert.Contains("T3TT2HD", bill);
+            var phieu = Assert.Single(HoaDonMau.TrangIn(tu, "CrystalReport_phieuno_kh"));
+            Assert.Contains("Trần Thế Chấp | 0933333333 | CMND 123", phieu);
+        }
+
+        [Fact]
+        public void ThanhToan_NgoaiTe_ChonTienQuyDoiTheoTyGiaVaGhiVaoHoaDon()
+        {
+            HoaDonMau.Tao("T3TT3", 2300000, DateTime.Now);
+            HoaDonMau.Chay<frmthanhtoan_new>(() => HoaDonMau.MoThanhToan("T3TT3"), f =>
+            {
+                UI.Field<CheckBoxX>(f, "chk_ngoaite").Checked = true;
+                Assert.False(UI.Field<CheckBoxX>(f, "chk_vietnam").Checked);
+                UI.Field<CheckBoxX>(f, "rdb_nganhang").Checked = true;
+                UI.Field<Button>(f, "btnthanhtoan").PerformClick();
+                UI.Call(f, "txtmangoaite_DoubleClick", f, EventArgs.Empty);
+                Assert.Equal("USD", UI.Field<TextBoxX>(f, "txtmangoaite").Text);
+                Assert.Equal("Đô La Mỹ", UI.Field<TextBoxX>(f, "txttenngoaite").Text);
+                UI.Field<TextBoxX>(f, "txtkhachdua_ngoaite").Text = "100";
+                UI.Field<TextBoxX>(f, "txttygia").Text = "23000";
+                Assert.Equal(2300000, double.Parse(UI.Field<TextBoxX>(f, "txtthanhtien_dadoi").Text));
+                UI.Field<Button>(f, "btnthanhtoan").PerformClick();
+            }, d =>
+            {
+                if (!(d is frmtimngoaite)) return false;
+                HoaDonMau.ChonDong(d, "dgv_tim", "USD");
+                return true;
+            });
+            Assert.Contains(UI.Shown, s => s.Contains("Chọn Ngoại Tệ Cần Quy Đổi !") && s.Contains("Nhập tiền khách thanh toán !"));
+            var hd = Db.Query("select tratienmat,ngoaite,khachduangoaite,tygia,tienquydoi from HOADONTINHTIEN where mahd='T3TT3HD'").Rows[0];
+            Assert.Equal("False|USD|100|23000|2300000", string.Join("|", hd.ItemArray));
+            Assert.True((bool)Db.Scalar("select thanhtoan from DATBAN where madb='T3TT3DB'"));
+        }
+
+        [Fact]
+        public void DoiTien_NhanTyGiaVaChiNhanSo()
+        {
+            HoaDonMau.Tao("T3DT0", 300000, DateTime.Now);
+            HoaDonMau.Chay<frmdoitien>(() =>
+            {
+                var f = new frmsuadatban_new { USER = "admin", soban = "T3DT0" };
+                f.Show();
+                UI.Field<Button>(f, "btndoitien").PerformClick();
+                f.Dispose();
+            }, f =>
+            {
+                UI.Field<TextBox>(f, "txtusd").Text = "2.5";
+                UI.Field<TextBox>(f, "txtvietnam").Text = "25000";
+                Assert.Equal("25,000", UI.Field<TextBox>(f, "txtvietnam").Text);
+                Assert.Equal("62,500", UI.Field<TextBox>(f, "txtthanhtien").Text);
+                var k = new KeyPressEventArgs('x');
+                UI.Call(f, "txtusd_KeyPress", f, k);
+                Assert.True(k.Handled);
+            });
+            Assert.Contains(UI.Shown, s => s.Contains("Chỉ được nhập số!"));
+        }
+
+        [Fact]
+        public void PhieuThu_TuOThuCuaSoDoBan_LuuVaInPhieu()
+        {
+            Db.Configure();
+            Db.Exec("delete from PHIEUTHU where lydothu=N'T3 thu tiền đền ly'");
+            var tu = DateTime.Now;
+            HoaDonMau.Chay<frmphieuthu>(() =>
+            {
+                var ds = new frmdanhsachban { taikhoan_danhsachban = "admin" };
+                UI.Click(ds, "A006_Click");
+                ds.Dispose();
+            }, f =>
+            {
+                Assert.Equal("NV00001", UI.Field<TextBoxX>(f, "txtmanv").Text);
+                Assert.StartsWith("PT", UI.Field<TextBoxX>(f, "txtmaphieu").Text);
+                UI.Field<Button>(f, "btnluu_dong").PerformClick();
+                UI.Field<TextBoxX>(f, "txtlydothu").Text = "T3 thu tiền đền ly";
+                UI.Field<TextBoxX>(f, "txtsotien").Text = "150000";
+                UI.Field<TextBoxX>(f, "txtthunhanvien").Text = "Nguyễn Văn An";
+                UI.Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtngay").Value = new DateTime(2026, 3, 4);
+                UI.Field<Button>(f, "btnluu_dong").PerformClick();
+            });
+            Assert.Contains(UI.Shown, s => s.Contains("Lý do không được bỏ trống !") && s.Contains("Thu từ ai !"));
+            var r = Db.Query("select mpt,sotienthu,thunhanvien,ngaythu,thungan from PHIEUTHU where lydothu=N'T3 thu tiền đền ly'").Rows[0];
+            Assert.Equal(150000.0, Convert.ToDouble(r[1]));
+            Assert.Equal(new DateTime(2026, 3, 4), (DateTime)r[3]);
+            Assert.Equal("NV00001", r[4]);
+            var trang = HoaDonMau.TrangIn(tu, "CrystalReport_phieuthu");
+            Assert.Contains(trang, t => t.Contains(r[0] + " | T3 thu tiền đền ly | 150000 | Nguyễn Văn An"));
+        }
+
+        [Fact]
+        public void PhieuChi_XacNhanTuDanhMucChi_CanNhanVienRoiInPhieu()
+        {
+            Db.Configure();
+            Db.Exec("delete from CHI where machi='T3PC1'");
+            Db.Exec("insert into CHI(machi,loaichi,sotienchi,chicho,ghichu,hethong,ngaychi,thungan,daxacnhan) values('T3PC1',1,250000,N'Chợ Bến Thành','',getdate(),getdate(),'NV00001','False')");
+            var tu = DateTime.Now;
+            Form chi = null;
+            HoaDonMau.Chay<frminphieuchi>(() =>
+            {
+                var main = UI.Main();
+                UI.ClickItem(UI.Field<object>(main, "buttonItem_chi"));
+                chi = UI.Find<Form>(main, "frmchi_main");
+                var dgv = UI.Field<DataGridView>(chi, "dgv_ds");
+                var row = dgv.Rows.Cast<DataGridViewRow>().First(x => (string)x.Cells["Mã Phiếu"].Value == "T3PC1");
+                Assert.Equal("Mua Hàng", row.Cells["Lý Do Chi"].Value);
+                dgv.CurrentCell = row.Cells[0];
+                UI.Field<Button>(chi, "btnin").PerformClick();
+                row = dgv.Rows.Cast<DataGridViewRow>().First(x => (string)x.Cells["Mã Phiếu"].Value == "T3PC1");
+                Assert.Equal(true, row.Cells["Đã Xác Nhận"].Value);
+                main.Dispose();
+            }, f =>
+            {
+                Assert.Equal("T3PC1", f.txtmaphieu.Text);
+                UI.Click(f, "btnluu_dong_Click");
+                Assert.False((bool)Db.Scalar("select daxacnhan from CHI where machi='T3PC1'"));
+                UI.Call(f, "txtmanv_DoubleClick", f, EventArgs.Empty);
+                var chon = Application.OpenForms.OfType<frmnhanvien_chi>().Single();
+                HoaDonMau.ChonDong(chon, "dgv_tim", "NV00004");
+                Assert.Equal("Trần Thị Bình", f.txthotennv.Text);
+                UI.Click(f, "btnluu_dong_Click");
+            });
+            Assert.Contains(UI.Shown, s => s.Contains("Cần có nhân viên xác nhận"));
+            Assert.True((bool)Db.Scalar("select daxacnhan from CHI where machi='T3PC1'"));
+            Assert.Contains(HoaDonMau.TrangIn(tu, "CrystalReport_CHI"), t => t.Contains("T3PC1 | Mua Hàng | 250000 | Chợ Bến Thành"));
+        }
+
+        [Fact]
+        public void ThuNoKhachHang_TraMotPhan_ConLaiVaLichSuTra()
+        {
+            HoaDonMau.Tao("T3TN1", 500000, DateTime.Now);
+            Db.Exec("delete from KHACHANG_NO where khachhang='T3TN1KH'");
+            Db.Exec("delete from KHACHANG_TRA where khachhang='T3TN1KH'");
+            Db.Exec("delete from LICHSUKHACHTRA where khachhang='T3TN1KH'");
+            Db.Exec("insert into KHACHANG_NO(khachhang,sotienno) values('T3TN1KH',500000)");
+            Db.Exec("insert into LICHSUKHACHHANG_NO(khachhang,sotienno,ngayno,hethong,thungan,sohoadon,datra,nhanvienghino) values('T3TN1KH',500000,getdate(),getdate(),'NV00001','T3TN1HD','False','False')");
+            string id = Convert.ToString(Db.Scalar("select id from LICHSUKHACHHANG_NO where khachhang='T3TN1KH'"));
+            HoaDonMau.Chay<frmthuno_khachhang>(() =>
+            {
+                var ds = new frmdanhsachban { taikhoan_danhsachban = "admin" };
+                UI.Click(ds, "A007_Click");
+                ds.Dispose();
+            }, f =>
+            {
+                Assert.Equal("NV00001", f.txtthungan.Text);
+                UI.Field<Button>(f, "btnok").PerformClick();
+                HoaDonMau.ChonDong(f, "dgv_no", id);
+                Assert.Equal("T3TN1KH", f.txtmakh.Text);
+                UI.Field<CheckBoxX>(f, "rdb_tienmat").Checked = true;
+                UI.Field<TextBoxX>(f, "txtkhachtra").Text = "200000";
+                Assert.Equal("300000", UI.Field<TextBoxX>(f, "txtconlai").Text);
+                UI.Field<Button>(f, "btnok").PerformClick();
+            });
+            Assert.Contains(UI.Shown, s => s.Contains("Chọn khoản nợ cần thu !") && s.Contains("Số tiền nhập vào không đúng !"));
+            Assert.Contains(UI.Shown, s => s.Contains("Thu nợ thành công !"));
+            var no = Db.Query("select sotienno,datra from LICHSUKHACHHANG_NO where id=" + id).Rows[0];
+            Assert.Equal("300000|False", string.Join("|", no.ItemArray));
+            Assert.Equal(300000.0, Convert.ToDouble(Db.Scalar("select sotienno from KHACHANG_NO where khachhang='T3TN1KH'")));
+            Assert.Equal("200000|NV00001|True", string.Join("|", Db.Query("select sotien,thungan,hinhthuctra from KHACHANG_TRA where khachhang='T3TN1KH'").Rows[0].ItemArray));
+            Assert.Equal(id, Convert.ToString(Db.Scalar("select idlichsu from LICHSUKHACHTRA where khachhang='T3TN1KH' and sotien=200000")));
+        }
+
+        [Fact]
+        public void ThuNoNhanVien_ChonKhoanNoBaoLanh_TraHetVaInPhieu()
+        {
+            HoaDonMau.Tao("T3TN2", 400000, DateTime.Now);
+            Db.Exec("delete from KHACHANG_NO where khachhang='T3TN2KH'");
+            Db.Exec("delete from KHACHANG_TRA where khachhang='T3TN2KH'");
+            Db.Exec("delete from LICHSUKHACHTRA where khachhang='T3TN2KH'");
+            Db.Exec("insert into KHACHANG_NO(khachhang,sotienno) values('T3TN2KH',400000)");
+            Db.Exec("insert into LICHSUKHACHHANG_NO(khachhang,sotienno,ngayno,hethong,thungan,nhanvien,sohoadon,datra,nhanvienghino) values('T3TN2KH',400000,getdate(),getdate(),'NV00001','NV00002','T3TN2HD','False','True')");
+            string id = Convert.ToString(Db.Scalar("select id from LICHSUKHACHHANG_NO where khachhang='T3TN2KH'"));
+            var tu = DateTime.Now;
+            HoaDonMau.Chay<frmthuno_nhanvien>(() =>
+            {
+                var ds = new frmdanhsachban { taikhoan_danhsachban = "admin" };
+                UI.Click(ds, "A008_Click");
+                ds.Dispose();
+            }, f =>
+            {
+                Assert.Equal("NV00001", f.txtthungan.Text);
+                UI.Call(f, "txtmakh_DoubleClick", f, EventArgs.Empty);
+                var chon = Application.OpenForms.OfType<frmtim_khachhang_thunonhanvien>().Single();
+                HoaDonMau.ChonDong(chon, "dgv_tim", id);
+                Assert.Equal("T3TN2KH", f.txtmakh.Text);
+                UI.Field<Button>(f, "btnok").PerformClick();
+                UI.Field<CheckBoxX>(f, "rdb_luong").Checked = true;
+                UI.Field<TextBoxX>(f, "txtkhachtra").Text = "400000";
+                Assert.Equal(0, double.Parse(UI.Field<TextBoxX>(f, "txtconlai").Text));
+                UI.Field<Button>(f, "btnok").PerformClick();
+            });
+            Assert.Contains(UI.Shown, s => s.Contains("Nhập số tiền khách trả !"));
+            Assert.True((bool)Db.Scalar("select datra from LICHSUKHACHHANG_NO where id=" + id));
+            Assert.Equal(0.0, Convert.ToDouble(Db.Scalar("select sotienno from KHACHANG_NO where khachhang='T3TN2KH'")));
+            Assert.Equal("400000|False", string.Join("|", Db.Query("select sotien,hinhthuctra from KHACHANG_TRA where khachhang='T3TN2KH'").Rows[0].ItemArray));
+            Assert.Contains(HoaDonMau.TrangIn(tu, "CrystalReport_thuno_nhanvien"), t => t.Contains("T3TN2KH | Khách T3TN2 | NV00002"));
+        }
+    }
+}
