@@ -65,17 +65,59 @@ namespace PellaLio.Tests
         public static void Chay<T>(Action body, Action<T> lam, Func<Form, bool> khac = null) where T : Form
         {
             Exception loi = null;
-            UI.Run(body, d =>
+            // Mono's finalizer of an undisposed dialog whose owner is gone crashes the run, so each is disposed.
+            var xong = new System.Collections.Generic.List<Form>();
+            UI.Run(() => { try { body(); } finally { xong.ForEach(d => d.Dispose()); } }, d =>
             {
+                xong.Add(d);
                 if (khac != null && khac(d)) return true;
                 var f = d as T;
-                if (f == null) return false;
+                if (f == null) { xong.Remove(d); return false; }
                 try { lam(f); }
                 catch (Exception ex) { loi = ex; }
                 finally { if (!f.IsDisposed && f.Visible) f.Close(); }
                 return true;
             });
             if (loi != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(loi).Throw();
+        }
+
+        /// <summary>Opens frmMain (logged in as admin if dangnhap), clicks ribbon item `nut`, runs lam on the tab's form, then closes frmMain.</summary>
+        public static void MoTab(string nut, bool dangnhap = false, string form = null, Action<Form> lam = null)
+        {
+            var h = UI.OnDialog;
+            var main = UI.Main();
+            try
+            {
+                if (dangnhap)
+                {
+                    // as UI.Main(login) does, but the login dialog is disposed afterwards (see Chay)
+                    Form dn = null;
+                    UI.OnDialog = d =>
+                    {
+                        if (dn != null || !(d is frmdangnhap)) return false;
+                        dn = d;
+                        UI.Find<Control>(d, "txttaikhoan").Text = "admin";
+                        UI.Find<Control>(d, "txtmatkhau").Text = "admin";
+                        UI.Find<Button>(d, "btnok").PerformClick();
+                        return true;
+                    };
+                    UI.ClickItem(UI.Field<object>(main, "buttonItem_dangnhap"));
+                    dn.Dispose();
+                }
+                UI.OnDialog = h;
+                UI.ClickItem(UI.Field<object>(main, nut));
+                if (form != null) lam(UI.Find<Form>(main, form));
+            }
+            finally
+            {
+                HuyCon(main);
+                main.Dispose();
+            }
+        }
+
+        static void HuyCon(Form f)
+        {
+            foreach (var o in f.OwnedForms) { HuyCon(o); o.Dispose(); }
         }
 
         /// <summary>Picks the grid row whose cell 0 is `ma`, as a double-click on it does.</summary>
@@ -116,6 +158,7 @@ namespace PellaLio.Tests
         public void ThanhToan_KhachGhiNoPhanConLai_GhiNoVaInHoaDonCungPhieuNo()
         {
             HoaDonMau.Tao("T3TT2", 300000, DateTime.Now);
+            Db.Exec("insert into CTDATMONAN(ctdatmonan,monan,slmonan,dongiama,giamgia) values('T3TT2DB','TD00005',1,0,0)");
             var tu = DateTime.Now;
             HoaDonMau.Chay<frmthanhtoan_new>(() => HoaDonMau.MoThanhToan("T3TT2"), f =>
             {
@@ -141,8 +184,8 @@ namespace PellaLio.Tests
             Assert.Equal(100000.0, Convert.ToDouble(hd[1]));
             Assert.False((bool)Db.Scalar("select trangthai from BAN where mab='T3TT2'"));
             var bill = Assert.Single(HoaDonMau.TrangIn(tu, "CrystalReport_hoadon_final"));
-            Assert.Contains("| Bò Lúc Lắc | Đĩa | 2 | 150000 |", bill);
-            Assert.Contains("| 300000 |", bill);
+            Assert.Contains("| Bò Lúc Lắc | Đĩa | 2 | 150000 | 0 | NV00001 | T3TT2HD | 0 | 0 | 300000 |", bill);
+            Assert.Contains("| Nước Suối | Chai | 1 | Mời | 0 | NV00001 | T3TT2HD | 0 | 0 | Mời |", bill);
             Assert.Contains("T3TT2HD", bill);
             var phieu = Assert.Single(HoaDonMau.TrangIn(tu, "CrystalReport_phieuno_kh"));
             Assert.Contains("Trần Thế Chấp | 0933333333 | CMND 123", phieu);
@@ -238,12 +281,8 @@ namespace PellaLio.Tests
             Db.Exec("delete from CHI where machi='T3PC1'");
             Db.Exec("insert into CHI(machi,loaichi,sotienchi,chicho,ghichu,hethong,ngaychi,thungan,daxacnhan) values('T3PC1',1,250000,N'Chợ Bến Thành','',getdate(),getdate(),'NV00001','False')");
             var tu = DateTime.Now;
-            Form chi = null;
-            HoaDonMau.Chay<frminphieuchi>(() =>
+            HoaDonMau.Chay<frminphieuchi>(() => HoaDonMau.MoTab("buttonItem_chi", false, "frmchi_main", chi =>
             {
-                var main = UI.Main();
-                UI.ClickItem(UI.Field<object>(main, "buttonItem_chi"));
-                chi = UI.Find<Form>(main, "frmchi_main");
                 var dgv = UI.Field<DataGridView>(chi, "dgv_ds");
                 var row = dgv.Rows.Cast<DataGridViewRow>().First(x => (string)x.Cells["Mã Phiếu"].Value == "T3PC1");
                 Assert.Equal("Mua Hàng", row.Cells["Lý Do Chi"].Value);
@@ -251,8 +290,7 @@ namespace PellaLio.Tests
                 UI.Field<Button>(chi, "btnin").PerformClick();
                 row = dgv.Rows.Cast<DataGridViewRow>().First(x => (string)x.Cells["Mã Phiếu"].Value == "T3PC1");
                 Assert.Equal(true, row.Cells["Đã Xác Nhận"].Value);
-                main.Dispose();
-            }, f =>
+            }), f =>
             {
                 Assert.Equal("T3PC1", f.txtmaphieu.Text);
                 UI.Click(f, "btnluu_dong_Click");
