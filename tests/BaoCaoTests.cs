@@ -171,5 +171,62 @@ namespace PellaLio.Tests
             Assert.Equal(new[] { "|Chọn nhân viên trước !", "|Không có dữ liệu để in !" }, UI.Shown);
             Assert.Contains(HoaDonMau.TrangIn(tu, "CrystalReport_inlichsu"), t => t.Contains("T3LS1 | 05/17/2012"));
         }
+
+        [Fact]
+        public void BaoCaoLuoi_DoanhThuTamHangHoaKyMoi_TheoNgay()
+        {
+            var ngay = new DateTime(2014, 2, 21, 19, 0, 0);
+            HoaDonMau.Tao("T3HH1", 300000, ngay);
+            HoaDonMau.Tao("T3HH2", 100000, ngay);
+            Db.Exec("update HOADONTINHTIEN set huybill='True' where mahd='T3HH2HD'");
+            Db.Exec("update DATBAN set thanhtoan=@p1,ngay=@p0 where madb='T3HH1DB'", ngay, true);
+            Db.Exec("update DATBAN set thanhtoan=@p1,ngay=@p0 where madb='T3HH2DB'", ngay, false);
+            Db.Exec("insert into CTDATMONAN(ctdatmonan,monan,slmonan,dongiama,giamgia,nguoiky) values('T3HH1DB','TD00005',3,0,0,'NV00002')");
+            Func<string, string[]> xem = nut =>
+            {
+                string[] dong = null;
+                UI.Run(() => HoaDonMau.MoTab(nut, false, "frmbaocao_luoi", f =>
+                {
+                    UI.Find<DateTimeInput>(f, "dt_tungay").Value = ngay.Date;
+                    UI.Find<DateTimeInput>(f, "dt_denngay").Value = ngay.Date;
+                    UI.Find<Button>(f, "btnxem").PerformClick();
+                    dong = UI.Find<DataGridView>(f, "dgv_baocao").Rows.Cast<DataGridViewRow>()
+                        .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
+                }));
+                Assert.Empty(UI.Shown);
+                return dong;
+            };
+            var tam = xem("buttonItem_hoadontam");
+            Assert.Contains(tam, d => d.StartsWith("T3HH1HD|T3HH1|Khách T3HH1|300000|300000|0|300000|21/02/2014|Quản Trị"));
+            Assert.DoesNotContain(tam, d => d.StartsWith("T3HH2HD"));
+            Assert.Equal(new[] { "TD00002|Bò Lúc Lắc|2", "TD00005|Nước Suối|3" }, xem("buttonItem_baocaohanghoa"));
+            Assert.Equal(new[] { "NV00002|Nguyễn Văn An|T3HH1DB|T3HH1|Nước Suối|3|15000|21/02/2014" }, xem("buttonItem_baocaokymoi"));
+        }
+
+        [Fact]
+        public void NhacCongViec_DATEDIFFTheoNgayThangTuan()
+        {
+            Db.Configure();
+            Db.Exec("delete from CONGVIEC where congviec like 'T3CV%'");
+            Action<string, DateTime, string, double> them = (ten, ngay, kieu, bao) =>
+                Db.Exec("insert into CONGVIEC(congviec,ngaybatdau,kieuthongbao,bienao,bothongbao,ancongviec) values(@p0,@p1,@p2,@p3,'False','False')", ten, ngay, kieu, bao);
+            var nay = DateTime.Today.AddHours(12);
+            them("T3CV Ngày Gần", nay.AddDays(2), "Ngày", 3);
+            them("T3CV Ngày Xa", nay.AddDays(10), "Ngày", 3);
+            them("T3CV Đã Qua", nay.AddDays(-1), "Ngày", 3);
+            them("T3CV Tháng", nay.AddMonths(1), "Tháng", 1);
+            them("T3CV Tuần Xa", nay.AddDays(14), "Tuần", 1);
+            string bao = UI.Run(() =>
+            {
+                var main = UI.Main();
+                try
+                {
+                    UI.Call(main, "timer_sinhnhat_Tick", main, EventArgs.Empty);
+                    return UI.Field<NotifyIcon>(main, "notifyIcon1").BalloonTipText;
+                }
+                finally { main.Dispose(); }
+            });
+            Assert.Equal(new[] { "T3CV Ngày Gần", "T3CV Tháng" }, bao.Split('\n').Select(x => x.Trim()).Where(x => x.StartsWith("T3CV")).OrderBy(x => x));
+        }
     }
 }
