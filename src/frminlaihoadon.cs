@@ -26,7 +26,7 @@ namespace PellaLio.Admin
             sql += " hdtt.voucher as VCH,hdtt.TONGTIEN,hdtt.TINHGIAMGIA as GIAMGIA_ALL,hdtt.PHIPHUCVU,hdtt.TINHVAT as VAT,hdtt.KHACHTRA,hdtt.NOLAI,hdtt.TONGCONG,b.mab,";
             sql += " db.NGAYDAT from KHACHHANG kh,DATBAN db,CTDATMONAN ct,BAN b,MONAN ma,LOAIMONAN l,DONVITINH dvt,nhanvien nv,HOADONTINHTIEN hdtt";
             sql += " where nv.manv=hdtt.nhanvien and kh.MAKH=db.KHACHHANG and db.MADB=ct.CTDATMONAN and ma.MAMA=ct.MONAN and ma.DVT=dvt.MADVT";
-            sql += " and ma.LOAIMA=l.MALMA and hdtt.DATBAN=db.MADB and b.MAB=db.BAN and hdtt.mahd=@p0";
+            sql += " and ma.LOAIMA=l.MALMA and hdtt.DATBAN=db.MADB and b.MAB=db.BAN and (hdtt.mahd=@p0 or hdtt.datban=@p0)";
             DataTable dt = clstimkiem.Bang(sql, txtmahoadon.Text.Trim());
             if (dt.Rows.Count == 0)
             {

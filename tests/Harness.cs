@@ -65,8 +65,6 @@ namespace PellaLio.Tests
                     f.Close();
                 }));
             }
-            // Closed dialogs the program never disposes would otherwise be finalized after GDI+ has shut down.
-            foreach (Form f in seen.Where(f => !f.IsDisposed && !f.Visible).ToList()) f.Dispose();
             seen.RemoveWhere(f => f.IsDisposed);
         }
 
@@ -89,6 +87,8 @@ namespace PellaLio.Tests
             }
             finally
             {
+                // Closed dialogs the program never disposes would otherwise be finalized after GDI+ has shut down.
+                host.Invoke(new Action(() => { foreach (Form f in seen.ToList()) f.Dispose(); seen.Clear(); }));
                 OnDialog = null;
                 Answer = DialogResult.OK;
             }

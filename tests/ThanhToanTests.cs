@@ -376,5 +376,31 @@ namespace PellaLio.Tests
             Assert.Equal("400000|False", string.Join("|", Db.Query("select sotien,hinhthuctra from KHACHANG_TRA where khachhang='T3TN2KH'").Rows[0].ItemArray));
             Assert.Contains(HoaDonMau.TrangIn(tu, "CrystalReport_thuno_nhanvien"), t => t.Contains("T3TN2KH | Khách T3TN2 | NV00002"));
         }
+
+        [Fact]
+        public void InHoaDon_LanDauChoTinhTien_LanSauInLai()
+        {
+            HoaDonMau.Tao("T3IL1", 300000, DateTime.Now);
+            Db.Exec("update BAN set chotinhtien='False' where mab='T3IL1'");
+            Db.Exec("update HOADONTINHTIEN set inhoadontam='False' where mahd='T3IL1HD'");
+            var tu = DateTime.Now;
+            HoaDonMau.Chay<frminlaihoadon>(() =>
+            {
+                var f = new frmsuadatban_new { USER = "admin", soban = "T3IL1" };
+                f.cmbban.Text = "T3IL1";
+                f.Show();
+                var dgv = UI.Field<DataGridView>(f, "dgv_hoadon");
+                dgv.CurrentCell = dgv.Rows[0].Cells[1];
+                dgv.Rows[0].Selected = true;
+                UI.Click(f, "ToolStripMenuItem_inhoadon_Click");
+                Assert.True((bool)Db.Scalar("select chotinhtien from BAN where mab='T3IL1'"));
+                Assert.True((bool)Db.Scalar("select inhoadontam from HOADONTINHTIEN where mahd='T3IL1HD'"));
+                Assert.Single(HoaDonMau.TrangIn(tu, "CrystalReport_hoadon_final"));
+                UI.Click(f, "ToolStripMenuItem_inhoadon_Click");
+                f.Dispose();
+            }, f => UI.Field<Button>(f, "btnin").PerformClick());
+            Assert.Empty(UI.Shown);
+            Assert.Equal(2, HoaDonMau.TrangIn(tu, "CrystalReport_hoadon_final").Count(t => t.Contains("T3IL1HD | 0 | 0 | 300000")));
+        }
     }
 }
