@@ -228,5 +228,60 @@ namespace PellaLio.Tests
             });
             Assert.Equal(new[] { "T3CV Ngày Gần", "T3CV Tháng" }, bao.Split('\n').Select(x => x.Trim()).Where(x => x.StartsWith("T3CV")).OrderBy(x => x));
         }
+
+        [Fact]
+        public void LichSuTien_SuaTuDanhSach_NgayMDYVaSoTien()
+        {
+            HoaDonMau.Tao("T3LT1", 250000, DateTime.Now);
+            Db.Exec("insert into LICHSU(khachhang,ngayden,tienchitieu,ngaynhap,songuoi) values('T3LT1KH','2015-06-18',250000,'2015-06-18 20:15',4)");
+            Func<DataGridView, string> dong = g => string.Join("|", g.Rows.Cast<DataGridViewRow>().Where(r => (string)r.Cells["Mã KH"].Value == "T3LT1KH")
+                .Select(r => r.Cells["Ngày Đến"].Value + "|" + r.Cells["Số Người"].Value + "|" + r.Cells["Số Tiền"].Value));
+            HoaDonMau.Chay<frmsualichsu>(() => HoaDonMau.MoTab("buttonItem_lichsuhd", false, "frmxem_lichsu_tien", f =>
+            {
+                var dgv = UI.Field<DataGridView>(f, "dgv_ds");
+                Assert.Equal("18/06/2015|4|250000", dong(dgv));
+                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["Mã KH"].Value == "T3LT1KH").Cells[0];
+                UI.Field<Button>(f, "btnsua").PerformClick();
+                Assert.Equal("18/06/2015|5|300000", dong(dgv));
+            }), s =>
+            {
+                Assert.Equal("Khách T3LT1", s.txttenkh.Text);
+                Assert.Equal(new DateTime(2015, 6, 18), UI.Field<DateTimeInput>(s, "dtngaynhap").Value.Date);
+                s.txtsotien.Text = "";
+                UI.Field<Button>(s, "btnluu_them").PerformClick();
+                s.txtsotien.Text = "300000";
+                s.txtslnguoi.Text = "5";
+                UI.Field<Button>(s, "btnluu_them").PerformClick();
+                Assert.Equal("Sửa Thành Công !", UI.Field<Control>(s, "label_thongbao").Text);
+            });
+            Assert.Equal(new[] { "Cảnh báo|Các lỗi nhập liệu: \n\n Số tiền không được bỏ trống !" }, UI.Shown);
+            Assert.Equal("300000|5", string.Join("|", Db.Query("select tienchitieu,slnguoi from LICHSU where khachhang='T3LT1KH'").Rows[0].ItemArray));
+        }
+
+        [Fact]
+        public void HoaDonMoi_ThemLichSuChiTieuQuaChonKhach()
+        {
+            HoaDonMau.Tao("T3HN1", 100000, DateTime.Now);
+            HoaDonMau.Chay<frmhoadon_new_them>(() => HoaDonMau.MoTab("buttonItem_lichsu_hoadon", false, "frmhoadon_new", f =>
+            {
+                UI.Field<Button>(f, "btnthem").PerformClick();
+                var dgv = UI.Field<DataGridView>(f, "dgv_ds");
+                var r = dgv.Rows.Cast<DataGridViewRow>().Single(x => (string)x.Cells["Mã KH"].Value == "T3HN1KH");
+                Assert.Equal("Khách T3HN1|15/11/2016|3|450000|Karaoke", string.Join("|", new[] { "Họ Tên KH", "Ngày Đến", "Số Người", "Số Tiền", "Dịch Vụ" }.Select(c => r.Cells[c].Value)));
+            }), t =>
+            {
+                UI.Field<Button>(t, "btnluu_dong").PerformClick();
+                UI.Call(t, "txtmakh_DoubleClick", t, EventArgs.Empty);
+                HoaDonMau.ChonDong(Application.OpenForms.OfType<frmtimkhachhang_nhanvien>().Single(), "dgv_tim", "T3HN1KH");
+                Assert.Equal("Khách T3HN1", t.txttenkh.Text);
+                UI.Field<TextBoxX>(t, "txtsonguoi").Text = "3";
+                UI.Field<TextBoxX>(t, "txtsotien").Text = "450000";
+                UI.Field<TextBoxX>(t, "txtdichvu").Text = "Karaoke";
+                UI.Field<DateTimeInput>(t, "dt_ngay").Value = new DateTime(2016, 11, 15);
+                UI.Field<Button>(t, "btnluu_dong").PerformClick();
+            });
+            Assert.Contains(UI.Shown, s => s.Contains("Khách hàng không được bỏ trống !") && s.Contains("Sử dụng dịch vụ gì !"));
+            Assert.Equal(new DateTime(2016, 11, 15), (DateTime)Db.Scalar("select ngayden from LICHSU where khachhang='T3HN1KH'"));
+        }
     }
 }
