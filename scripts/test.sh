@@ -12,9 +12,12 @@ set +e
 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1400x900x24" mono "$runner" tests/bin/Debug/net48/PellaLio.Tests.dll -noshadow -noappdomain -xml "$out/results.xml" "$@"
 rc=$?
 set -e
+# The verdict comes from the results file: Mono may still fail while tearing the process down after it is written.
+[ -f "$out/results.xml" ] || exit "${rc:-1}"
 python3 - "$out/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find('assembly')
-print(f"{int(a.get('passed'))} passed, {int(a.get('failed')) + int(a.get('errors', 0))} failed, {int(a.get('skipped'))} skipped")
+failed = int(a.get('failed')) + int(a.get('errors', 0))
+print(f"{int(a.get('passed'))} passed, {failed} failed, {int(a.get('skipped'))} skipped")
+sys.exit(1 if failed or int(a.get('total')) == 0 else 0)
 PY
-exit $rc

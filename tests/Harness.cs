@@ -87,8 +87,9 @@ namespace PellaLio.Tests
             }
             finally
             {
-                // Closed dialogs the program never disposes would otherwise be finalized after GDI+ has shut down.
-                host.Invoke(new Action(() => { foreach (Form f in seen.ToList()) f.Dispose(); seen.Clear(); }));
+                // What a test leaves open is closed here; closed dialogs the program never disposes would otherwise be
+                // finalized after GDI+ has shut down.
+                host.Invoke(new Action(() => { foreach (Form f in seen.Concat(Application.OpenForms.Cast<Form>()).Where(f => f != host).ToList()) f.Dispose(); seen.Clear(); }));
                 OnDialog = null;
                 Answer = DialogResult.OK;
             }
@@ -184,7 +185,7 @@ namespace PellaLio.Tests
 
         public static DataTable Query(string sql, params object[] args)
         {
-            using (var conn = new CauHinhSerVer_version2.clsKetNoi().GetConnect())
+            using (var conn = new SqlConnection("Data Source=" + MayChu + ";Initial Catalog=TALBEFEN_RR3;User ID=sa;Password=sa"))
             using (var cmd = new SqlCommand(sql, conn))
             {
                 for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
@@ -202,7 +203,7 @@ namespace PellaLio.Tests
 
         public static void Exec(string sql, params object[] args)
         {
-            using (var conn = new CauHinhSerVer_version2.clsKetNoi().GetConnect())
+            using (var conn = new SqlConnection("Data Source=" + MayChu + ";Initial Catalog=TALBEFEN_RR3;User ID=sa;Password=sa"))
             using (var cmd = new SqlCommand(sql, conn))
             {
                 for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
