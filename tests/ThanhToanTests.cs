@@ -402,5 +402,32 @@ namespace PellaLio.Tests
             Assert.Empty(UI.Shown);
             Assert.Equal(2, HoaDonMau.TrangIn(tu, "CrystalReport_hoadon_final").Count(t => t.Contains("T3IL1HD | 0 | 0 | 300000")));
         }
+
+        [Fact]
+        public void ThemNgoaiTe_LuuMoiVaTuChoiMaTrung()
+        {
+            Db.Configure();
+            Db.Exec("delete from NGOAITE where mant='T3E'");
+            HoaDonMau.Chay<frmthemngoaite>(() => HoaDonMau.MoTab("buttonItem_themngoaite"), f =>
+            {
+                var ma = UI.Find<TextBox>(f, "txtmaq");
+                var ten = UI.Find<TextBox>(f, "txttenq");
+                var luu = UI.Find<Button>(f, "btnluu_dong");
+                luu.PerformClick();
+                ma.Text = "T3E";
+                ten.Text = "Euro T3";
+                luu.PerformClick();
+                Assert.Equal("Thêm Thành Công !", UI.Find<Control>(f, "label_thongbao").Text);
+                Assert.Equal("", ma.Text + ten.Text);
+                ma.Text = "T3E";
+                ten.Text = "Euro khác";
+                luu.PerformClick();
+            });
+            Assert.Equal(2, UI.Shown.Count);
+            Assert.Contains("Tên ngoại tệ không được bỏ trống !", UI.Shown[0]);
+            Assert.Contains("Mã ngoại tệ không được bỏ trống !", UI.Shown[0]);
+            Assert.StartsWith("Lỗi thêm dữ liệu Client !|", UI.Shown[1]);
+            Assert.Equal("Euro T3", Db.Scalar("select tennt from NGOAITE where mant='T3E'"));
+        }
     }
 }
