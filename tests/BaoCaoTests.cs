@@ -154,7 +154,7 @@ namespace PellaLio.Tests
                 UI.Field<DateTimeInput>(f, "dttheongay").Value = ngay.Date;
                 UI.Field<Button>(f, "btnxem").PerformClick();
                 UI.Call(f, "txtmanv_DoubleClick", f, EventArgs.Empty);
-                HoaDonMau.ChonDong(Application.OpenForms.OfType<frmtimnhanvien_baolanh>().Single(), "dgv_tim", "NV00002");
+                HoaDonMau.ChonDong(Application.OpenForms.OfType<frmtimnhanvien_baolanh>().Last(), "dgv_tim", "NV00002");
                 Assert.Equal("Nguyễn Văn An", UI.Field<TextBoxX>(f, "txthotennv").Text);
                 UI.Field<Button>(f, "btnxem").PerformClick();
                 Assert.Equal(new[] { "T3LS1" }, Cot(dgv, "Bàn").Where(b => b.StartsWith("T3")));
@@ -272,7 +272,7 @@ namespace PellaLio.Tests
             {
                 UI.Field<Button>(t, "btnluu_dong").PerformClick();
                 UI.Call(t, "txtmakh_DoubleClick", t, EventArgs.Empty);
-                HoaDonMau.ChonDong(Application.OpenForms.OfType<frmtimkhachhang_nhanvien>().Single(), "dgv_tim", "T3HN1KH");
+                HoaDonMau.ChonDong(Application.OpenForms.OfType<frmtimkhachhang_nhanvien>().Last(), "dgv_tim", "T3HN1KH");
                 Assert.Equal("Khách T3HN1", t.txttenkh.Text);
                 UI.Field<TextBoxX>(t, "txtsonguoi").Text = "3";
                 UI.Field<TextBoxX>(t, "txtsotien").Text = "450000";

@@ -296,7 +296,7 @@ namespace PellaLio.Tests
                 UI.Click(f, "btnluu_dong_Click");
                 Assert.False((bool)Db.Scalar("select daxacnhan from CHI where machi='T3PC1'"));
                 UI.Call(f, "txtmanv_DoubleClick", f, EventArgs.Empty);
-                var chon = Application.OpenForms.OfType<frmnhanvien_chi>().Single();
+                var chon = Application.OpenForms.OfType<frmnhanvien_chi>().Last();
                 HoaDonMau.ChonDong(chon, "dgv_tim", "NV00004");
                 Assert.Equal("Trần Thị Bình", f.txthotennv.Text);
                 UI.Click(f, "btnluu_dong_Click");
@@ -361,7 +361,7 @@ namespace PellaLio.Tests
             {
                 Assert.Equal("NV00001", f.txtthungan.Text);
                 UI.Call(f, "txtmakh_DoubleClick", f, EventArgs.Empty);
-                var chon = Application.OpenForms.OfType<frmtim_khachhang_thunonhanvien>().Single();
+                var chon = Application.OpenForms.OfType<frmtim_khachhang_thunonhanvien>().Last();
                 HoaDonMau.ChonDong(chon, "dgv_tim", id);
                 Assert.Equal("T3TN2KH", f.txtmakh.Text);
                 UI.Field<Button>(f, "btnok").PerformClick();
