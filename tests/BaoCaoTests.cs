@@ -272,7 +272,7 @@ namespace PellaLio.Tests
             {
                 UI.Field<Button>(t, "btnluu_dong").PerformClick();
                 UI.Call(t, "txtmakh_DoubleClick", t, EventArgs.Empty);
-                HoaDonMau.ChonDong(Application.OpenForms.OfType<frmtimkhachhang_nhanvien>().Single(), "dgv_tim", "T3HN1KH");
+                HoaDonMau.ChonDong(Application.OpenForms.OfType<frmtimkhachhang_nhanvien>().Last(), "dgv_tim", "T3HN1KH");
                 Assert.Equal("Khách T3HN1", t.txttenkh.Text);
                 UI.Field<TextBoxX>(t, "txtsonguoi").Text = "3";
                 UI.Field<TextBoxX>(t, "txtsotien").Text = "450000";

@@ -296,7 +296,7 @@ namespace PellaLio.Tests
                 UI.Click(f, "btnluu_dong_Click");
                 Assert.False((bool)Db.Scalar("select daxacnhan from CHI where machi='T3PC1'"));
                 UI.Call(f, "txtmanv_DoubleClick", f, EventArgs.Empty);
-                var chon = Application.OpenForms.OfType<frmnhanvien_chi>().Single();
+                var chon = Application.OpenForms.OfType<frmnhanvien_chi>().Last();
                 HoaDonMau.ChonDong(chon, "dgv_tim", "NV00004");
                 Assert.Equal("Trần Thị Bình", f.txthotennv.Text);
                 UI.Click(f, "btnluu_dong_Click");
@@ -361,7 +361,7 @@ namespace PellaLio.Tests
             {
                 Assert.Equal("NV00001", f.txtthungan.Text);
                 UI.Call(f, "txtmakh_DoubleClick", f, EventArgs.Empty);
-                var chon = Application.OpenForms.OfType<frmtim_khachhang_thunonhanvien>().Single();
+                var chon = Application.OpenForms.OfType<frmtim_khachhang_thunonhanvien>().Last();
                 HoaDonMau.ChonDong(chon, "dgv_tim", id);
                 Assert.Equal("T3TN2KH", f.txtmakh.Text);
                 UI.Field<Button>(f, "btnok").PerformClick();
@@ -401,6 +401,33 @@ namespace PellaLio.Tests
             }, f => UI.Field<Button>(f, "btnin").PerformClick());
             Assert.Empty(UI.Shown);
             Assert.Equal(2, HoaDonMau.TrangIn(tu, "CrystalReport_hoadon_final").Count(t => t.Contains("T3IL1HD | 0 | 0 | 300000")));
+        }
+
+        [Fact]
+        public void ThemNgoaiTe_LuuMoiVaTuChoiMaTrung()
+        {
+            Db.Configure();
+            Db.Exec("delete from NGOAITE where mant='T3E'");
+            HoaDonMau.Chay<frmthemngoaite>(() => HoaDonMau.MoTab("buttonItem_themngoaite"), f =>
+            {
+                var ma = UI.Find<TextBox>(f, "txtmaq");
+                var ten = UI.Find<TextBox>(f, "txttenq");
+                var luu = UI.Find<Button>(f, "btnluu_dong");
+                luu.PerformClick();
+                ma.Text = "T3E";
+                ten.Text = "Euro T3";
+                luu.PerformClick();
+                Assert.Equal("Thêm Thành Công !", UI.Find<Control>(f, "label_thongbao").Text);
+                Assert.Equal("", ma.Text + ten.Text);
+                ma.Text = "T3E";
+                ten.Text = "Euro khác";
+                luu.PerformClick();
+            });
+            Assert.Equal(2, UI.Shown.Count);
+            Assert.Contains("Tên ngoại tệ không được bỏ trống !", UI.Shown[0]);
+            Assert.Contains("Mã ngoại tệ không được bỏ trống !", UI.Shown[0]);
+            Assert.StartsWith("Lỗi thêm dữ liệu Client !|", UI.Shown[1]);
+            Assert.Equal("Euro T3", Db.Scalar("select tennt from NGOAITE where mant='T3E'"));
         }
     }
 }
