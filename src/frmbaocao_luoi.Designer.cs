@@ -120,7 +120,7 @@ namespace PellaLio.Admin
             // 
             this.dgv_baocao.AllowUserToAddRows = false;
             this.dgv_baocao.AllowUserToDeleteRows = false;
-            this.dgv_baocao.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgv_baocao.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.dgv_baocao.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dgv_baocao.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_baocao.Dock = System.Windows.Forms.DockStyle.Fill;
