@@ -66,7 +66,6 @@ sealed class Session : IDisposable
                 {
                     while (Read() is { } msg)
                     {
-                        if (Program.Trace) Console.Error.WriteLine($"{DateTime.Now:HH:mm:ss.fff} packet {msg.type}");
                         if (msg.type == 6) try { running?.Cancel(); } catch { }
                         queue.Add(msg);
                     }
