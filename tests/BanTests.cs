@@ -38,20 +38,12 @@ namespace PellaLio.Tests
         /// <summary>Mở sơ đồ bàn từ ribbon "Sơ Đồ Bàn" của frmMain (đăng nhập admin).</summary>
         public static frmdanhsachban MoSoDo(out PellaLio.frmMain m)
         {
-            m = DangNhap();
+            m = UI.Main("admin", "admin");
             UI.ClickItem(UI.Field<ButtonItem>(m, "buttonItem_sodoban"));
             return TimForm<frmdanhsachban>(m);
         }
 
         /// <summary>frmMain với admin đăng nhập; giữ lại onDialog của bài thử (UI.Main xoá nó).</summary>
-        public static PellaLio.frmMain DangNhap()
-        {
-            var h = UI.OnDialog;
-            var m = UI.Main("admin", "admin");
-            UI.OnDialog = h;
-            return m;
-        }
-
         public static T TimForm<T>(Control goc) where T : Control
         {
             foreach (Control c in goc.Controls)
@@ -222,7 +214,7 @@ namespace PellaLio.Tests
             string huy = BanTro.TaoBooking(makh, DateTime.Now.AddMinutes(-4));
             BanTro.Chay(() =>
             {
-                var m = BanTro.DangNhap();
+                var m = UI.Main("admin", "admin");
                 UI.ClickItem(UI.Field<ButtonItem>(m, "buttonItem_bansaithoigian"));
                 var f = BanTro.TimForm<frmxacnhandatban>(m);
                 var dgv = UI.Find<DataGridView>(f, "dgv_ds");
@@ -271,7 +263,7 @@ namespace PellaLio.Tests
             bool khoa = false;
             BanTro.Chay(() =>
             {
-                var m = BanTro.DangNhap();
+                var m = UI.Main("admin", "admin");
                 foreach (var nut in new[] { "buttonItem_datban", "buttonItem_xemdatban", "buttonItem_chitietbooking", "buttonItem_baocaobooking", "buttonItem_khoadatban" })
                     UI.ClickItem(UI.Field<ButtonItem>(m, nut));
                 Assert.Contains(mabk, Cot(BanTro.TimForm<frmBookingban>(m), "Mã Booking"));

@@ -146,6 +146,7 @@ namespace PellaLio.Tests
             f.Show();
             if (taikhoan != null)
             {
+                var truoc = OnDialog;
                 OnDialog = d =>
                 {
                     var dn = d as PellaLio.Admin.frmdangnhap;
@@ -158,7 +159,7 @@ namespace PellaLio.Tests
                     return true;
                 };
                 ClickItem(Field<object>(f, "buttonItem_dangnhap"));
-                OnDialog = null;
+                OnDialog = truoc;
             }
             return f;
         }

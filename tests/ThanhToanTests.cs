@@ -84,27 +84,9 @@ namespace PellaLio.Tests
         /// <summary>Opens frmMain (logged in as admin if dangnhap), clicks ribbon item `nut`, runs lam on the tab's form, then closes frmMain.</summary>
         public static void MoTab(string nut, bool dangnhap = false, string form = null, Action<Form> lam = null)
         {
-            var h = UI.OnDialog;
-            var main = UI.Main();
+            var main = dangnhap ? UI.Main("admin", "admin") : UI.Main();
             try
             {
-                if (dangnhap)
-                {
-                    // as UI.Main(login) does, but the login dialog is disposed afterwards (see Chay)
-                    Form dn = null;
-                    UI.OnDialog = d =>
-                    {
-                        if (dn != null || !(d is frmdangnhap)) return false;
-                        dn = d;
-                        UI.Find<Control>(d, "txttaikhoan").Text = "admin";
-                        UI.Find<Control>(d, "txtmatkhau").Text = "admin";
-                        UI.Find<Button>(d, "btnok").PerformClick();
-                        return true;
-                    };
-                    UI.ClickItem(UI.Field<object>(main, "buttonItem_dangnhap"));
-                    dn.Dispose();
-                }
-                UI.OnDialog = h;
                 UI.ClickItem(UI.Field<object>(main, nut));
                 if (form != null) lam(UI.Find<Form>(main, form));
             }
