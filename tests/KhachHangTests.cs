@@ -69,13 +69,6 @@ namespace PellaLio.Tests
         }
 
         /// <summary>Makes the grid row whose column cot holds giatri the current row.</summary>
-        public static void Chon(DataGridView dgv, string cot, string giatri)
-        {
-            var r = dgv.Rows.Cast<DataGridViewRow>().FirstOrDefault(x => Convert.ToString(x.Cells[cot].Value) == giatri);
-            Assert.True(r != null, giatri + " not in grid " + dgv.Name);
-            dgv.CurrentCell = r.Cells[cot];
-        }
-
         public static string[] Cot(DataGridView dgv, string cot)
         {
             return dgv.Rows.Cast<DataGridViewRow>().Select(x => Convert.ToString(x.Cells[cot].Value)).ToArray();
@@ -102,9 +95,9 @@ namespace PellaLio.Tests
             {
                 var ds = Mo.Tab<frmkhachhang_the>(f, "buttonItem_khachhang_the");
                 var dgv = UI.Find<DataGridViewX>(ds, "dgv");
-                Mo.Chon(dgv, "Mã KH", ma);
+                Luoi.Chon(dgv, "Mã KH", ma);
                 UI.Find<Button>(ds, "btnsua").PerformClick();
-                Mo.Chon(dgv, "Mã KH", ma);
+                Luoi.Chon(dgv, "Mã KH", ma);
                 Assert.Equal("Khách t4 mới", dgv.CurrentRow.Cells["Họ Tên"].Value);
             }, Mo.Hop<frmsuakhachhang>(t =>
             {
@@ -171,7 +164,7 @@ namespace PellaLio.Tests
                 Assert.DoesNotContain(ma, vip(f));
             }, Mo.Hop<frmsuasao>(t =>
             {
-                Mo.Chon(UI.Find<DataGridView>(t, "dgv"), "Mã KH", ma);
+                Luoi.Chon(UI.Find<DataGridView>(t, "dgv"), "Mã KH", ma);
                 var sao_ = UI.Find<RatingStar>(t, "ratingStar1");
                 Assert.Equal(sao == 4 ? 0 : 4, sao_.Rating);
                 sao_.Rating = sao;
@@ -285,7 +278,7 @@ namespace PellaLio.Tests
                 var ds = Mo.Tab<frmgioihantiepkhach_them>(f, "buttonItem_gioihantiepkhach");
                 UI.Find<Button>(ds, "btnthem").PerformClick();
                 var dgv = UI.Find<DataGridViewX>(ds, "dgv_tiepkhach");
-                Mo.Chon(dgv, "Người Tiếp Khách", nguoi);
+                Luoi.Chon(dgv, "Người Tiếp Khách", nguoi);
                 Assert.Equal(new object[] { 150000.0, "NV00001", "Quản Trị" }, new[] { "Số Tiền", "Mã Thu Ngân", "Thu Ngân" }.Select(c => dgv.CurrentRow.Cells[c].Value));
                 UI.Find<Button>(ds, "btnsua").PerformClick();
             }, Mo.Hop<frmthemtiepkhachhang>(t =>
@@ -315,12 +308,12 @@ namespace PellaLio.Tests
             Mo.Chay(f =>
             {
                 var ds = Mo.Tab<frmkhachhang_the>(f, "buttonItem_khachhang_the");
-                Mo.Chon(UI.Find<DataGridViewX>(ds, "dgv"), "Mã KH", ma);
+                Luoi.Chon(UI.Find<DataGridViewX>(ds, "dgv"), "Mã KH", ma);
                 UI.Find<Button>(ds, "btnsua").PerformClick();
                 var kv = Mo.Tab<frmkhuvuc>(f, "buttonItem_khuvuc");
                 Assert.Contains(ten, Mo.Cot(UI.Find<DataGridView>(kv, "dgv_baocao"), "Tên Khu Vực"));
                 var q = UI.Find<DataGridView>(Mo.Tab<frmquan>(f, "buttonItem_quan"), "dgv_baocao");
-                Mo.Chon(q, "Mã Quận", "Q003");
+                Luoi.Chon(q, "Mã Quận", "Q003");
                 Assert.Equal("Hà Nội", q.CurrentRow.Cells["Khu Vực"].Value);
             }, Mo.Hop<frmsuakhachhang>(t =>
             {

@@ -54,7 +54,7 @@ namespace PellaLio.Tests
             Mo.Chay(f =>
             {
                 var ds = Mo.Tab<frmmonan>(f, "buttonItem_loainuocuong");
-                Mo.Chon(UI.Find<DataGridViewX>(ds, "dgv_ds"), "Mã", ma);
+                Luoi.Chon(UI.Find<DataGridViewX>(ds, "dgv_ds"), "Mã", ma);
                 UI.Find<Button>(ds, "btnsua").PerformClick();
                 Assert.Contains(ma + " mới", Mo.Cot(UI.Find<DataGridViewX>(ds, "dgv_ds"), "Tên Menu"));
             }, Mo.Hop<frmsuamonan>(t =>
@@ -85,7 +85,7 @@ namespace PellaLio.Tests
             Mo.Chay(f =>
             {
                 var ds = Mo.Tab<frmloaimonan>(f, "buttonItem_loaimonan");
-                Mo.Chon(UI.Find<DataGridViewX>(ds, "dgv_ds"), "Mã Loại", ma);
+                Luoi.Chon(UI.Find<DataGridViewX>(ds, "dgv_ds"), "Mã Loại", ma);
                 UI.Find<Button>(ds, "btnsua").PerformClick();
                 Assert.Contains(ten + " sửa", Mo.Cot(UI.Find<DataGridViewX>(ds, "dgv_ds"), "Tên Loại"));
             }, Mo.Hop<frmsualoaimonan>(t =>
@@ -143,11 +143,11 @@ namespace PellaLio.Tests
             {
                 var ds = Mo.Tab<frmnuocuong>(f, "buttonItem_nuocuong");
                 var dgv = UI.Find<DataGridViewX>(ds, "dgv_ds");
-                Mo.Chon(dgv, "Mã", ma);
+                Luoi.Chon(dgv, "Mã", ma);
                 UI.Find<Button>(ds, "btnsua").PerformClick();
-                Mo.Chon(dgv, "Mã", ma);
+                Luoi.Chon(dgv, "Mã", ma);
                 UI.Find<Button>(ds, "btnsualoai").PerformClick();
-                Mo.Chon(dgv, "Mã", ma);
+                Luoi.Chon(dgv, "Mã", ma);
                 Assert.Equal(loai + " sửa", dgv.CurrentRow.Cells["Loại Nước Uống"].Value);
             }, Mo.Hop<frmsuanuocuong>(t =>
             {
