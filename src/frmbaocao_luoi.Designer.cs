@@ -23,6 +23,7 @@ namespace PellaLio.Admin
             this.label_nhanvien = new DevComponents.DotNetBar.LabelX();
             this.cmbnhanvien = new DevComponents.DotNetBar.Controls.ComboBoxEx();
             this.btnxem = new DevComponents.DotNetBar.ButtonX();
+            this.btnthem = new DevComponents.DotNetBar.ButtonX();
             this.label_ghichu = new DevComponents.DotNetBar.LabelX();
             this.dgv_baocao = new DevComponents.DotNetBar.Controls.DataGridViewX();
             ((System.ComponentModel.ISupportInitialize)(this.dt_tungay)).BeginInit();
@@ -40,6 +41,7 @@ namespace PellaLio.Admin
             this.panel_loc.Controls.Add(this.label_nhanvien);
             this.panel_loc.Controls.Add(this.cmbnhanvien);
             this.panel_loc.Controls.Add(this.btnxem);
+            this.panel_loc.Controls.Add(this.btnthem);
             this.panel_loc.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_loc.Name = "panel_loc";
             this.panel_loc.Padding = new System.Windows.Forms.Padding(6);
@@ -107,6 +109,18 @@ namespace PellaLio.Admin
             this.btnxem.Text = "Xem";
             this.btnxem.Click += new System.EventHandler(this.btnxem_Click);
             // 
+            // btnthem
+            // 
+            this.btnthem.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnthem.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btnthem.Name = "btnthem";
+            this.btnthem.Size = new System.Drawing.Size(75, 23);
+            this.btnthem.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btnthem.TabIndex = 5;
+            this.btnthem.Text = "Thêm";
+            this.btnthem.Visible = false;
+            this.btnthem.Click += new System.EventHandler(this.btnthem_Click);
+            // 
             // label_ghichu
             // 
             this.label_ghichu.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -154,6 +168,7 @@ namespace PellaLio.Admin
         private DevComponents.DotNetBar.LabelX label_nhanvien;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cmbnhanvien;
         private DevComponents.DotNetBar.ButtonX btnxem;
+        private DevComponents.DotNetBar.ButtonX btnthem;
         private DevComponents.DotNetBar.LabelX label_ghichu;
         private DevComponents.DotNetBar.Controls.DataGridViewX dgv_baocao;
     }

@@ -6,12 +6,13 @@ namespace PellaLio.Admin
 {
     /// <summary>
     /// Dùng chung cho các form xem/báo cáo: một câu select vào lưới; lọc theo ngày khi câu có @tungay/@denngay,
-    /// theo nhân viên khi câu có @nhanvien.
+    /// theo nhân viên khi câu có @nhanvien; nút Thêm mở form thêm của danh mục (themmoi) rồi nạp lại lưới.
     /// </summary>
     public partial class frmbaocao_luoi : OfficeForm
     {
         internal const string sqlnhanvien = "select MANV,HOTENNV from NHANVIEN where MANV!='NV00003' order by HOTENNV";
         readonly string sql;
+        protected Func<Form> themmoi;
 
         public frmbaocao_luoi()
         {
@@ -27,7 +28,6 @@ namespace PellaLio.Admin
             bool ngay = sql.Contains("@tungay"), nhanvien = sql.Contains("@nhanvien");
             labelX1.Visible = dt_tungay.Visible = labelX2.Visible = dt_denngay.Visible = ngay;
             label_nhanvien.Visible = cmbnhanvien.Visible = nhanvien;
-            panel_loc.Visible = ngay || nhanvien;
             dt_tungay.Value = dt_denngay.Value = DateTime.Today;
         }
 
@@ -41,6 +41,7 @@ namespace PellaLio.Admin
         {
             if (sql == null)
                 return;
+            btnthem.Visible = themmoi != null;
             if (sql.Contains("@nhanvien"))
             {
                 try
@@ -57,6 +58,13 @@ namespace PellaLio.Admin
 
         private void btnxem_Click(object sender, EventArgs e)
         {
+            napluoi();
+        }
+
+        private void btnthem_Click(object sender, EventArgs e)
+        {
+            using (Form frm = themmoi())
+                frm.ShowDialog();
             napluoi();
         }
     }

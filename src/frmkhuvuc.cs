@@ -7,6 +7,7 @@ namespace PellaLio.Admin
             "select makv[Mã Khu Vực],tenkv[Tên Khu Vực] from khuvuc order by makv",
             "")
         {
+            themmoi = () => new frmthemkhuvuc();
         }
     }
 }

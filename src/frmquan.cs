@@ -7,6 +7,7 @@ namespace PellaLio.Admin
             "select q.mq[Mã Quận],q.tenquan[Tên Quận],kv.tenkv[Khu Vực] from quan q left join khuvuc kv on kv.makv=q.khuvuc order by q.mq",
             "")
         {
+            themmoi = () => new frmthemquan();
         }
     }
 }

@@ -302,16 +302,20 @@ namespace PellaLio.Tests
         }
 
         [Fact]
-        public void KhuVuc_ThemTuSuaKhachHang_HienTrongDanhMucVaHopChon()
+        public void KhuVuc_ThemTuDanhMucVaSuaKhachHang_HienTrongDanhMucVaHopChon()
         {
             string ma = KhachMoi("Khách t4 khu vực", 1), ten = Mo.Ma("Khu vực t4 ");
             Mo.Chay(f =>
             {
+                var kv = Mo.Tab<frmkhuvuc>(f, "buttonItem_khuvuc");
+                var luoi = UI.Find<DataGridView>(kv, "dgv_baocao");
+                UI.Find<Button>(kv, "btnthem").PerformClick();
+                Assert.Single(Mo.Cot(luoi, "Tên Khu Vực"), ten);
                 var ds = Mo.Tab<frmkhachhang_the>(f, "buttonItem_khachhang_the");
                 Luoi.Chon(UI.Find<DataGridViewX>(ds, "dgv"), "Mã KH", ma);
                 UI.Find<Button>(ds, "btnsua").PerformClick();
-                var kv = Mo.Tab<frmkhuvuc>(f, "buttonItem_khuvuc");
-                Assert.Contains(ten, Mo.Cot(UI.Find<DataGridView>(kv, "dgv_baocao"), "Tên Khu Vực"));
+                UI.Find<Button>(Mo.Tab<frmkhuvuc>(f, "buttonItem_khuvuc"), "btnxem").PerformClick();
+                Assert.Equal(2, Mo.Cot(luoi, "Tên Khu Vực").Count(x => x == ten));
                 var q = UI.Find<DataGridView>(Mo.Tab<frmquan>(f, "buttonItem_quan"), "dgv_baocao");
                 Luoi.Chon(q, "Mã Quận", "Q003");
                 Assert.Equal("Hà Nội", q.CurrentRow.Cells["Khu Vực"].Value);
