@@ -14,7 +14,7 @@ namespace PellaLio.Admin
         void napluoi()
         {
             clsDanhSach.NapLuoi(dgv_ds, "select ls.idls[Mã],ls.khachhang[Mã KH],kh.hotenkh[Họ Tên KH],convert(nvarchar,ls.ngayden,103)[Ngày Đến],"
-                + "ls.songuoi[Số Người],ls.tienchitieu[Số Tiền],ls.dichvu[Dịch Vụ],ls.ghichu[Ghi Chú]"
+                + "coalesce(ls.slnguoi,ls.songuoi)[Số Người],ls.tienchitieu[Số Tiền],ls.dichvu[Dịch Vụ],ls.ghichu[Ghi Chú]"
                 + " from lichsu ls left join khachhang kh on kh.makh=ls.khachhang order by ls.idls desc");
         }
 

@@ -201,6 +201,7 @@ namespace PellaLio.Tests
             Assert.Contains(UI.Shown, s => s.EndsWith("|Gộp bàn thành công !"));
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("select count(*) from ctdatmonan where ctdatmonan=@p0", gop)));
             Assert.Equal(3, Convert.ToInt32(Db.Scalar("select count(*) from ctdatmonan where ctdatmonan=@p0", nhan)));
+            Assert.Equal(1, Convert.ToInt32(Db.Scalar("select count(*) from datban where madb in (@p0,@p1)", gop, nhan)));
             Assert.Equal(false, Db.Scalar("select trangthai from ban where mab='V026'"));
             Assert.Equal(true, Db.Scalar("select trangthai from ban where mab='V027'"));
             BanTro.TrangThai("V027", false, false);

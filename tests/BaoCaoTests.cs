@@ -256,6 +256,7 @@ namespace PellaLio.Tests
             });
             Assert.Equal(new[] { "Cảnh báo|Các lỗi nhập liệu: \n\n Số tiền không được bỏ trống !" }, UI.Shown);
             Assert.Equal("300000|5", string.Join("|", Db.Query("select tienchitieu,slnguoi from LICHSU where khachhang='T3LT1KH'").Rows[0].ItemArray));
+            UI.Run(() => HoaDonMau.MoTab("buttonItem_lichsu_hoadon", false, "frmhoadon_new", f => Assert.Equal("18/06/2015|5|300000", dong(UI.Field<DataGridView>(f, "dgv_ds")))));
         }
 
         [Fact]
