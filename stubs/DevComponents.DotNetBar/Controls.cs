@@ -8,6 +8,14 @@ namespace DevComponents.DotNetBar
         public eButtonColor ColorTable { get; set; } public eDotNetBarStyle Style { get; set; } public ShortcutsCollection Shortcuts { get; } = new ShortcutsCollection();
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (Shortcuts.Count > 0 && !registered) { registered = true; Accel.Add(this, Shortcuts, () => { bool ok = Visible && Enabled; if (ok) PerformClick(); return ok; }); } }
         bool registered;
+        // Mono draws a Button's caption into its client area less 4 px a side with TextBoxControl (GDI+ LineLimit), so on a
+        // button lower than the line height + 8 (22 px at the default font) it draws none: the caption is drawn here then.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (ClientSize.Height - 8 < TextRenderer.MeasureText(Text, Font).Height)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
     }
     // Title strip on top; collapsing shrinks the panel to a 30 px strip on the side it collapses to.
     public class ExpandablePanel : Panel
