@@ -11,4 +11,9 @@ mkdir -p "src/bin/Debug/net48/C:"
 bash scripts/db-start.sh
 dotnet build src/PellaLio.csproj -nologo -v q
 cd src/bin/Debug/net48
+# MONO_IOMAP maps a path only when a file is opened, not when FileInfo reads its size (a stat of the literal name
+# "C:\TALBEFEN_RR3.bak"): the backup that "Upload Dữ Liệu" sends is kept under that name, and C:/TALBEFEN_RR3.bak,
+# where "Sao Lưu" saves it, is a link to it.
+[ -f C:/TALBEFEN_RR3.bak ] && [ ! -L C:/TALBEFEN_RR3.bak ] && mv C:/TALBEFEN_RR3.bak 'C:\TALBEFEN_RR3.bak'
+ln -sfn '../C:\TALBEFEN_RR3.bak' C:/TALBEFEN_RR3.bak
 MONO_IOMAP=all exec mono PellaLio.exe

@@ -43,7 +43,6 @@ namespace PellaLio.Admin
         {
             if (btndangnhap_vantay.Enabled)
             {
-                frmMain form = new frmMain();
                 string kiemtra = "";
                 kiemtra = kiemtra_giatrinhap();
                 if (kiemtra != "ok")//nếu chưa nhập đủ

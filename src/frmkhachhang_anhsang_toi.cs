@@ -28,10 +28,9 @@ namespace PellaLio.Admin
             // Only an empty box is rejected; a name made only of spaces is still inserted.
             if (txtsophut.Text != "")
             {
-                // Doubled quotes keep the name inside one N'' literal. The hh format is 12-hour
-                // with no AM/PM, so 14:05:09 and 02:05:09 both store 02:05:09, and "/" takes the
-                // current culture's date separator.
-                string sql = "insert into khachhang_anhsang(hotenkh,hethong) values (N'" + txtsophut.Text.Replace("'", "''") + "','" + DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss") + "')";
+                // Doubled quotes keep the name inside one N'' literal. "/" takes the current
+                // culture's date separator.
+                string sql = "insert into khachhang_anhsang(hotenkh,hethong) values (N'" + txtsophut.Text.Replace("'", "''") + "','" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "')";
                 tv.Excute_NonQuery(sql);
                 MessageBox.Show("Thêm thành công !");
                 txtsophut.Text = "";

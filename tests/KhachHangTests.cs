@@ -124,23 +124,36 @@ namespace PellaLio.Tests
         public void AnhSang_ThemTenKhach_TuTheKhachHang()
         {
             string ten = Mo.Ma("Ánh sáng t4 ");
-            Mo.Chay(f =>
+            // an evening (22:xx) clock, in a zone chosen for the hour it is now
+            string tz = Environment.GetEnvironmentVariable("TZ");
+            int d = (46 - DateTime.UtcNow.Hour) % 24;
+            Environment.SetEnvironmentVariable("TZ", d <= 14 ? "Etc/GMT-" + d : "Etc/GMT+" + (24 - d));
+            TimeZoneInfo.ClearCachedData();
+            try
             {
-                var ds = Mo.Tab<frmkhachhang_the>(f, "buttonItem_khachhang_the");
-                UI.Find<Button>(ds, "btnanhsang").PerformClick();
-            }, Mo.Hop<frmkhachhang_anhsang_toi>(t =>
+                var tu = DateTime.Now.AddSeconds(-1);
+                Mo.Chay(f =>
+                {
+                    var ds = Mo.Tab<frmkhachhang_the>(f, "buttonItem_khachhang_the");
+                    UI.Find<Button>(ds, "btnanhsang").PerformClick();
+                }, Mo.Hop<frmkhachhang_anhsang_toi>(t =>
+                {
+                    UI.Find<Button>(t, "btnsua").PerformClick();
+                    UI.Pump();
+                    Assert.Contains(UI.Shown, s => s.EndsWith("|Nhập tên khách hàng !"));
+                    UI.Find<TextBoxX>(t, "txtsophut").Text = ten;
+                    UI.Find<Button>(t, "btnsua").PerformClick();
+                    UI.Pump();
+                    Assert.True(t.IsDisposed || !t.Visible);
+                }));
+                Assert.Contains(UI.Shown, s => s.EndsWith("|Thêm thành công !"));
+                Assert.InRange((DateTime)Db.Scalar("select hethong from khachhang_anhsang where hotenkh=@p0", ten), tu, DateTime.Now);
+            }
+            finally
             {
-                UI.Find<Button>(t, "btnsua").PerformClick();
-                UI.Pump();
-                Assert.Contains(UI.Shown, s => s.EndsWith("|Nhập tên khách hàng !"));
-                UI.Find<TextBoxX>(t, "txtsophut").Text = ten;
-                UI.Find<Button>(t, "btnsua").PerformClick();
-                UI.Pump();
-                Assert.True(t.IsDisposed || !t.Visible);
-            }));
-            Assert.Contains(UI.Shown, s => s.EndsWith("|Thêm thành công !"));
-            var hethong = (DateTime)Db.Scalar("select hethong from khachhang_anhsang where hotenkh=@p0", ten);
-            Assert.Equal(DateTime.Today, hethong.Date);
+                Environment.SetEnvironmentVariable("TZ", tz);
+                TimeZoneInfo.ClearCachedData();
+            }
         }
 
         [Fact]

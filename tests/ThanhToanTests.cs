@@ -324,6 +324,26 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void GhiNoKhachHang_TuRibbon_GhiThuNganDangNhap()
+        {
+            HoaDonMau.Tao("T18TN", 300000, DateTime.Now);
+            Db.Exec("delete from KHACHANG_TRA where khachhang='T18TNKH'");
+            Db.Exec("delete from LICHSUKHACHTRA where khachhang='T18TNKH'");
+            Db.Exec("insert into LICHSUKHACHHANG_NO(khachhang,sotienno,ngayno,hethong,thungan,sohoadon,datra,nhanvienghino) values('T18TNKH',300000,getdate(),getdate(),'NV00002','T18TNHD','False','False')");
+            string id = Convert.ToString(Db.Scalar("select id from LICHSUKHACHHANG_NO where khachhang='T18TNKH'"));
+            HoaDonMau.Chay<frmthuno_khachhang>(() => HoaDonMau.MoTab("buttonItem_truno", true), f =>
+            {
+                HoaDonMau.ChonDong(f, "dgv_no", id);
+                UI.Field<CheckBoxX>(f, "rdb_tienmat").Checked = true;
+                UI.Field<TextBoxX>(f, "txtkhachtra").Text = "300000";
+                UI.Field<Button>(f, "btnok").PerformClick();
+            });
+            Assert.Contains(UI.Shown, s => s.Contains("Thu nợ thành công !"));
+            Assert.Equal("NV00001", Db.Scalar("select thungan from KHACHANG_TRA where khachhang='T18TNKH'"));
+            Assert.Equal("NV00001", Db.Scalar("select thungan from LICHSUKHACHTRA where khachhang='T18TNKH'"));
+        }
+
+        [Fact]
         public void ThuNoNhanVien_ChonKhoanNoBaoLanh_TraHetVaInPhieu()
         {
             HoaDonMau.Tao("T3TN2", 400000, DateTime.Now);

@@ -809,7 +809,8 @@ namespace PellaLio
                 String localFile = @"C:\TALBEFEN_RR3.bak";
                 String S = @"ftp://ftp.example/public_html/backup/QUANLYKHACHHANG.bak";
                 String ftpUser = "FTP_USER_PLACEHOLDER";               
-                // taikhoan_up_web is passed as the FTP password. It is null unless set elsewhere.
+                // The FTP password is the one "Tài Khoản" saved to SinSettings.config.
+                taikhoan_up_web = LoadSettings(chuoi_bin).sinpro;
                 UploadFile(localFile, S, ftpUser, taikhoan_up_web);
             }
             catch (Exception ex)
@@ -1015,9 +1016,8 @@ namespace PellaLio
         private void buttonItem_truno_Click(object sender, EventArgs e)
         {
             Admin.frmthuno_khachhang frm = new Admin.frmthuno_khachhang();
-            frm.ShowDialog();
-            // This value is assigned after ShowDialog has returned.
             frm.taikhoan = lab_user.Text.Trim().ToString();
+            frm.ShowDialog();
             tv.ghilichsu(lab_user.Text.Trim().ToString(), "Danh Mục Ghi Nợ Khách Hàng", "Xem");
         }
         /// <summary>
