@@ -18,6 +18,7 @@ namespace PellaLio.Admin
         private void InitializeComponent()
         {
             this.groupPanel1 = new DevComponents.DotNetBar.Controls.GroupPanel();
+            this.btnthem = new DevComponents.DotNetBar.ButtonX();
             this.btnin = new DevComponents.DotNetBar.ButtonX();
             this.btnlammoi = new DevComponents.DotNetBar.ButtonX();
             this.dgv_ds = new DevComponents.DotNetBar.Controls.DataGridViewX();
@@ -29,6 +30,7 @@ namespace PellaLio.Admin
             // 
             this.groupPanel1.CanvasColor = System.Drawing.SystemColors.Control;
             this.groupPanel1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.groupPanel1.Controls.Add(this.btnthem);
             this.groupPanel1.Controls.Add(this.btnin);
             this.groupPanel1.Controls.Add(this.btnlammoi);
             this.groupPanel1.Dock = System.Windows.Forms.DockStyle.Top;
@@ -37,11 +39,23 @@ namespace PellaLio.Admin
             this.groupPanel1.Size = new System.Drawing.Size(900, 45);
             this.groupPanel1.TabIndex = 0;
             // 
+            // btnthem
+            // 
+            this.btnthem.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnthem.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btnthem.Location = new System.Drawing.Point(10, 8);
+            this.btnthem.Name = "btnthem";
+            this.btnthem.Size = new System.Drawing.Size(90, 23);
+            this.btnthem.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btnthem.TabIndex = 0;
+            this.btnthem.Text = "Thêm";
+            this.btnthem.Click += new System.EventHandler(this.btnthem_Click);
+            // 
             // btnin
             // 
             this.btnin.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.btnin.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.btnin.Location = new System.Drawing.Point(10, 8);
+            this.btnin.Location = new System.Drawing.Point(110, 8);
             this.btnin.Name = "btnin";
             this.btnin.Size = new System.Drawing.Size(90, 23);
             this.btnin.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
@@ -53,7 +67,7 @@ namespace PellaLio.Admin
             // 
             this.btnlammoi.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.btnlammoi.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.btnlammoi.Location = new System.Drawing.Point(110, 8);
+            this.btnlammoi.Location = new System.Drawing.Point(210, 8);
             this.btnlammoi.Name = "btnlammoi";
             this.btnlammoi.Size = new System.Drawing.Size(90, 23);
             this.btnlammoi.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
@@ -98,6 +112,7 @@ namespace PellaLio.Admin
         #endregion
 
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
+        private DevComponents.DotNetBar.ButtonX btnthem;
         private DevComponents.DotNetBar.ButtonX btnin;
         private DevComponents.DotNetBar.ButtonX btnlammoi;
         private DevComponents.DotNetBar.Controls.DataGridViewX dgv_ds;

@@ -24,6 +24,14 @@ namespace PellaLio.Admin
             napluoi();
         }
 
+        private void btnthem_Click(object sender, EventArgs e)
+        {
+            frmchi_them f = new frmchi_them();
+            f.TAIKHOAN = TAIKHOAN;
+            f.ShowDialog();
+            napluoi();
+        }
+
         private void btnin_Click(object sender, EventArgs e)
         {
             string ma = clsDanhSach.Chon(dgv_ds, "Mã Phiếu");

@@ -262,6 +262,7 @@ namespace PellaLio.Admin
 			this.btnluu_dong.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
 			this.btnluu_dong.TabIndex = 100;
 			this.btnluu_dong.Text = "Lưu && Đóng";
+			this.btnluu_dong.Click += new System.EventHandler(this.btnluu_dong_Click);
 			// 
 			// labelX6
 			// 
@@ -297,6 +298,7 @@ namespace PellaLio.Admin
 			this.btnluu_them.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
 			this.btnluu_them.TabIndex = 99;
 			this.btnluu_them.Text = "Lưu && Thêm";
+			this.btnluu_them.Click += new System.EventHandler(this.btnluu_them_Click);
 			// 
 			// txtmanhanvien
 			// 

@@ -25,9 +25,9 @@ namespace PellaLio.Tests
             Db.Exec("delete from DOANHTHU_NGOAITE where madoanhthu in (select madt from DOANHTHU_NHANVIEN where tungay>='2019-07-13' and tungay<'2019-07-14')");
             Db.Exec("delete from DOANHTHU_NHANVIEN where tungay>='2019-07-13' and tungay<'2019-07-14'");
             Db.Exec("delete from PHIEUTHU where mpt='T3PT1'");
-            Db.Exec("delete from CHI where machi='T3PC2'");
             Db.Exec("insert into PHIEUTHU(mpt,lydothu,sotienthu,thunhanvien,ngaythu,hethong,thungan) values('T3PT1','T3',50000,'An',@p0,@p0,'NV00001')", ngay);
-            Db.Exec("insert into CHI(machi,loaichi,sotienchi,chicho,hethong,ngaychi,thungan) values('T3PC2',2,30000,N'Điện',@p0,@p0,'NV00001')", ngay);
+            HoaDonMau.ThemChi("Chi Phí Khác", "30000", "T3 Điện", ngay);
+            string machi = (string)Db.Scalar("select machi from CHI where chicho=N'T3 Điện'");
             var tu = DateTime.Now;
             string madt = null;
             HoaDonMau.Chay<frmdoanhthu_nhanvien>(() => HoaDonMau.MoTab("buttonItem_thuchi", true), f =>
@@ -61,7 +61,7 @@ namespace PellaLio.Tests
             Assert.Equal("T3DN2HD|USD|10|20000|200000", string.Join("|", Db.Query("select mahoadon,ngoaite,khachdua,tygia,tienquydoi from DOANHTHU_NGOAITE where madoanhthu=@p0", madt).Rows[0].ItemArray));
             Assert.Equal(3, HoaDonMau.TrangIn(tu, "CrystalReport_doanhthu_nhanvien").Count(t => t.Contains(madt + " | NV00001")));
             Assert.Equal(2, HoaDonMau.TrangIn(tu, "CrystalReport_inngoaite").Count(t => t.Contains("T3DN2HD | USD")));
-            Assert.Contains(HoaDonMau.TrangIn(tu, "CrystalReport_phieuchi_chitiet"), t => t.Contains("T3PC2 | Chi Phí Khác | 30000 | Điện"));
+            Assert.Contains(HoaDonMau.TrangIn(tu, "CrystalReport_phieuchi_chitiet"), t => t.Contains(machi + " | Chi Phí Khác | 30000 | T3 Điện"));
         }
 
         [Fact]

@@ -270,7 +270,7 @@ namespace PellaLio.Tests
         }
 
         [Fact]
-        public void TiepKhach_ThemVoiThuNganDangNhap_SuaMoDungPhieu()
+        public void TiepKhach_ThemVoiThuNganDangNhap_SuaSoTien()
         {
             string nguoi = Mo.Ma("Tiếp khách t4 ");
             Mo.Chay(f =>
@@ -279,8 +279,10 @@ namespace PellaLio.Tests
                 UI.Find<Button>(ds, "btnthem").PerformClick();
                 var dgv = UI.Find<DataGridViewX>(ds, "dgv_tiepkhach");
                 Luoi.Chon(dgv, "Người Tiếp Khách", nguoi);
-                Assert.Equal(new object[] { 150000.0, "NV00001", "Quản Trị" }, new[] { "Số Tiền", "Mã Thu Ngân", "Thu Ngân" }.Select(c => dgv.CurrentRow.Cells[c].Value));
+                Assert.Equal(new object[] { 250000.0, "NV00001", "Quản Trị" }, new[] { "Số Tiền", "Mã Thu Ngân", "Thu Ngân" }.Select(c => dgv.CurrentRow.Cells[c].Value));
                 UI.Find<Button>(ds, "btnsua").PerformClick();
+                Luoi.Chon(dgv, "Người Tiếp Khách", nguoi);
+                Assert.Equal(300000.0, dgv.CurrentRow.Cells["Số Tiền"].Value);
             }, Mo.Hop<frmthemtiepkhachhang>(t =>
             {
                 Assert.Equal("NV00001", UI.Find<TextBoxX>(t, "txtmanhanvien").Text);
@@ -289,7 +291,7 @@ namespace PellaLio.Tests
                 Assert.True(t.Visible);
                 Assert.Contains(UI.Shown, s => s.Contains("Người tiếp khách không được bỏ trống") && s.Contains("Số tiền không được bỏ trống"));
                 UI.Find<TextBoxX>(t, "txtnguoitepkhach").Text = nguoi;
-                UI.Find<TextBoxX>(t, "txtsotien").Text = "150000";
+                UI.Find<TextBoxX>(t, "txtsotien").Text = "250000";
                 UI.Find<TextBoxX>(t, "txtghichu").Text = "khách VIP";
                 UI.Find<Button>(t, "btnluu_dong").PerformClick();
                 Assert.True(t.IsDisposed || !t.Visible);
@@ -297,6 +299,9 @@ namespace PellaLio.Tests
             {
                 Assert.Equal(new[] { nguoi, "khách VIP", "NV00001" }, new[] { t.txtnguoitepkhach.Text, t.txtghichu.Text, t.txtmanhanvien.Text });
                 Assert.Equal(DateTime.Today, t.dt_ngay.Value.Date);
+                t.txtsotien.Text = "300000";
+                UI.Find<Button>(t, "btnluu_dong").PerformClick();
+                Assert.True(t.IsDisposed || !t.Visible);
             }));
             Assert.Equal(DateTime.Today, ((DateTime)Db.Scalar("select ngay from tiepkhach where nguoitiepkhach=@p0", nguoi)).Date);
         }

@@ -102,6 +102,26 @@ namespace PellaLio.Tests
             foreach (var o in f.OwnedForms) { HuyCon(o); o.Dispose(); }
         }
 
+        /// <summary>Danh Mục Chi › Thêm as admin: fills the add form and presses "Lưu && Đóng"; the list then shows a saved expense.</summary>
+        public static void ThemChi(string loai, string sotien, string chicho, DateTime ngay)
+        {
+            // A code typed in by hand (T3…) would sort above the PC… codes the form makes.
+            Db.Exec("delete from CHI where chicho=@p0 or machi like 'T3%'", chicho);
+            Chay<frmchi_them>(() => MoTab("buttonItem_chi", true, "frmchi_main", chi =>
+            {
+                UI.Field<Button>(chi, "btnthem").PerformClick();
+                Assert.Equal(sotien != "", Luoi.Co(UI.Field<DataGridView>(chi, "dgv_ds"), "Chi Cho", chicho));
+            }), f =>
+            {
+                var cmb = UI.Field<ComboBox>(f, "cmbloaichi");
+                cmb.SelectedIndex = cmb.FindStringExact(loai);
+                UI.Field<TextBoxX>(f, "txtsotien").Text = sotien;
+                UI.Field<TextBoxX>(f, "txtchicho").Text = chicho;
+                UI.Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dt_ngaychi").Value = ngay;
+                UI.Field<Button>(f, "btnluu_dong").PerformClick();
+            });
+        }
+
         /// <summary>Picks the grid row whose cell 0 is `ma`, as a double-click on it does.</summary>
         public static void ChonDong(Form picker, string luoi, string ma)
         {
@@ -257,26 +277,31 @@ namespace PellaLio.Tests
         }
 
         [Fact]
-        public void PhieuChi_XacNhanTuDanhMucChi_CanNhanVienRoiInPhieu()
+        public void PhieuChi_ThemTuDanhMucChi_XacNhanCanNhanVienRoiInPhieu()
         {
             Db.Configure();
-            Db.Exec("delete from CHI where machi='T3PC1'");
-            Db.Exec("insert into CHI(machi,loaichi,sotienchi,chicho,ghichu,hethong,ngaychi,thungan,daxacnhan) values('T3PC1',1,250000,N'Chợ Bến Thành','',getdate(),getdate(),'NV00001','False')");
+            HoaDonMau.ThemChi("Mua Hàng", "", "T3 Chợ Bến Thành", DateTime.Now);
+            Assert.Contains(UI.Shown, s => s.StartsWith("Cảnh báo|") && s.Contains("Số tiền không được bỏ trống !"));
+            HoaDonMau.ThemChi("Mua Hàng", "250000", "T3 Chợ Bến Thành", DateTime.Now);
+            var r = Db.Query("select machi,thungan,daxacnhan from CHI where chicho=N'T3 Chợ Bến Thành'").Rows.Cast<System.Data.DataRow>().Single();
+            string ma = (string)r[0];
+            Assert.StartsWith("PC", ma);
+            Assert.Equal("NV00001|False", r[1] + "|" + r[2]);
             var tu = DateTime.Now;
             HoaDonMau.Chay<frminphieuchi>(() => HoaDonMau.MoTab("buttonItem_chi", false, "frmchi_main", chi =>
             {
                 var dgv = UI.Field<DataGridView>(chi, "dgv_ds");
-                var row = dgv.Rows.Cast<DataGridViewRow>().First(x => (string)x.Cells["Mã Phiếu"].Value == "T3PC1");
+                var row = dgv.Rows.Cast<DataGridViewRow>().First(x => (string)x.Cells["Mã Phiếu"].Value == ma);
                 Assert.Equal("Mua Hàng", row.Cells["Lý Do Chi"].Value);
                 dgv.CurrentCell = row.Cells[0];
                 UI.Field<Button>(chi, "btnin").PerformClick();
-                row = dgv.Rows.Cast<DataGridViewRow>().First(x => (string)x.Cells["Mã Phiếu"].Value == "T3PC1");
+                row = dgv.Rows.Cast<DataGridViewRow>().First(x => (string)x.Cells["Mã Phiếu"].Value == ma);
                 Assert.Equal(true, row.Cells["Đã Xác Nhận"].Value);
             }), f =>
             {
-                Assert.Equal("T3PC1", f.txtmaphieu.Text);
+                Assert.Equal(ma, f.txtmaphieu.Text);
                 UI.Click(f, "btnluu_dong_Click");
-                Assert.False((bool)Db.Scalar("select daxacnhan from CHI where machi='T3PC1'"));
+                Assert.False((bool)Db.Scalar("select daxacnhan from CHI where machi=@p0", ma));
                 UI.Call(f, "txtmanv_DoubleClick", f, EventArgs.Empty);
                 var chon = Application.OpenForms.OfType<frmnhanvien_chi>().Last();
                 HoaDonMau.ChonDong(chon, "dgv_tim", "NV00004");
@@ -284,8 +309,8 @@ namespace PellaLio.Tests
                 UI.Click(f, "btnluu_dong_Click");
             });
             Assert.Contains(UI.Shown, s => s.Contains("Cần có nhân viên xác nhận"));
-            Assert.True((bool)Db.Scalar("select daxacnhan from CHI where machi='T3PC1'"));
-            Assert.Contains(HoaDonMau.TrangIn(tu, "CrystalReport_CHI"), t => t.Contains("T3PC1 | Mua Hàng | 250000 | Chợ Bến Thành"));
+            Assert.True((bool)Db.Scalar("select daxacnhan from CHI where machi=@p0", ma));
+            Assert.Contains(HoaDonMau.TrangIn(tu, "CrystalReport_CHI"), t => t.Contains(ma + " | Mua Hàng | 250000 | T3 Chợ Bến Thành"));
         }
 
         [Fact]
