@@ -6,6 +6,7 @@ namespace PellaLio.Admin
         public frmBookingban()
         {
             Text = "Danh Mục Booking Bàn";
+            themmoi = () => new frmthembookingban { NGUOIDUNG = NGUOIDUNG };
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -283,6 +284,40 @@ namespace PellaLio.Tests
                 return false;
             });
             Assert.True(khoa);
+        }
+
+        [Fact]
+        public void ThemBooking_TuDanhMucBookingBan_CoNguoiDatHo_TuChoiKhiThieuKhach()
+        {
+            string makh = BanTro.TaoKhach();
+            BanTro.Chay(() =>
+            {
+                var m = UI.Main("admin", "admin");
+                UI.ClickItem(UI.Field<ButtonItem>(m, "buttonItem_datban"));
+                var f = BanTro.TimForm<frmBookingban>(m);
+                UI.Find<Button>(f, "btnthem").PerformClick();
+                Assert.Contains((string)Db.Scalar("select mabk from bookingban where khachhang=@p0", makh), Cot(f, "Mã Booking"));
+                m.Dispose();
+            }, d =>
+            {
+                switch (d)
+                {
+                    case frmthembookingban t:
+                        UI.Find<Control>(t, "txtghichu").Text = "Sinh nhật";
+                        foreach (var nut in new[] { "btnnhanvien_cs", "btnnguoidatho", "btnluu_dong", "btnkhachhang", "btnluu_dong" })
+                            UI.Find<Button>(t, nut).PerformClick();
+                        return true;
+                    case frmtimkhachhang_themdatban k: BanTro.ChonDong(k, makh); return true;
+                    case frmtimnhanvien_phucvu p: BanTro.ChonDong(p, "NV00002"); return true;
+                    case frmtimnhanvien_baolanh b: BanTro.ChonDong(b, "NV00004"); return true;
+                }
+                return false;
+            });
+            var loi = UI.Shown.Single(s => s.StartsWith("Cảnh báo|"));
+            Assert.Contains("Khách Hàng không được bỏ trống !", loi);
+            Assert.DoesNotContain("chăm sóc", loi);
+            var bk = Db.Query("select nhanvienchamsoc,nguoidatho,hotennguoidatho,cashiernhap,daxacnhan,ghichu from bookingban where khachhang=@p0", makh);
+            Assert.Equal(new object[] { "NV00002", "NV00004", "Trần Thị Bình", false, false, "Sinh nhật" }, bk.Rows.Cast<DataRow>().Single().ItemArray);
         }
 
         static string[] Cot(Form f, string cot)
