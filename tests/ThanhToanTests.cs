@@ -313,16 +313,22 @@ namespace PellaLio.Tests
             Assert.Contains(HoaDonMau.TrangIn(tu, "CrystalReport_CHI"), t => t.Contains(ma + " | Mua Hàng | 250000 | T3 Chợ Bến Thành"));
         }
 
+        /// <summary>A customer ma+"KH" with an invoice and one unpaid debt of sotien recorded by thungan, and nothing paid yet; returns the debt's id.</summary>
+        static string KhoanNoKhach(string ma, int sotien, string thungan)
+        {
+            string kh = ma + "KH";
+            HoaDonMau.Tao(ma, sotien, DateTime.Now);
+            foreach (var bang in new[] { "KHACHANG_NO", "KHACHANG_TRA", "LICHSUKHACHTRA" })
+                Db.Exec("delete from " + bang + " where khachhang=@p0", kh);
+            Db.Exec("insert into KHACHANG_NO(khachhang,sotienno) values(@p0,@p1)", kh, sotien);
+            Db.Exec("insert into LICHSUKHACHHANG_NO(khachhang,sotienno,ngayno,hethong,thungan,sohoadon,datra,nhanvienghino) values(@p0,@p1,getdate(),getdate(),@p2,@p3,'False','False')", kh, sotien, thungan, ma + "HD");
+            return Convert.ToString(Db.Scalar("select id from LICHSUKHACHHANG_NO where khachhang=@p0", kh));
+        }
+
         [Fact]
         public void ThuNoKhachHang_TraMotPhan_ConLaiVaLichSuTra()
         {
-            HoaDonMau.Tao("T3TN1", 500000, DateTime.Now);
-            Db.Exec("delete from KHACHANG_NO where khachhang='T3TN1KH'");
-            Db.Exec("delete from KHACHANG_TRA where khachhang='T3TN1KH'");
-            Db.Exec("delete from LICHSUKHACHTRA where khachhang='T3TN1KH'");
-            Db.Exec("insert into KHACHANG_NO(khachhang,sotienno) values('T3TN1KH',500000)");
-            Db.Exec("insert into LICHSUKHACHHANG_NO(khachhang,sotienno,ngayno,hethong,thungan,sohoadon,datra,nhanvienghino) values('T3TN1KH',500000,getdate(),getdate(),'NV00001','T3TN1HD','False','False')");
-            string id = Convert.ToString(Db.Scalar("select id from LICHSUKHACHHANG_NO where khachhang='T3TN1KH'"));
+            string id = KhoanNoKhach("T3TN1", 500000, "NV00001");
             HoaDonMau.Chay<frmthuno_khachhang>(() =>
             {
                 var ds = new frmdanhsachban { taikhoan_danhsachban = "admin" };
@@ -351,11 +357,7 @@ namespace PellaLio.Tests
         [Fact]
         public void GhiNoKhachHang_TuRibbon_GhiThuNganDangNhap()
         {
-            HoaDonMau.Tao("T18TN", 300000, DateTime.Now);
-            Db.Exec("delete from KHACHANG_TRA where khachhang='T18TNKH'");
-            Db.Exec("delete from LICHSUKHACHTRA where khachhang='T18TNKH'");
-            Db.Exec("insert into LICHSUKHACHHANG_NO(khachhang,sotienno,ngayno,hethong,thungan,sohoadon,datra,nhanvienghino) values('T18TNKH',300000,getdate(),getdate(),'NV00002','T18TNHD','False','False')");
-            string id = Convert.ToString(Db.Scalar("select id from LICHSUKHACHHANG_NO where khachhang='T18TNKH'"));
+            string id = KhoanNoKhach("T18TN", 300000, "NV00002");
             HoaDonMau.Chay<frmthuno_khachhang>(() => HoaDonMau.MoTab("buttonItem_truno", true), f =>
             {
                 HoaDonMau.ChonDong(f, "dgv_no", id);
