@@ -51,10 +51,11 @@ namespace PellaLio.Admin
             SqlTransaction tran = cn.BeginTransaction();
             try
             {
-                // các món của bàn gộp chuyển sang order của bàn nhận, order bàn gộp bị xoá, bàn gộp trở thành bàn trống
+                // các món của bàn gộp chuyển sang order của bàn nhận, order bàn gộp cùng hoá đơn đã ghi nhận của nó bị xoá, bàn gộp trở thành bàn trống
                 string madb_tu = laydatban(tu);
                 clstimkiem.ThucThi(tran, "update ctdatmonan set ctdatmonan=@p0 where ctdatmonan=@p1", laydatban(den), madb_tu);
                 clstimkiem.ThucThi(tran, "delete from datban where madb=@p0", madb_tu);
+                clstimkiem.ThucThi(tran, "delete from hoadontinhtien where datban=@p0", madb_tu);
                 clstimkiem.ThucThi(tran, "update ban set trangthai='False',chotinhtien='False' where mab=@p0", tu);
                 tran.Commit();
                 MessageBox.Show("Gộp bàn thành công !");

@@ -257,10 +257,11 @@ namespace PellaLio.Admin
         {
             if (txtmanv.Text != "")
             {
-                // The voucher is marked confirmed before printing, so a print failure still leaves
+                // The voucher is marked confirmed, with its confirming staff member as quanly, before printing, so a print failure still leaves
                 // it confirmed.
                 string luu = "update chi set daxacnhan='True' where machi='" + txtmaphieu.Text.Replace("'", "''") + "'";
                 tv.Excute_NonQuery(luu);
+                clstimkiem.ThucThi("update chi set quanly=@p0 where machi=@p1", txtmanv.Text, txtmaphieu.Text);
                 inphieu(txtmaphieu.Text);
                 // inphieu has already called Close; this second call is reached only when inphieu
                 // returns.

@@ -181,6 +181,7 @@ namespace PellaLio.Tests
         {
             string gop = BanTro.TaoOrder("V026", "KH00002", "TD00001", 1, 45000, "TD00004", 2, 30000);
             string nhan = BanTro.TaoOrder("V027", "KH00003", "TD00002", 1, 150000);
+            Db.Exec("insert into hoadontinhtien(mahd,datban,tongtien,tongcong,nhanvien,ngaylap) values(@p0,@p0,45000,45000,'NV00001',getdate())", gop);
             BanTro.Chay(() =>
             {
                 var ds = BanTro.MoSoDo(out var m);
@@ -203,6 +204,7 @@ namespace PellaLio.Tests
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("select count(*) from ctdatmonan where ctdatmonan=@p0", gop)));
             Assert.Equal(3, Convert.ToInt32(Db.Scalar("select count(*) from ctdatmonan where ctdatmonan=@p0", nhan)));
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("select count(*) from datban where madb in (@p0,@p1)", gop, nhan)));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("select count(*) from hoadontinhtien where datban=@p0", gop)));
             Assert.Equal(false, Db.Scalar("select trangthai from ban where mab='V026'"));
             Assert.Equal(true, Db.Scalar("select trangthai from ban where mab='V027'"));
             BanTro.TrangThai("V027", false, false);

@@ -296,7 +296,7 @@ namespace PellaLio.Tests
                 dgv.CurrentCell = row.Cells[0];
                 UI.Field<Button>(chi, "btnin").PerformClick();
                 row = dgv.Rows.Cast<DataGridViewRow>().First(x => (string)x.Cells["Mã Phiếu"].Value == ma);
-                Assert.Equal(true, row.Cells["Đã Xác Nhận"].Value);
+                Assert.Equal("True|NV00004", row.Cells["Đã Xác Nhận"].Value + "|" + row.Cells["Quản Lý"].Value);
             }), f =>
             {
                 Assert.Equal(ma, f.txtmaphieu.Text);
@@ -310,7 +310,7 @@ namespace PellaLio.Tests
             });
             Assert.Contains(UI.Shown, s => s.Contains("Cần có nhân viên xác nhận"));
             Assert.True((bool)Db.Scalar("select daxacnhan from CHI where machi=@p0", ma));
-            Assert.Contains(HoaDonMau.TrangIn(tu, "CrystalReport_CHI"), t => t.Contains(ma + " | Mua Hàng | 250000 | T3 Chợ Bến Thành"));
+            Assert.Contains(HoaDonMau.TrangIn(tu, "CrystalReport_CHI"), t => t.Contains(ma + " | Mua Hàng | 250000 | T3 Chợ Bến Thành") && t.TrimEnd().EndsWith(" | NV00001 | NV00004"));
         }
 
         /// <summary>A customer ma+"KH" with an invoice and one unpaid debt of sotien recorded by thungan, and nothing paid yet; returns the debt's id.</summary>
