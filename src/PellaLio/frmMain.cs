@@ -320,6 +320,7 @@ namespace PellaLio
             buttonItem_bophan.Visible = false;
             buttonItem_phanquyen.Visible = false;
             buttonItem_nguoidung.Visible = false;
+            buttonItem_gioihandatban.Visible = false;
         }
         private void KiemTraQuyen()
         {
