@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
@@ -149,8 +150,8 @@ namespace PellaLio
             }
         }
         /// <summary>
-        /// Same sums as laytheongay, but over the range dt_tungay..dt_denngay. BETWEEN includes
-        /// both ends.
+        /// Same sums as laytheongay, but over the range dt_tungay..dt_denngay. Both end days are
+        /// included in full.
         /// </summary>
         private void laytheothang()
         {
@@ -159,11 +160,11 @@ namespace PellaLio
             sql = sql + " SUM(DOANHTHU) as DOANHTHU,SUM(DOANHTHUTHUC) as DOANHTHUTHUC,SUM(TONGCHI) as TONGCHI,SUM(TONGTHU) as TONGTHU,";
             sql = sql + " SUM(TONGTIENMAT) as TONGTIENMAT,SUM(TONGTIENTHE) as TONGTIENTHE,SUM(TONGTONCUOI) as TONGTONCUOI from DOANHTHU_NHANVIEN";
             DataTable dlDataTable;
-            // The DateTime values are turned into text with the current culture's default format,
-            // and that text must be one the database can read as a date. The full values, time of
-            // day included, are used. Both pickers are set to DateTime.Now on load, so the range
-            // edges carry the clock time of the moment the form opened, not midnight.
-            sql = sql + " where TUNGAY between '" + dt_tungay.Value + "' and '" + dt_denngay.Value + "'";
+            // The dates are written as invariant yyyyMMdd text, which the database reads the same
+            // way under any machine culture. Only the date parts are used: the range runs from
+            // midnight on the start day up to, but not including, midnight after the end day, so
+            // the clock time the pickers carry never affects which rows are counted.
+            sql = sql + " where TUNGAY >= '" + dt_tungay.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and TUNGAY < '" + dt_denngay.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             dlDataTable = tv.Excute_Query(sql);
             // Same single-row aggregate behaviour as in laytheongay: no matching rows gives one
             // row of NULLs and so empty boxes.
@@ -222,8 +223,7 @@ namespace PellaLio
         }
 
         /// <summary>
-        /// All three pickers start at the current date and time. The day query ignores the time,
-        /// but the range query does not.
+        /// All three pickers start at the current date and time. Both queries ignore the time.
         /// </summary>
         private void frmdoanhthunhanvien_baocao_Load(object sender, EventArgs e)
         {
