@@ -226,7 +226,12 @@ namespace QuanLyDaiLyQQ.Admin
         {
             if (txtsoluongthe.Text != "")
             {
-                int _slthe = int.Parse(txtsoluongthe.Text.ToString());
+                int _slthe;
+                if (!int.TryParse(txtsoluongthe.Text.ToString(), out _slthe))
+                {
+                    MessageBox.Show("Nhập số lượng thẻ cần tạo !", "Thông Báo");
+                    return;
+                }
                 for (double i = 1; i <= _slthe; i++)
                 {
                     // The loop counter is prepended, so code 3 of a batch looks like "3" followed
