@@ -185,7 +185,15 @@ namespace PellaLio.Admin
         {
           
            slqcn_client = tv.GetConnect();
-           slqcn_client.Open();
+           try
+           {
+               slqcn_client.Open();
+           }
+           catch (Exception ex)
+           {
+               MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+               return;
+           }
            
            SqlTransaction myTrans = slqcn_client.BeginTransaction();
 
@@ -234,7 +242,7 @@ namespace PellaLio.Admin
                             if (slqcn_client.State == System.Data.ConnectionState.Open)
                             {
                                 slqcn_client.Close();
-                                sqlcmd_them_client.Dispose();
+                                if (sqlcmd_them_client != null) sqlcmd_them_client.Dispose();
                             }
                         }
       
@@ -284,7 +292,7 @@ namespace PellaLio.Admin
                 if (slqcn_server.State == System.Data.ConnectionState.Open)
                 {
                     slqcn_server.Close();
-                    sqlcmd_them_server.Dispose();
+                    if (sqlcmd_them_server != null) sqlcmd_them_server.Dispose();
                 }
             }
         }
