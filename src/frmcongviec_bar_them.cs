@@ -95,13 +95,23 @@ namespace PellaLio.Admin
         private void luu_them_client()
         {
             slqcn_luuthem_client = tv.GetConnect();
-            slqcn_luuthem_client.Open();
+            try
+            {
+                slqcn_luuthem_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             // The insert runs inside this transaction, and the catch rolls it back, so a failed
             // insert leaves no row.
             SqlTransaction strans = slqcn_luuthem_client.BeginTransaction();
             try
             {
                 string noidungthongbao = "";
+                tongngay = 0;
+                bienao = 0;
                 // The three boxes are styled as radio buttons in one group, so normally one branch
                 // runs; kieuthongbao takes the label of the last checked branch.
                 if (rdb_ngay.Checked == true)
@@ -110,8 +120,8 @@ namespace PellaLio.Admin
                     // The key filters allow only digits, control keys and one '.', but an empty
                     // box still fails to parse; kiemtra_giatrinhap checks the chosen box first.
                     double ds1 = double.Parse(txtngay.Text.ToString());
-                    // Each branch adds to tongngay and bienao with +=, so both must be zero on
-                    // entry; xoa() resets them only after a successful save. tongngay is the
+                    // Each branch adds to tongngay and bienao with +=; both are reset to zero above,
+                    // so a retry after a failed save starts again from zero. tongngay is the
                     // interval in days and bienao the number as typed.
                     tongngay += ds1 + 0;
                     bienao += ds1 + 0;
@@ -186,11 +196,21 @@ namespace PellaLio.Admin
         private void luu_dong_client()
         {
             slqcn_luudong_client = tv.GetConnect();
-            slqcn_luudong_client.Open();
+            try
+            {
+                slqcn_luudong_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction strans = slqcn_luudong_client.BeginTransaction();
             try
             {
                 string noidungthongbao = "";
+                tongngay = 0;
+                bienao = 0;
                 if (rdb_ngay.Checked == true)
                 {
                     noidungthongbao = "Ngày";
