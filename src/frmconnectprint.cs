@@ -299,9 +299,17 @@ namespace PellaLio.Admin
         private void luu_them_dulieu_client()
         {
             slqcn_client = tv.GetConnect();
-            // Open runs outside the try, so a connection failure reaches the caller before any
-            // transaction exists.
-            slqcn_client.Open();
+            // Open runs outside the main try; a connection failure is reported here and the save
+            // stops before any transaction exists.
+            try
+            {
+                slqcn_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction transaction;    //Create a transaction name transaction      
             transaction = slqcn_client.BeginTransaction();   //calulate method BeginTransaction()
             // Must assign both transaction object and connection
