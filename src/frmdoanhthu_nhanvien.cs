@@ -1118,8 +1118,17 @@ namespace PellaLio.Admin
         {
 
             slqcn_client = tv.GetConnect();
-            slqcn_client.Open();
+            try
+            {
+                slqcn_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction tran = slqcn_client.BeginTransaction();
+            bool daluu = false;
             try
             {
 
@@ -1236,6 +1245,7 @@ namespace PellaLio.Admin
                     sqlcmd_them_client.ExecuteNonQuery();
                 }
                 tran.Commit();
+                daluu = true;
                 label_thongbao.Text = "Lưu Thành Công !";
 
                 // Three copies of the summary, two of the foreign-currency sheet and one expense
@@ -1251,8 +1261,9 @@ namespace PellaLio.Admin
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                tran.Rollback();
+                MessageBox.Show(ex.Message, daluu ? "Đã lưu, lỗi in phiếu !" : "Lỗi thêm dữ liệu Client !");
+                if (!daluu)
+                    tran.Rollback();
             }
             finally
             {
@@ -1261,7 +1272,8 @@ namespace PellaLio.Admin
                 if (slqcn_client.State == ConnectionState.Open)
                 {
                     slqcn_client.Close();
-                    sqlcmd_them_client.Dispose();
+                    if (sqlcmd_them_client != null)
+                        sqlcmd_them_client.Dispose();
                 }
             }
 
