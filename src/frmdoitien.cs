@@ -142,6 +142,11 @@ namespace PellaLio.Admin
 					string str=txtvietnam.Text;
 					if(String.IsNullOrEmpty(str))
 						return;
+					if(str.IndexOf('.') >= 0)
+					{
+						doitien();
+						return;
+					}
 					double i;
 					// Trim(',') strips commas only at the ends; inner group separators are left to
 					// double.Parse under the current culture.
@@ -149,7 +154,7 @@ namespace PellaLio.Admin
 					_phiphucvu = false;
 					// Reassigning Text re-enters this handler with the flag false, which resets it
 					// to true; without the flag this would recurse.
-					txtvietnam.Text = i.ToString("0,00.##");
+					txtvietnam.Text = i.ToString("#,##0.##");
 				}
 				else
 				{
