@@ -48,9 +48,9 @@ namespace PellaLio.Admin
             if (this.txtsotien.Text != "")
             {
                 // Parsed the same way as the TextChanged handler. A value that fails to parse
-                // throws out of this method, so the save handlers never see a result for it.
-                double num = double.Parse(this.txtsotien.Text.Trim(new char[] { ',' }));
-                if (num <= 0.0)
+                // is reported with the same message as an amount that is not above zero.
+                double num;
+                if (!double.TryParse(this.txtsotien.Text.Trim(new char[] { ',' }), out num) || num <= 0.0)
                 {
                     str = str + "\n Kiểm tra lại số tiền !";
                 }
@@ -86,7 +86,15 @@ namespace PellaLio.Admin
         private void luu_dong_client()
         {
             this.slqcn_luudong_client = this.tv.GetConnect();
-            this.slqcn_luudong_client.Open();
+            try
+            {
+                this.slqcn_luudong_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             // The insert runs inside a transaction so a failed ExecuteNonQuery is rolled back in
             // the catch before the connection is closed.
             SqlTransaction transaction = this.slqcn_luudong_client.BeginTransaction();
@@ -138,7 +146,15 @@ namespace PellaLio.Admin
         private void luu_them_client()
         {
             this.slqcn_luuthem_client = this.tv.GetConnect();
-            this.slqcn_luuthem_client.Open();
+            try
+            {
+                this.slqcn_luuthem_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction transaction = this.slqcn_luuthem_client.BeginTransaction();
             try
             {
