@@ -10,6 +10,7 @@ using CrystalDecisions.Shared;
 using Microsoft.VisualBasic;
 using System.Data.SqlClient;
 using System.Data.Sql;
+using System.Globalization;
 using IDWORK4NET;
 namespace PellaLio.Admin
 {
@@ -23,8 +24,8 @@ namespace PellaLio.Admin
 
         private void frminlichsu_Load(object sender, EventArgs e)
         {
-            // All three pickers start at the current date and time. Those times carry into the
-            // range bounds unless the user picks new dates.
+            // All three pickers start at the current date and time. The range queries use only
+            // the date part of the pickers.
             dttheongay.Value = DateTime.Now;
             // Departments are loaded at startup so cmbbophan has a value before the first
             // department query.
@@ -131,10 +132,9 @@ namespace PellaLio.Admin
                 sqlsearch = sqlsearch + " from DATBAN db,HOADONTINHTIEN hd,KHACHHANG kh,NHANVIEN nv,BOPHAN bp";
                 sqlsearch = sqlsearch + " where nv.MANV=db.NVCHAMSOC and hd.DATBAN=db.MADB and kh.MAKH=db.KHACHHANG and hd.TONGCONG>0 and db.LETANXACNHAN='True'";
                 sqlsearch = sqlsearch + " and nv.MANV!='NV00003' and nv.BOPHAN=bp.MABP and bp.MABP='" + Convert.ToString(cmbbophan.SelectedValue).Replace("'", "''") + "'";
-                // BETWEEN includes both ends. Each bound is the full picker value, time of day
-                // included, turned into text by DateTime.ToString under the current culture. The
-                // server has to read that text as a date.
-                sqlsearch = sqlsearch + " and db.NGAY between '" + dttungay.Value + "' and '" + dtdenngay.Value + "'";
+                // The range covers whole days from the start date through the end date. Bounds are
+                // written as yyyyMMdd, which the server reads the same under any language setting.
+                sqlsearch = sqlsearch + " and db.NGAY >= '" + dttungay.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and db.NGAY < '" + dtdenngay.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
                 DataTable data = tv.Excute_Query(sqlsearch);
 
                 if (data.Rows.Count > 0)
@@ -167,10 +167,10 @@ namespace PellaLio.Admin
                     string sqlsearch = @"select distinct db.BAN[Bàn],convert(nvarchar,db.NGAYDAT,103) as [Ngày],kh.HOTENKH[Khách Hàng],nv.MANV[Mã NV],nv.HOTENNV[Tên Nhân Viên],hd.TONGCONG [Số Tiền],db.NGUOIDATHO[Người Đặt Dùm],DB.HOTENNGUOIDATHO[Họ Tên]";
                     sqlsearch = sqlsearch + " from DATBAN db,HOADONTINHTIEN hd,KHACHHANG kh,NHANVIEN nv";
                     sqlsearch = sqlsearch + " where nv.MANV=db.NVCHAMSOC and hd.DATBAN=db.MADB and kh.MAKH=db.KHACHHANG and nv.MANV!='NV00003' and db.LETANXACNHAN='True'";
-                    // The range bounds include the time of day, as in the department range query.
+                    // The range covers whole days, as in the department range query.
                     // This query has no TONGCONG > 0 condition, so zero-total bills are listed
                     // here.
-                    sqlsearch = sqlsearch + " and db.NGAY between '" + dttungay.Value + "' and '" + dtdenngay.Value + "' and db.nvchamsoc='" + txtmanv.Text.Replace("'", "''") + "'";
+                    sqlsearch = sqlsearch + " and db.NGAY >= '" + dttungay.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and db.NGAY < '" + dtdenngay.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and db.nvchamsoc='" + txtmanv.Text.Replace("'", "''") + "'";
                     DataTable data = tv.Excute_Query(sqlsearch);
 
                     if (data.Rows.Count > 0)
@@ -295,7 +295,7 @@ namespace PellaLio.Admin
                 string sqlsearch = @"select distinct db.BAN,db.NGAYDAT,kh.HOTENKH,nv.MANV,nv.HOTENNV,hd.TONGCONG as KHACHTRA,db.NGUOIDATHO,DB.HOTENNGUOIDATHO";
                 sqlsearch = sqlsearch + " from DATBAN db,HOADONTINHTIEN hd,KHACHHANG kh,NHANVIEN nv";
                 sqlsearch = sqlsearch + " where nv.MANV=db.NVCHAMSOC and hd.DATBAN=db.MADB and kh.MAKH=db.KHACHHANG and nv.MANV!='NV00003' and db.LETANXACNHAN='True'";
-                sqlsearch = sqlsearch + " and db.NGAY between '" + dttungay.Value + "' and '" + dtdenngay.Value + "' and db.nvchamsoc='" + txtmanv.Text.Replace("'", "''") + "'";
+                sqlsearch = sqlsearch + " and db.NGAY >= '" + dttungay.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and db.NGAY < '" + dtdenngay.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and db.nvchamsoc='" + txtmanv.Text.Replace("'", "''") + "'";
                 DataTable data = tv.Excute_Query(sqlsearch);
                 CrystalReport_inlichsu report = new CrystalReport_inlichsu();
                 report.SetDataSource(data);
@@ -346,7 +346,7 @@ namespace PellaLio.Admin
             sqlsearch = sqlsearch + " from DATBAN db,HOADONTINHTIEN hd,KHACHHANG kh,NHANVIEN nv,BOPHAN bp";
             sqlsearch = sqlsearch + " where nv.MANV=db.NVCHAMSOC and hd.DATBAN=db.MADB and kh.MAKH=db.KHACHHANG and db.LETANXACNHAN='True'";
             sqlsearch = sqlsearch + " and nv.MANV!='NV00003' and nv.BOPHAN=bp.MABP and bp.MABP='" + Convert.ToString(cmbbophan.SelectedValue).Replace("'", "''") + "'";
-            sqlsearch = sqlsearch + " and db.NGAY between '" + dttungay.Value + "' and '" + dtdenngay.Value + "'";
+            sqlsearch = sqlsearch + " and db.NGAY >= '" + dttungay.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and db.NGAY < '" + dtdenngay.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             DataTable data = tv.Excute_Query(sqlsearch);
             CrystalReport_inlichsu report = new CrystalReport_inlichsu();
             report.SetDataSource(data);
@@ -360,6 +360,8 @@ namespace PellaLio.Admin
 
         private void btnin_Click(object sender, EventArgs e)
         {
+            try
+            {
             // The same mode check as in Xem picks which print routine runs. If no date box or no
             // scope is checked, the click does nothing.
             if (chk_theongay.Checked == true && rdb_tungnhanvien.Checked == true)
@@ -407,6 +409,11 @@ namespace PellaLio.Admin
                 {
                     MessageBox.Show("Không có dữ liệu để in !");
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi in lịch sử !");
             }
         }
 
