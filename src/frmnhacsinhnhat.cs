@@ -134,7 +134,14 @@ namespace PellaLio.Admin
                 else
                 {
                     // With either side unreachable, only the local database is updated.
-                    xoadulieu_client();
+                    try
+                    {
+                        xoadulieu_client();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "Lỗi");
+                    }
                 }  
             }
             else
