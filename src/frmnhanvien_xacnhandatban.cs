@@ -57,6 +57,15 @@ namespace PellaLio.Admin
         public DevComponents.DotNetBar.LabelX labelX11;
         public string thaotac = "";
 
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            Itworks.Idworks.IdiWrapper.OnIdentEvent -= new Itworks.Idworks.IdiWrapper.IdentReceiveDataEventHandler(IdiWrapper_OnIdentEvent);
+            Itworks.Idworks.IdiWrapper.OnImageCapture -= new Itworks.Idworks.IdiWrapper.ImageCaptureEventHandler(IdiWrapper_OnImageCapture);
+            if (0 != _IdiContext)
+                naplaithietbi();
+            base.OnFormClosed(e);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)
@@ -831,7 +840,15 @@ namespace PellaLio.Admin
         private void sua_datban_client()
         {
             slqcn_client = tv.GetConnect();
-            slqcn_client.Open();
+            try
+            {
+                slqcn_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction thuchien = slqcn_client.BeginTransaction();
             try
             {
