@@ -154,7 +154,15 @@ namespace PellaLio.Admin
         {
             slqcn_client = tv.GetConnect();
             {
-                slqcn_client.Open();
+                try
+                {
+                    slqcn_client.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client!");
+                    return;
+                }
                 SqlTransaction trans = slqcn_client.BeginTransaction();
                 try
                 {
@@ -185,15 +193,16 @@ namespace PellaLio.Admin
                     // back through a separate query on a different connection.
                     trans.Commit();
                     label_thongbao.Text = "Thêm Thành Công";
+                    tv.ghilichsu(USER.ToString(), "Danh Mục Thu", "Thêm");
                     // inphieu closes the form itself once the report is sent to the printer.
                     inphieu(this.txtmaphieu.Text);
-                    tv.ghilichsu(USER.ToString(), "Danh Mục Thu", "Thêm");
                     this.Close();
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client!");
-                    trans.Rollback();
+                    if (trans.Connection != null)
+                        trans.Rollback();
                 }
                 finally
                 {
@@ -222,7 +231,8 @@ namespace PellaLio.Admin
                     if (viTriDauPhay != -1)
                     {
                         string kytuSauDauPhay;
-                        kytuSauDauPhay = str.Substring(viTriDauPhay + 1, 1);
+                        kytuSauDauPhay = str.Substring(viTriDauPhay + 1);
+                        if (kytuSauDauPhay == "") return;
                     }
                     double value = double.Parse(this.txtsotien.Text.Trim(','));
                     // Setting Text below raises TextChanged again. Clearing the flag makes that
