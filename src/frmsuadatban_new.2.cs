@@ -22,7 +22,15 @@ namespace PellaLio.Admin
         private void sua_datban_client()
         {
             slqcn_client = tv.GetConnect();
-            slqcn_client.Open();
+            try
+            {
+                slqcn_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction tran = slqcn_client.BeginTransaction();
             try
             {
@@ -281,7 +289,15 @@ namespace PellaLio.Admin
         private void xoadulieu_client()
         {
             slqcn_client = tv.GetConnect();
-            slqcn_client.Open();
+            try
+            {
+                slqcn_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi");
+                return;
+            }
             SqlTransaction tran = slqcn_client.BeginTransaction();
             try
             {
@@ -439,10 +455,10 @@ namespace PellaLio.Admin
             // decimals rounds to a whole number, and LTRIM strips its padding.
             strbao += " dvt.TENDVT,ct.SLMONAN,'DONGIAMA'=case when ct.DONGIAMA=0 then N'Mời' when ct.DONGIAMA<0 then N'Tặng' else cast(LTRIM(STR(ct.DONGIAMA ,500))as nvarchar(max)) end,";
             strbao += " ct.GIAMGIA,nv.manv as hotennv,hdtt.mahd,hdtt.vat as PHANTRAMVAT,hdtt.GIAMGIA_ALL as PHANTRAMGIAMGIA,";
-            // The line amount takes the discount off one unit's price. Price 100000, quantity 2
-            // and discount 10 give 200000 - 10000 = 190000. Zero or negative amounts print the
+            // The line amount takes the discount off the whole line. Price 100000, quantity 2
+            // and discount 10 give 200000 - 20000 = 180000. Zero or negative amounts print the
             // same words as a zero or negative unit price.
-            strbao += " 'THANHTIEN'= case when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100))=0 then N'Mời' when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100))<0 then N'Tặng'  else  CAST(LTRIM(STR(((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100)),500)) AS nvarCHAR(500)) end,";
+            strbao += " 'THANHTIEN'= case when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100))=0 then N'Mời' when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100))<0 then N'Tặng'  else  CAST(LTRIM(STR(((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100)),500)) AS nvarCHAR(500)) end,";
             strbao += " hdtt.voucher as VCH,hdtt.TONGTIEN,hdtt.TINHGIAMGIA as GIAMGIA_ALL,hdtt.PHIPHUCVU,hdtt.TINHVAT as VAT,hdtt.KHACHTRA,hdtt.NOLAI,hdtt.TONGCONG,b.mab,";
             // DISTINCT removes rows repeated by the joins.
             strbao += " db.NGAYDAT from KHACHHANG kh,DATBAN db,CTDATMONAN ct,BAN b,MONAN ma,LOAIMONAN l,DONVITINH dvt,nhanvien nv,nhanvien ql,HOADONTINHTIEN hdtt";
@@ -474,7 +490,7 @@ namespace PellaLio.Admin
             string strbao = "select distinct ct.CTDATMONAN,kh.MAKH,kh.HOTENKH,ma.MAMA,ma.TENMA,";
             strbao += " dvt.TENDVT,ct.SLMONAN,'DONGIAMA'=case when ct.DONGIAMA=0 then N'Mời' when ct.DONGIAMA<0 then N'Tặng' else cast(LTRIM(STR(ct.DONGIAMA ,500))as nvarchar(max)) end,";
             strbao += " ct.GIAMGIA,nv.manv as hotennv,hdtt.mahd,";
-            strbao += " 'THANHTIEN'= case when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100))=0 then N'Mời' when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100))<0 then N'Tặng'  else  CAST(LTRIM(STR(((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100)),500)) AS nvarCHAR(500)) end,";
+            strbao += " 'THANHTIEN'= case when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100))=0 then N'Mời' when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100))<0 then N'Tặng'  else  CAST(LTRIM(STR(((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100)),500)) AS nvarCHAR(500)) end,";
             strbao += " hdtt.voucher as VCH,hdtt.TONGTIEN,hdtt.TINHGIAMGIA as GIAMGIA_ALL,hdtt.PHIPHUCVU,hdtt.TINHVAT as VAT,hdtt.KHACHTRA,hdtt.NOLAI,hdtt.TONGCONG,b.mab,";
             strbao += " db.NGAYDAT,ql.hotennv as QUANLY from KHACHHANG kh,DATBAN db,CTDATMONAN ct,BAN b,MONAN ma,LOAIMONAN l,DONVITINH dvt,nhanvien nv,nhanvien ql,HOADONTINHTIEN hdtt";
             strbao += " where nv.manv=hdtt.nhanvien and kh.MAKH=db.KHACHHANG and db.MADB=ct.CTDATMONAN and ma.MAMA=ct.MONAN and ma.DVT=dvt.MADVT";
