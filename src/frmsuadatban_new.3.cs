@@ -59,6 +59,11 @@ namespace PellaLio.Admin
                     }
                     else
                     {
+                        if (pos == txttong_khachtra.Text.Length - 1)
+                        {
+                            tienconlaisautiepkhach();
+                            return;
+                        }
                         lastTwo = txttong_khachtra.Text.Substring(pos + 1, 1);
                         if (!string.IsNullOrEmpty(lastTwo)) { }
                     }
@@ -317,7 +322,15 @@ namespace PellaLio.Admin
         private void them_dulieu_client()
         {
             slqcn_client = tv.GetConnect();
-            slqcn_client.Open();
+            try
+            {
+                slqcn_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             // Every write below is enlisted in this transaction. Any exception rolls them all
             // back, so the invoice, its history row, the guest count, hospitality and voucher
             // changes are saved together or not at all.
