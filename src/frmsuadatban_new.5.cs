@@ -206,7 +206,7 @@ namespace PellaLio.Admin
                 sqlcmd_bao_menu_client.Parameters.AddWithValue("@mamenu", mamenu ?? "");
                 sqlcmd_bao_menu_client.Parameters.AddWithValue("@tenmenu", tenmenu ?? "");
                 sqlcmd_bao_menu_client.Parameters.AddWithValue("@soluong", soluong ?? "");
-                sqlcmd_bao_menu_client.Parameters.AddWithValue("@soban", soban ?? "");
+                sqlcmd_bao_menu_client.Parameters.AddWithValue("@soban", maban ?? "");
                 sqlcmd_bao_menu_client.Parameters.AddWithValue("@ngaygio", System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
                 sqlcmd_bao_menu_client.ExecuteNonQuery();
 
