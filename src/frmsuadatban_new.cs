@@ -286,9 +286,9 @@ namespace PellaLio.Admin
             try
             {
                 string sql = "select distinct ct.ID as [ID],ct.CTDATMONAN[Đặt Bàn],ma.mama[Menu],l.TENLOAIMA[Loại],dvt.TENDVT[ĐVT],ma.TENMA[Tên Menu],";
-                // Line total is price × quantity − price × discount / 100. For example, 100000 × 3
-                // at 10 gives 300000 − 10000 = 290000.
-                sql += " ct.SLMONAN[SL],ct.DONGIAMA[Đơn Giá],ct.GIAMGIA[G.Giá (%)],((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100))as [Thành Tiền],";
+                // Line total is price × quantity − price × quantity × discount / 100. For example,
+                // 100000 × 3 at 10 gives 300000 − 30000 = 270000.
+                sql += " ct.SLMONAN[SL],ct.DONGIAMA[Đơn Giá],ct.GIAMGIA[G.Giá (%)],((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100))as [Thành Tiền],";
                 sql += " db.nvchamsoc[NVCS] from CTDATMONAN ct,KHACHHANG kh,DATBAN db,DONVITINH dvt,MONAN ma,LOAIMONAN l";
                 sql += " where ma.DVT=dvt.MADVT and db.KHACHHANG=kh.MAKH and ct.MONAN=ma.MAMA and ma.LOAIMA=l.MALMA and ct.CTDATMONAN=db.madb";
                 // TOP 1 with ORDER BY NGAYDAT DESC keeps only the latest booking for this table,
