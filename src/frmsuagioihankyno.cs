@@ -274,7 +274,15 @@ namespace PellaLio.Admin
 		{
 			// ket noi toi database
 			slqcn_client= tv.GetConnect();
-			slqcn_client.Open(); 
+			try
+			{
+				slqcn_client.Open();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Lỗi sửa dữ liệu Client!");
+				return;
+			}
 			// The update runs inside this transaction, so a parse or SQL failure rolls it back
 			// before anything is committed.
 			SqlTransaction tran = slqcn_client.BeginTransaction();
@@ -347,6 +355,7 @@ namespace PellaLio.Admin
 					}
 					else  //It has a '.'
 					{
+						if (index == str.Length - 1 || str.EndsWith("0")) return;
 						string tmp = str.Substring(index + 1, 1);
 						if (!string.IsNullOrEmpty(tmp))
 						{
@@ -361,9 +370,9 @@ namespace PellaLio.Admin
 				// skip formatting and only reset the flag and move the caret to the end.
 				_fSetText = false; //--set textchange to false because we will change the text
 
-                        // "0,00.##" groups thousands and keeps at most two decimals, e.g. 1234567
+                        // "#,0.##" groups thousands and keeps at most two decimals, e.g. 1234567
                         // shows as "1,234,567" with comma grouping.
-                        txtsotien.Text =_d .ToString("0,00.##");
+                        txtsotien.Text =_d .ToString("#,0.##");
 				}
 				else
 				{
