@@ -617,6 +617,10 @@ namespace PellaLio.Admin
         private void frmsuakhachhang_Load(object sender, EventArgs e)
         {
             laynhanvien_dk();
+            object nv_hientai = cmbnhanvien.SelectedValue;
+            laynhanvien();
+            if (nv_hientai != null)
+                cmbnhanvien.SelectedValue = nv_hientai;
             laykhuvuc_dk();
             layquan_dk();
             laythongtinnhanvien();
@@ -639,12 +643,18 @@ namespace PellaLio.Admin
         }
         private void cmbkhuvuc_DropDown(object sender, EventArgs e)
         {
+            object kv_hientai = cmbkhuvuc.SelectedValue;
             laykhuvuc();
+            if (kv_hientai != null)
+                cmbkhuvuc.SelectedValue = kv_hientai;
         }
 
         private void cmbquan_DropDown(object sender, EventArgs e)
         {
+            object quan_hientai = cmbquan.SelectedValue;
             layquan();
+            if (quan_hientai != null && cmbquan.DataSource != null)
+                cmbquan.SelectedValue = quan_hientai;
         }
 
         private void txtluong_TextChanged(object sender, EventArgs e)
@@ -693,7 +703,15 @@ namespace PellaLio.Admin
         private void sua_datban_client()
         {
             slqcn_client = tv.GetConnect();
-            slqcn_client.Open();
+            try
+            {
+                slqcn_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction tran = slqcn_client.BeginTransaction();
             try
             {
