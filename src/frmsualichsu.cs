@@ -151,6 +151,9 @@ namespace PellaLio.Admin
                     }
                     else
                     {
+                        // leave the text as typed while the separator is the last character
+                        if (_i == _sValue.Length - 1)
+                            return;
                         string _s = _sValue.Substring(_i + 1, 1);
                         if (!string.IsNullOrEmpty(_s))
                         {
