@@ -76,7 +76,15 @@ namespace PellaLio.Admin
 		private void sua_datban_client()
 		{
 			this.slqcn_client = this.tv.GetConnect();
-			this.slqcn_client.Open();
+			try
+			{
+				this.slqcn_client.Open();
+			}
+			catch (Exception exception)
+			{
+				MessageBox.Show(exception.Message, "Lỗi thêm dữ liệu Client !");
+				return;
+			}
 			SqlTransaction sqlTransaction = this.slqcn_client.BeginTransaction();
 			try
 			{
