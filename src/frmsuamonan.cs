@@ -165,6 +165,7 @@ namespace PellaLio.Admin
                     int tach = t.IndexOf('.');
                     if (tach != -1)
                     {
+                        if (tach == t.Length - 1) return;
                         var bis = t.Substring(tach + 1, 1);
                         if (!String.IsNullOrEmpty(bis))
                         {
@@ -202,7 +203,15 @@ namespace PellaLio.Admin
         private void sua_datban_client()
         {
             slqcn_client = tv.GetConnect();
-            slqcn_client.Open();
+            try
+            {
+                slqcn_client.Open();
+            }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction tran = slqcn_client.BeginTransaction();
             try
             {
@@ -309,12 +318,16 @@ namespace PellaLio.Admin
         /// </summary>
         private void cmbdvt_DropDown(object sender, System.EventArgs e)
         {
+            object chon = cmbdvt.SelectedValue;
             laydonvitinh();
+            if (chon != null) cmbdvt.SelectedValue = chon;
         }
 
         private void cmbloaima_DropDown(object sender, System.EventArgs e)
         {
+            object chon = cmbloaima.SelectedValue;
             layloaimonan();
+            if (chon != null) cmbloaima.SelectedValue = chon;
         }
 
         private void btnthemdvt_Click(object sender, System.EventArgs e)
