@@ -99,7 +99,15 @@ namespace PellaLio.Admin
          {
 
              slqcn_client = tv.GetConnect();
-             slqcn_client.Open();
+             try
+             {
+                 slqcn_client.Open();
+             }
+             catch (Exception ex)
+             {
+                 MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                 return;
+             }
              // The update runs inside this transaction so that a failure rolls back through the
              // catch. Only one statement runs, so the transaction wraps just that update.
              SqlTransaction tran = slqcn_client.BeginTransaction();
@@ -180,11 +188,13 @@ namespace PellaLio.Admin
 
          /// <summary>
          /// Each drop-down rebinds the full list of departments that are not hidden, replacing the
-         /// single-row source from load. The previous selection is not restored by this code.
+         /// single-row source from load. The previous selection is restored after rebinding.
          /// </summary>
          private void cmbbophan_DropDown(object sender, EventArgs e)
          {
+             object bophan_cu = cmbbophan.SelectedValue;
              laybophan();
+             if (bophan_cu != null) cmbbophan.SelectedValue = bophan_cu;
          }
 
     }
