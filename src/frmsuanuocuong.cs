@@ -164,6 +164,8 @@ namespace PellaLio.Admin
                     var sLastChar = s.IndexOf('.');
                     if (sLastChar != -1)
                     {
+                        if (sLastChar == s.Length - 1)
+                            return;
                         string temp = s.Substring(sLastChar + 1, 1);
                         if (!string.IsNullOrEmpty(temp))
                         {
@@ -199,7 +201,15 @@ namespace PellaLio.Admin
         private void sua_datban_client()
         {
             slqcn_client = tv.GetConnect();
-            slqcn_client.Open();
+            try
+            {
+                slqcn_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction slqtransaction = slqcn_client.BeginTransaction();
             try
             {
