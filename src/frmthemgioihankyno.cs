@@ -244,7 +244,11 @@ namespace PellaLio.Admin
         string kiemtra_giatrinhap()
         {
             string error = "";
-            // Only the amount is checked. An empty employee code still reaches the insert.
+            // The employee code and the amount must both be filled in.
+            if (txtmaql.Text.Trim() == "")
+            {
+                error += "\n Mã QL không được bỏ trống !";
+            }
             if (txtsotien.Text == "")
             {
                 error += "\n Số Tiền không được bỏ trống !";
@@ -267,11 +271,22 @@ namespace PellaLio.Admin
         #region Form Code Luu Dữ Liệu
         void luu_dong_client()
         {
-            slqcn_client = tv.GetConnect();
-            slqcn_client.Open();
-            // The insert runs in a transaction. On any error it is rolled back and the dialog
-            // stays open.
-            SqlTransaction sqltran = slqcn_client.BeginTransaction();
+            SqlTransaction sqltran;
+            try
+            {
+                slqcn_client = tv.GetConnect();
+                slqcn_client.Open();
+                // The insert runs in a transaction. On any error it is rolled back and the dialog
+                // stays open.
+                sqltran = slqcn_client.BeginTransaction();
+            }
+            catch (Exception ex)
+            {
+                if (slqcn_client != null)
+                    slqcn_client.Close();
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client!");
+                return;
+            }
             try
             {
                 double sotien = double.Parse(txtsotien.Text.Trim(new char[] { ',' }));
@@ -339,6 +354,8 @@ namespace PellaLio.Admin
                     int index = strText.IndexOf('.');
                     if (index != -1)
                     {
+                        if (index == strText.Length - 1)
+                            return;
                         string strHau = strText.Substring((index + 1), 1);
                         if (!String.IsNullOrEmpty(strHau))
                         {
