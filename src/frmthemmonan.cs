@@ -125,6 +125,8 @@ namespace PellaLio.Admin
                     else // consider as->has decimal places
                     {
                         // may contain specification decimal places 
+                        if (idx == value.Length - 1)
+                            return;
                         strVal = value.Substring(idx + 1, 1);
                         if (!string.IsNullOrEmpty(strVal))
                         {
@@ -172,9 +174,17 @@ namespace PellaLio.Admin
         void luu_them_client()
         {
             slqcn_luuthem_client = tv.GetConnect();
-            slqcn_luuthem_client.Open();
-            // The connection is opened and the transaction started outside the try. An error at
-            // this point skips the Rollback and message and propagates to the caller.
+            try
+            {
+                slqcn_luuthem_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
+            // A failed Open shows a message and returns. The transaction is started outside the
+            // try. An error at this point skips the Rollback and message and propagates to the caller.
             SqlTransaction transaction_client = slqcn_luuthem_client.BeginTransaction();
             try
             {
@@ -265,7 +275,15 @@ namespace PellaLio.Admin
         void luu_dong_client()
         {
             slqcn_luudong_client = tv.GetConnect();
-            slqcn_luudong_client.Open();
+            try
+            {
+                slqcn_luudong_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction transaction_client = slqcn_luudong_client.BeginTransaction();
             try
             {
