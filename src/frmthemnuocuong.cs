@@ -207,7 +207,15 @@ namespace PellaLio.Admin
         private void luu_them_client()
         {
             slqcn_luuthem_client = tv.GetConnect();
-            slqcn_luuthem_client.Open();
+            try
+            {
+                slqcn_luuthem_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
 
             SqlTransaction aTransaction = slqcn_luuthem_client.BeginTransaction();
             try
@@ -288,7 +296,15 @@ namespace PellaLio.Admin
         private void luu_dong_client()
         {
             slqcn_luudong_client = tv.GetConnect();
-            slqcn_luudong_client.Open();
+            try
+            {
+                slqcn_luudong_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
 
             SqlTransaction aTransaction = slqcn_luudong_client.BeginTransaction();
             try
