@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 namespace PellaLio.Admin
@@ -56,7 +57,7 @@ namespace PellaLio.Admin
                     sotien = double.Parse(txtsotien.Text.Trim(','));
                     string sql;
                     sql = "insert into tiepkhach(nguoitiepkhach,sotien,ngay,thungan,hethong,ghichu)";
-                    sql = sql + " values(N'" + thaythe_nhaydon(txtnguoitepkhach.Text) + "',N'" + sotien + "',N'" + dt_ngay.Value.ToString("MM/dd/yyyy HH:mm:ss") + "',";
+                    sql = sql + " values(N'" + thaythe_nhaydon(txtnguoitepkhach.Text) + "',N'" + sotien.ToString(CultureInfo.InvariantCulture) + "',N'" + dt_ngay.Value.ToString("MM/dd/yyyy HH:mm:ss") + "',";
                     sql = sql + " N'" + thaythe_nhaydon(txtmanhanvien.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + thaythe_nhaydon(txtghichu.Text) + "')";
                     tv.Excute_NonQuery(sql);
                     label_thongbao.Text = "Thêm Thành Công !";
@@ -118,7 +119,7 @@ namespace PellaLio.Admin
                     sotien = double.Parse(txtsotien.Text.Trim(','));
                     string sql;
                     sql = "insert into tiepkhach(nguoitiepkhach,sotien,ngay,thungan,hethong,ghichu)";
-                    sql = sql + " values(N'" + thaythe_nhaydon(txtnguoitepkhach.Text) + "',N'" + sotien + "',N'" + dt_ngay.Value.ToString("MM/dd/yyyy HH:mm:ss") + "',";
+                    sql = sql + " values(N'" + thaythe_nhaydon(txtnguoitepkhach.Text) + "',N'" + sotien.ToString(CultureInfo.InvariantCulture) + "',N'" + dt_ngay.Value.ToString("MM/dd/yyyy HH:mm:ss") + "',";
                     sql = sql + " N'" + thaythe_nhaydon(txtmanhanvien.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + thaythe_nhaydon(txtghichu.Text) + "')";
                     tv.Excute_NonQuery(sql);
                     label_thongbao.Text = "Thêm Thành Công !";
@@ -145,6 +146,8 @@ namespace PellaLio.Admin
                     int vitridau = giatri.IndexOf('.');
                     if (vitridau != -1)
                     {
+                        if (vitridau == giatri.Length - 1)
+                            return;
                         string sole = giatri.Substring(vitridau + 1, 1);
                         if (!string.IsNullOrEmpty(sole))
                         {
