@@ -745,7 +745,15 @@ namespace PellaLio.Admin
         private void luu_them_client()
         {
             slqcn_luuthem_client = tv.GetConnect();
-            slqcn_luuthem_client.Open();
+            try
+            {
+                slqcn_luuthem_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction trasc_luuthem_client = slqcn_luuthem_client.BeginTransaction();
             try
             {
@@ -921,28 +929,36 @@ namespace PellaLio.Admin
         /// </summary>
         private void laydl_phieuno()
         {
-            DataTable dt;
-            string ser = "select distinct tenmayin from mayin";
-            dt = tv.Excute_Query(ser);
-            // If mayin has no rows, Rows[0] throws here.
-            string tenmayin = dt.Rows[0][0].ToString();
+            try
+            {
+                DataTable dt;
+                string ser = "select distinct tenmayin from mayin";
+                dt = tv.Excute_Query(ser);
+                // If mayin has no rows, Rows[0] throws here.
+                string tenmayin = dt.Rows[0][0].ToString();
 
-            DataTable da;
-            string a = "select top 1 kh.MAKH,kh.HOTENKH,ql.MANV,ql.HOTENNV,temp.SOTIEN as SOTIENNO,tn.MANV as THUNGAN,tn.HOTENNV as HOTENTHUNGAN,";
-            a += " ls.hethong from LICHSUKHACHHANG_NO ls,KHACHHANG kh,NHANVIEN ql,NHANVIEN tn,lichsukhachtra temp";
-            a += " where temp.idlichsu=ls.id and kh.MAKH=ls.KHACHHANG and ql.MANV=ls.NHANVIEN and tn.MANV=ls.THUNGAN order by temp.hethong desc";
-            da = tv.Excute_Query(a);
+                DataTable da;
+                string a = "select top 1 kh.MAKH,kh.HOTENKH,ql.MANV,ql.HOTENNV,temp.SOTIEN as SOTIENNO,tn.MANV as THUNGAN,tn.HOTENNV as HOTENTHUNGAN,";
+                a += " ls.hethong from LICHSUKHACHHANG_NO ls,KHACHHANG kh,NHANVIEN ql,NHANVIEN tn,lichsukhachtra temp";
+                a += " where temp.idlichsu=ls.id and kh.MAKH=ls.KHACHHANG and ql.MANV=ls.NHANVIEN and tn.MANV=ls.THUNGAN order by temp.hethong desc";
+                da = tv.Excute_Query(a);
 
-            CrystalReport_thuno_nhanvien trip = new CrystalReport_thuno_nhanvien();
-            trip.SetDataSource(da);
-            crystalReportViewer1.ReportSource = trip;
+                CrystalReport_thuno_nhanvien trip = new CrystalReport_thuno_nhanvien();
+                trip.SetDataSource(da);
+                crystalReportViewer1.ReportSource = trip;
 
-            PageMargins b_crmargins = new PageMargins(0, 0, 0, 0);
-            trip.PrintOptions.ApplyPageMargins(b_crmargins);
+                PageMargins b_crmargins = new PageMargins(0, 0, 0, 0);
+                trip.PrintOptions.ApplyPageMargins(b_crmargins);
 
-            trip.PrintOptions.PrinterName = tenmayin;
-            // One copy is printed, with no collation, starting and ending at page 0.
-            trip.PrintToPrinter(1, false, 0, 0);
+                trip.PrintOptions.PrinterName = tenmayin;
+                // One copy is printed, with no collation, starting and ending at page 0.
+                trip.PrintToPrinter(1, false, 0, 0);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi in phiếu !");
+                tv.ErrorLog(ex.Message);
+            }
         }
 
         /// <summary>
@@ -964,11 +980,11 @@ namespace PellaLio.Admin
 
             if (txtkhachtra.Text != "")
             {
-                // This parse can only see digits and at most one '.', because the KeyPress filter
-                // blocks other input, plus the commas added by formatting.
-                double dong = double.Parse(txtkhachtra.Text.Trim(','));
-                // A zero or negative payment is rejected.
-                if (dong <= 0)
+                // Typed input is filtered by KeyPress, but pasted text is not, so the value may
+                // not be a number.
+                double dong;
+                // A non-numeric, zero or negative payment is rejected.
+                if (!double.TryParse(txtkhachtra.Text.Trim(','), out dong) || dong <= 0)
                 {
                     a += "\n Số tiền nhập vào không đúng !";
                 }
