@@ -22,6 +22,14 @@ namespace PellaLio.Admin
         {
             InitializeComponent();
         }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            IdiWrapper.OnIdentEvent -= new IdiWrapper.IdentReceiveDataEventHandler(IdiWrapper_OnIdentEvent);
+            IdiWrapper.OnImageCapture -= new IdiWrapper.ImageCaptureEventHandler(IdiWrapper_OnImageCapture);
+            frmdangnhap_Closed(this, e);
+            base.OnFormClosed(e);
+        }
         private string kiemtra_giatrinhap()
         {
             string strMessage = "";

@@ -22,6 +22,15 @@ namespace PellaLio.Admin
 
         uint _IdiContext = 0;
         public string frmchamcong_taikhoan;
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            IdiWrapper.OnIdentEvent -= new IdiWrapper.IdentReceiveDataEventHandler(IdiWrapper_OnIdentEvent);
+            IdiWrapper.OnImageCapture -= new IdiWrapper.ImageCaptureEventHandler(IdiWrapper_OnImageCapture);
+            if (0 != _IdiContext)
+                naplaithietbi();
+            base.OnFormClosed(e);
+        }
         SqlConnection _FingerPrintConnection;
         public IdiResultTypes result_code;
 
