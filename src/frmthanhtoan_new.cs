@@ -929,10 +929,10 @@ namespace PellaLio.Admin
             // (gift). Otherwise the number is printed as text.
             sql += " dvt.TENDVT,ct.SLMONAN,'DONGIAMA'=case when ct.DONGIAMA=0 then N'Mời' when ct.DONGIAMA<0 then N'Tặng' else cast(LTRIM(STR(ct.DONGIAMA ,500))as nvarchar(max)) end,";
             sql += " ct.GIAMGIA,nv.manv as hotennv,hdtt.mahd,hdtt.vat as PHANTRAMVAT,hdtt.GIAMGIA_ALL as PHANTRAMGIAMGIA,";
-            // Line amount = price × quantity − price × discount% / 100. The discount is taken from
-            // one unit price, not from the line. For example, 100,000 × 2 − 100,000 × 10 / 100 =
-            // 190,000.
-            sql += " 'THANHTIEN'= case when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100))=0 then N'Mời' when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100))<0 then N'Tặng'  else  CAST(LTRIM(STR(((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100)),500)) AS nvarCHAR(500)) end,";
+            // Line amount = price × quantity − price × quantity × discount% / 100. The discount is
+            // taken from the whole line. For example, 100,000 × 2 − 200,000 × 10 / 100 =
+            // 180,000.
+            sql += " 'THANHTIEN'= case when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100))=0 then N'Mời' when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100))<0 then N'Tặng'  else  CAST(LTRIM(STR(((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100)),500)) AS nvarCHAR(500)) end,";
             sql += " hdtt.voucher as VCH,hdtt.TONGTIEN,hdtt.TINHGIAMGIA as GIAMGIA_ALL,hdtt.PHIPHUCVU,hdtt.TINHVAT as VAT,hdtt.KHACHTRA,hdtt.NOLAI,hdtt.TONGCONG,b.mab,";
             sql += " db.NGAYDAT from KHACHHANG kh,DATBAN db,CTDATMONAN ct,BAN b,MONAN ma,LOAIMONAN l,DONVITINH dvt,nhanvien nv,nhanvien ql,HOADONTINHTIEN hdtt";
             sql += " where nv.manv=hdtt.nhanvien and kh.MAKH=db.KHACHHANG and db.MADB=ct.CTDATMONAN and ma.MAMA=ct.MONAN and ma.DVT=dvt.MADVT";

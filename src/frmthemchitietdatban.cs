@@ -112,10 +112,10 @@ namespace PellaLio.Admin
             {
                 DataTable get_data;
                 string query = "select ct.CTDATMONAN[Mã Đặt Bàn],db.BAN[Bàn],";
-                // Line total is price times quantity, minus the percent discount taken on one unit
-                // price. Example: price 50000, quantity 2, discount 10 gives 100000 - 5000 =
-                // 95000.
-                query = query + " lma.TENLOAIMA[Loại],dvt.TENDVT[Đơn Vị Tính],ma.TENMA[Thực Đơn],ct.SLMONAN[SL],ct.DONGIAMA[Đơn Giá],((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100))as [Thành Tiền]";
+                // Line total is price times quantity, minus the percent discount taken on the whole
+                // line. Example: price 50000, quantity 2, discount 10 gives 100000 - 10000 =
+                // 90000.
+                query = query + " lma.TENLOAIMA[Loại],dvt.TENDVT[Đơn Vị Tính],ma.TENMA[Thực Đơn],ct.SLMONAN[SL],ct.DONGIAMA[Đơn Giá],((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100))as [Thành Tiền]";
                 query = query + " from CTDATMONAN ct,MONAN ma,DONVITINH dvt,DATBAN db,LOAIMONAN lma where ma.DVT=dvt.MADVT and ma.LOAIMA=lma.MALMA and ct.MONAN=ma.MAMA";
                 // Single quotes are doubled so the value stays inside the SQL literal. A null
                 // madatban becomes an empty code and the grid loads with no rows.

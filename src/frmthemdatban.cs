@@ -204,10 +204,10 @@ namespace PellaLio.Admin
             try
             {
                 string s = "";
-                // Thành Tiền is price × quantity minus price × discount / 100, so the discount
-                // applies to one unit only. For example, price 50000, quantity 2 and discount 10
-                // give 100000 − 5000 = 95000.
-                s = "select distinct ct.CTDATMONAN[Mã Đặt Bàn],ma.TENMA[Thực Đơn],lma.TENLOAIMA[Loại Thực Đơn],dvt.TENDVT[Đơn Vị Tính],ct.SLMONAN[Số Lượng],ct.DONGIAMA[Đơn Giá],ct.GIAMGIA[Giảm Giá (%)],((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100))as [Thành Tiền] from CTDATMONAN ct,MONAN ma,DONVITINH dvt,DATBAN db,KHACHHANG kh,LOAIMONAN lma where ma.DVT=dvt.MADVT and db.KHACHHANG=kh.MAKH and ma.LOAIMA=lma.MALMA and ct.MONAN=ma.MAMA and lma.MALMA=ma.LOAIMA and db.MADB=ct.CTDATMONAN and ct.CTDATMONAN=@p0";
+                // Thành Tiền is price × quantity minus price × quantity × discount / 100, so the
+                // discount applies to the whole line. For example, price 50000, quantity 2 and
+                // discount 10 give 100000 − 10000 = 90000.
+                s = "select distinct ct.CTDATMONAN[Mã Đặt Bàn],ma.TENMA[Thực Đơn],lma.TENLOAIMA[Loại Thực Đơn],dvt.TENDVT[Đơn Vị Tính],ct.SLMONAN[Số Lượng],ct.DONGIAMA[Đơn Giá],ct.GIAMGIA[Giảm Giá (%)],((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100))as [Thành Tiền] from CTDATMONAN ct,MONAN ma,DONVITINH dvt,DATBAN db,KHACHHANG kh,LOAIMONAN lma where ma.DVT=dvt.MADVT and db.KHACHHANG=kh.MAKH and ma.LOAIMA=lma.MALMA and ct.MONAN=ma.MAMA and lma.MALMA=ma.LOAIMA and db.MADB=ct.CTDATMONAN and ct.CTDATMONAN=@p0";
                   
                 DataTable dt = new DataTable();
                 dt = truyvan_thamso(s, txtmadatban.Text);
