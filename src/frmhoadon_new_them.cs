@@ -202,6 +202,8 @@ namespace PellaLio.Admin
                         int index = str.IndexOf('.');
                         if (index != -1)
                         {
+                            if (index == str.Length - 1)
+                                return;
                             string s = str.Substring(index + 1, 1);
                         }
                         // Trim removes commas only at the ends; separators inside the text stay
