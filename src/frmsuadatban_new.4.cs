@@ -385,6 +385,11 @@ namespace PellaLio.Admin
                     }
                     else
                     {
+                        if (x == dv.Length - 1)
+                        {
+                            tienconlaisautiepkhach();
+                            return;
+                        }
                         string dv2 = dv.Substring(x + 1, 1);
                         if (!string.IsNullOrEmpty(dv2))
                         {
