@@ -633,6 +633,11 @@ namespace PellaLio.Admin
                         }
                         else
                         {
+                            if (pos == temp.Length - 1)
+                            {
+                                abc_tienxe();
+                                return;
+                            }
                             string lasttext = temp.Substring(pos + 1, 1);
                             if (!string.IsNullOrEmpty(lasttext))
                             {
