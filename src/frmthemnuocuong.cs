@@ -155,6 +155,8 @@ namespace PellaLio.Admin
                     int pos = temp.IndexOf('.');
                     if (pos != -1)
                     {
+                        if (pos == temp.Length - 1)
+                            return;
                         string decimalpart = temp.Substring(pos + 1, 1);
                     }
 
