@@ -644,6 +644,11 @@ namespace PellaLio.Admin
                     int pos = dcPart.IndexOf('.');
                     if (pos != -1)
                     {
+                        if (pos == dcPart.Length - 1)
+                        {
+                            trutien();
+                            return;
+                        }
                         string s = dcPart.Substring(pos + 1, 1);
                     }
                     // This uses the same one-shot guard as the debt box: _tra is cleared before
