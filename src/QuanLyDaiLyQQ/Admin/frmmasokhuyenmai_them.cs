@@ -291,6 +291,8 @@ namespace QuanLyDaiLyQQ.Admin
                     int index = vv.IndexOf('.');
                     if (index != -1)
                     {
+                        if (index == vv.Length - 1)
+                            return;
                         //get char after dot
                         var val = vv.Substring(index + 1, 1);
                     }
