@@ -675,6 +675,8 @@ namespace PellaLio.Admin
                     }
                     else
                     {
+                        if (pos == textnew.Length - 1)
+                            return;
                         string getValue = textnew.Substring(pos + 1, 1);
                         if (!String.IsNullOrEmpty(getValue))
                         {
