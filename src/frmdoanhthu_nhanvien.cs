@@ -440,10 +440,9 @@ namespace PellaLio.Admin
                     string tamnhap = txttienmat.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _tienmat = false;
-                    // "0,00.##" groups thousands, keeps at least two integer digits and up to two
-                    // decimals. For example 1234567 gives "1,234,567", 1234.5 gives "1,234.5", 5
-                    // gives "05" and 0 gives "00".
-                    txttienmat.Text = d.ToString("0,00.##");
+                    // "#,##0.##" groups thousands and keeps up to two decimals. For example 1234567
+                    // gives "1,234,567", 1234.5 gives "1,234.5", 5 gives "5" and 0 gives "0".
+                    txttienmat.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -514,7 +513,7 @@ namespace PellaLio.Admin
                     string tamnhap = txtdoanhthuthuc.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _fdoanhthuthuc = false;
-                    txtdoanhthuthuc.Text = d.ToString("0,00.##");
+                    txtdoanhthuthuc.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -555,7 +554,7 @@ namespace PellaLio.Admin
                     string tamnhap = txttienthe.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _tienthe = false;
-                    txttienthe.Text = d.ToString("0,00.##");
+                    txttienthe.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -596,7 +595,7 @@ namespace PellaLio.Admin
                     string tamnhap = txtnotra.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _notra = false;
-                    txtnotra.Text = d.ToString("0,00.##");
+                    txtnotra.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -646,7 +645,7 @@ namespace PellaLio.Admin
                         string tamnhap = txttiengiuxe.Text;
                         double d = double.Parse(tamnhap.Trim(','));
                         _fTienGiuXe = false;
-                        txttiengiuxe.Text = d.ToString("0,00.##");
+                        txttiengiuxe.Text = d.ToString("#,##0.##");
                     }
                     else
                     {
@@ -687,7 +686,7 @@ namespace PellaLio.Admin
                     string tamnhap = txtbillno.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _Billno = false;
-                    txtbillno.Text = d.ToString("0,00.##");
+                    txtbillno.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -726,7 +725,7 @@ namespace PellaLio.Admin
                     string tamnhap = txtvorchur.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _fvorchur = false;
-                    txtvorchur.Text = d.ToString("0,00.##");
+                    txtvorchur.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -765,7 +764,7 @@ namespace PellaLio.Admin
                     string tamnhap = txttiepkhach.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _tiepkhach = false;
-                    txttiepkhach.Text = d.ToString("0,00.##");
+                    txttiepkhach.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -804,7 +803,7 @@ namespace PellaLio.Admin
                     string tamnhap = txtgiamgia.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _giamgia = false;
-                    txtgiamgia.Text = d.ToString("0,00.##");
+                    txtgiamgia.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -843,7 +842,7 @@ namespace PellaLio.Admin
                     string tamnhap = txttongtienchi.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _TienChi = false;
-                    txttongtienchi.Text = d.ToString("0,00.##");
+                    txttongtienchi.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -884,7 +883,7 @@ namespace PellaLio.Admin
                     string tamnhap = txttongtienthe.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _TongTienThe = false;
-                    txttongtienthe.Text = d.ToString("0,00.##");
+                    txttongtienthe.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1328,7 +1327,7 @@ namespace PellaLio.Admin
                     string tamnhap = txttongtienmat.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _TongTienMat = false;
-                    txttongtienmat.Text = d.ToString("0,00.##");
+                    txttongtienmat.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1367,7 +1366,7 @@ namespace PellaLio.Admin
                     string tamnhap = txttongcongtoncuoi.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _TongTienTonCuoi = false;
-                    txttongcongtoncuoi.Text = d.ToString("0,00.##");
+                    txttongcongtoncuoi.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1460,7 +1459,7 @@ namespace PellaLio.Admin
                     string tamnhap = txtabc_tiengiuxe.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _fabc_tiengiuxe = false;
-                    txtabc_tiengiuxe.Text = d.ToString("0,00.##");
+                    txtabc_tiengiuxe.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1500,7 +1499,7 @@ namespace PellaLio.Admin
                     string tamnhap = txttienthu.Text;
                     double d = double.Parse(tamnhap.Trim(','));
                     _ftienthu = false;
-                    txttienthu.Text = d.ToString("0,00.##");
+                    txttienthu.Text = d.ToString("#,##0.##");
                 }
                 else
                 {

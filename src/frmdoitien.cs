@@ -229,7 +229,7 @@ namespace PellaLio.Admin
 					double i;
 					i=double.Parse(txtthanhtien.Text.Trim(','));
 					_fSetText = false;
-					txtthanhtien.Text = i.ToString("0,00.##"); 
+					txtthanhtien.Text = i.ToString("#,##0.##"); 
 				}
 				else
 				{

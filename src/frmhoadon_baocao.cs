@@ -270,7 +270,7 @@ namespace PellaLio.Admin
         /// Reformats the total as grouped digits. Setting Text inside this handler raises
         /// TextChanged again. The flag makes that nested call only reset itself and move the caret
         /// to the end, so the formatting does not recurse. Example: 1234567.5 becomes
-        /// "1,234,567.5", and 5 becomes "05", because the format needs at least two integer digits.
+        /// "1,234,567.5", and 5 stays "5".
         /// </summary>
         private void txttongtienkhachtra_TextChanged(object sender, EventArgs e)
         {
@@ -303,7 +303,7 @@ namespace PellaLio.Admin
                     // handler at once.
                     _khachtra = false;
 
-                    txttongtienkhachtra.Text = so.ToString("0,00.##");
+                    txttongtienkhachtra.Text = so.ToString("#,##0.##");
                 }
                 else
                 {
@@ -345,7 +345,7 @@ namespace PellaLio.Admin
                     double so = Double.Parse(txttienno.Text.Trim(','));
                     _ftienno = false;
 
-                    txttienno.Text = so.ToString("0,00.##");
+                    txttienno.Text = so.ToString("#,##0.##");
                 }
                 else
                 {
@@ -387,7 +387,7 @@ namespace PellaLio.Admin
                     double so = Double.Parse(txttientiepkhach.Text.Trim(','));
                     _ftiepkhach = false;
 
-                    txttientiepkhach.Text = so.ToString("0,00.##");
+                    txttientiepkhach.Text = so.ToString("#,##0.##");
                 }
                 else
                 {
@@ -429,7 +429,7 @@ namespace PellaLio.Admin
                     double so = Double.Parse(txtvoucher.Text.Trim(','));
                     _fvoucher = false;
 
-                    txtvoucher.Text = so.ToString("0,00.##");
+                    txtvoucher.Text = so.ToString("#,##0.##");
                 }
                 else
                 {
@@ -472,7 +472,7 @@ namespace PellaLio.Admin
                     double so = Double.Parse(txtphuvu.Text.Trim(','));
                     _text3 = false;
 
-                    txtphuvu.Text = so.ToString("0,00.##");
+                    txtphuvu.Text = so.ToString("#,##0.##");
                 }
                 else
                 {

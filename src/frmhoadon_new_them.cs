@@ -216,7 +216,7 @@ namespace PellaLio.Admin
                         // assignment raises TextChanged again; that nested call takes the else
                         // branch, sets the flag back and moves the caret to the end, so a reformat
                         // happens at most once per edit.
-                        this.txtsotien.Text = num.ToString("0,00.##");
+                        this.txtsotien.Text = num.ToString("#,##0.##");
                     }
                 }
                 else

@@ -239,10 +239,10 @@ namespace PellaLio.Admin
                     // second pass skip reformatting, reset the flag and move the caret to the end
                     // instead. Without it the handler would reformat its own output endlessly.
                     _fSetText = false;
-                    // The "0,00.##" format groups thousands, keeps at least two integer digits and
-                    // at most two decimals. For example, 1234567 gives "1,234,567", 5 gives "05"
+                    // The "#,##0.##" format groups thousands and keeps at most two decimals. For
+                    // example, 1234567 gives "1,234,567", 5 gives "5"
                     // and 12.345 gives "12.35" under a culture using ',' and '.'.
-                    this.txtsotien.Text = value.ToString("0,00.##");
+                    this.txtsotien.Text = value.ToString("#,##0.##");
                 }
                 else
                 {

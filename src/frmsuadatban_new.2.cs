@@ -600,7 +600,7 @@ namespace PellaLio.Admin
                     _tongtien_chuavat = false;
                     // Group separators, at least three integer digits and up to two decimals:
                     // 1234567.5 shows as 1,234,567.5, and 5 as 005.
-                    txttongtien_chuavat.Text = value.ToString("0,00.##");
+                    txttongtien_chuavat.Text = value.ToString("#,##0.##");
                 }
                 else
                 {

@@ -72,10 +72,9 @@ namespace PellaLio.Admin
                     // that nested call only re-arm the flag and move the caret, so the text is not
                     // reformatted over and over.
                     _khachtra = false;
-                    // "0,00.##" groups thousands, keeps at least two integer digits and up to two
-                    // decimals. For example, 1234567.5 becomes 1,234,567.5, using the current
+                    // "#,##0.##" groups thousands and keeps up to two decimals. For example, 1234567.5 becomes 1,234,567.5, using the current
                     // culture's separators.
-                    txttong_khachtra.Text = tongsotien.ToString("0,00.##");
+                    txttong_khachtra.Text = tongsotien.ToString("#,##0.##");
                 }
                 else
                 {

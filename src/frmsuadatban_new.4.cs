@@ -365,8 +365,8 @@ namespace PellaLio.Admin
         /// <summary>
         /// Reformatting the text below raises TextChanged again. The flag makes that second call
         /// only flip back to true and put the caret at the end, so the format runs once per edit.
-        /// With "0,00.##" under a culture that groups with ',', 1234567 shows as "1,234,567" and 5
-        /// shows as "005".
+        /// With "#,##0.##" under a culture that groups with ',', 1234567 shows as "1,234,567" and 5
+        /// shows as "5".
         /// </summary>
         private void txttientiepkhach_TextChanged(object sender, EventArgs e)
         {
@@ -400,7 +400,7 @@ namespace PellaLio.Admin
                     double t1;
                     t1 = double.Parse(_t.Trim(','));
                     _tientiepkhach = false;
-                    txttientiepkhach.Text = t1.ToString("0,00.##");
+                    txttientiepkhach.Text = t1.ToString("#,##0.##");
                 }
                 else
                 {
@@ -446,7 +446,7 @@ namespace PellaLio.Admin
                     double t1;
                     t1 = double.Parse(_t.Trim(','));
                     _conlaisautiepkhach = false;
-                    txtconlaisautiepkhach.Text = t1.ToString("0,00.##");
+                    txtconlaisautiepkhach.Text = t1.ToString("#,##0.##");
                 }
                 else
                 {

@@ -282,7 +282,7 @@ namespace PellaLio.Admin
 
                     double temp2 = double.Parse(txtthanhtien_vat.Text.Trim(','));
                     _thanhtien_vat = false;
-                    txtthanhtien_vat.Text = temp2.ToString("0,00.##");
+                    txtthanhtien_vat.Text = temp2.ToString("#,##0.##");
                 }
                 else
                 {
@@ -329,7 +329,7 @@ namespace PellaLio.Admin
 
                     double temp2 = double.Parse(txtthanhtien_dagiamgia.Text.Trim(','));
                     _thanhtien_giamgia = false;
-                    txtthanhtien_dagiamgia.Text = temp2.ToString("0,00.##");
+                    txtthanhtien_dagiamgia.Text = temp2.ToString("#,##0.##");
                 }
                 else
                 {
@@ -402,7 +402,7 @@ namespace PellaLio.Admin
 
                     double temp2 = double.Parse(txtphiphucvu.Text.Trim(','));
                     _phiphucvu = false;
-                    txtphiphucvu.Text = temp2.ToString("0,00.##");
+                    txtphiphucvu.Text = temp2.ToString("#,##0.##");
                 }
                 else
                 {
@@ -426,7 +426,7 @@ namespace PellaLio.Admin
 
                     double temp2 = double.Parse(txtthanhtien_phucvu.Text.Trim(','));
                     _thanhtien_phucvu = false;
-                    txtthanhtien_phucvu.Text = temp2.ToString("0,00.##");
+                    txtthanhtien_phucvu.Text = temp2.ToString("#,##0.##");
                 }
                 else
                 {
@@ -479,7 +479,7 @@ namespace PellaLio.Admin
 
                     double temp2 = double.Parse(txtvoucher.Text.Trim(','));
                     _voucher = false;
-                    txtvoucher.Text = temp2.ToString("0,00.##");
+                    txtvoucher.Text = temp2.ToString("#,##0.##");
                 }
                 else
                 {

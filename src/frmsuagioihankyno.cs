@@ -370,9 +370,9 @@ namespace PellaLio.Admin
 				// skip formatting and only reset the flag and move the caret to the end.
 				_fSetText = false; //--set textchange to false because we will change the text
 
-                        // "#,0.##" groups thousands and keeps at most two decimals, e.g. 1234567
+                        // "#,##0.##" groups thousands and keeps at most two decimals, e.g. 1234567
                         // shows as "1,234,567" with comma grouping.
-                        txtsotien.Text =_d .ToString("#,0.##");
+                        txtsotien.Text =_d .ToString("#,##0.##");
 				}
 				else
 				{

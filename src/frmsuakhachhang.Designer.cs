@@ -685,7 +685,7 @@ namespace PellaLio.Admin
 
                     double value = double.Parse(txtluong.Text.Trim(','));
                     _fSetText = false;
-                    txtluong.Text = value.ToString("0,00.##");
+                    txtluong.Text = value.ToString("#,##0.##");
 
                 }
                 else

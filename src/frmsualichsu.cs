@@ -166,9 +166,8 @@ namespace PellaLio.Admin
                     // set new textbox value
                     double _value1 = (double.Parse((txtsotien.Text).Trim(',')));
                     _fSetText = false;
-                    // With comma grouping, 1234567.5 shows as "1,234,567.5". The two zeros keep at
-                    // least two integer digits, so 5 shows as "05".
-                    txtsotien.Text = _value1.ToString("0,00.##");
+                    // With comma grouping, 1234567.5 shows as "1,234,567.5" and 5 as "5".
+                    txtsotien.Text = _value1.ToString("#,##0.##");
                     //----------------------------------------------
                 }
                 else

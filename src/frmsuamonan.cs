@@ -177,9 +177,9 @@ namespace PellaLio.Admin
                     // to 12345 and is shown as "12,345".
                     double value = Double.Parse(txtgia.Text.Trim(','));
                     _fSetText = false;
-                    // "0,00.##" keeps at least two integer digits and at most two decimals, so 5
-                    // is shown as "05" and 3.456 as "03.46".
-                    txtgia.Text = value.ToString("0,00.##");
+                    // "#,##0.##" keeps at most two decimals, so 5 is shown as "5" and 3.456 as
+                    // "3.46".
+                    txtgia.Text = value.ToString("#,##0.##");
 
                 }
                 else

@@ -148,8 +148,7 @@ namespace PellaLio.Admin
         #region định dạng tiền
         /// <summary>
         /// Reformats the price while typing. With the flag true, the text is parsed and written
-        /// back as "0,00.##", for example 1234 becomes "1,234" and 5 becomes "05", since the format
-        /// needs at least two integer digits. The nested event then only restores the flag and
+        /// back as "#,##0.##", for example 1234 becomes "1,234" and 5 stays "5". The nested event then only restores the flag and
         /// moves the caret to the end, so typing continues after the last digit.
         /// </summary>
         private void txtgia_TextChanged(object sender, EventArgs e)
@@ -176,7 +175,7 @@ namespace PellaLio.Admin
                     // does not parse ends in the catch and stays as typed.
                     var data = double.Parse(this.txtgia.Text.Trim(','));
                     this._fSetText = false;
-                    this.txtgia.Text = data.ToString("0,00.##");
+                    this.txtgia.Text = data.ToString("#,##0.##");
                 }
                 else
                 {

@@ -129,10 +129,9 @@ namespace PellaLio.Admin
                     // flag back to true and puts the caret at the end. Without the flag, each
                     // reformat would trigger another reformat.
                     _tra = false;
-                    // With a comma group separator, "0,00.##" turns 1234567.5 into "1,234,567.5"
-                    // and 1234567 into "1,234,567". The two zero placeholders keep at least two
-                    // integer digits, so 5 becomes "05". At most two decimals are kept.
-                    txtkhachtra_vietnam.Text = number.ToString("0,00.##");
+                    // With a comma group separator, "#,##0.##" turns 1234567.5 into "1,234,567.5"
+                    // and 1234567 into "1,234,567". At most two decimals are kept.
+                    txtkhachtra_vietnam.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -185,7 +184,7 @@ namespace PellaLio.Admin
                     // Convert the number to Double.
                     double number = double.Parse(txtnolai_tienvietnam.Text.Trim(new char[] { ',' }));
                     _no = false;
-                    txtnolai_tienvietnam.Text = number.ToString("0,00.##");
+                    txtnolai_tienvietnam.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -295,7 +294,7 @@ namespace PellaLio.Admin
                     double number = double.Parse(txtsotiennolantruoc.Text.Trim(new char[] { ',' }));
 
                     _nolantryuoc = false;
-                    txtsotiennolantruoc.Text = number.ToString("0,00.##");
+                    txtsotiennolantruoc.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1041,7 +1040,7 @@ namespace PellaLio.Admin
                     // Convert the number to Double.
                     double number = double.Parse(txttongtienkhachtra.Text.Trim(new char[] { ',' }));
                     _khachphaitra = false;
-                    txttongtienkhachtra.Text = number.ToString("0,00.##");
+                    txttongtienkhachtra.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1221,7 +1220,7 @@ namespace PellaLio.Admin
                     // Convert the number to Double.
                     double number = double.Parse(txtthanhtien_dadoi.Text.Trim(new char[] { ',' }));
                     _fDaDoi = false;
-                    txtthanhtien_dadoi.Text = number.ToString("0,00.##");
+                    txtthanhtien_dadoi.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1376,7 +1375,7 @@ namespace PellaLio.Admin
                     double number = double.Parse(txttygia.Text.Trim(new char[] { ',' }));
 
                     _ftygia = false;
-                    txttygia.Text = number.ToString("0,00.##");
+                    txttygia.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1434,7 +1433,7 @@ namespace PellaLio.Admin
                     double number = double.Parse(txtthu_them.Text.Trim(new char[] { ',' }));
 
                     _fthu_them = false;
-                    txtthu_them.Text = number.ToString("0,00.##");
+                    txtthu_them.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1493,7 +1492,7 @@ namespace PellaLio.Admin
                     double number = double.Parse(txttralai_khach.Text.Trim(new char[] { ',' }));
 
                     _ftralaikhach = false;
-                    txttralai_khach.Text = number.ToString("0,00.##");
+                    txttralai_khach.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1550,7 +1549,7 @@ namespace PellaLio.Admin
                     double number = double.Parse(txttienthu.Text.Trim(new char[] { ',' }));
 
                     _ftienthu = false;
-                    txttienthu.Text = number.ToString("0,00.##");
+                    txttienthu.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1609,7 +1608,7 @@ namespace PellaLio.Admin
                     double number = double.Parse(txtnolai_ngoaite.Text.Trim(new char[] { ',' }));
 
                     _fnolai_ngoaite = false;
-                    txtnolai_ngoaite.Text = number.ToString("0,00.##");
+                    txtnolai_ngoaite.Text = number.ToString("#,##0.##");
                 }
                 else
                 {

@@ -366,10 +366,9 @@ namespace PellaLio.Admin
                     // the catch below and shows a message box.
                     double num = double.Parse(txtsotien.Text.Trim(new char[] { ',' }));
                     _fSetText = false;
-                    // The format groups thousands and keeps at least two integer digits and at
-                    // most two decimals. For example, 1234567 becomes "1,234,567", 1234.5 becomes
-                    // "1,234.5", and 5 becomes "05".
-                    txtsotien.Text = num.ToString("0,00.##");
+                    // The format groups thousands and keeps at most two decimals. For example,
+                    // 1234567 becomes "1,234,567", 1234.5 becomes "1,234.5", and 5 stays "5".
+                    txtsotien.Text = num.ToString("#,##0.##");
                 }
                 else
                 {

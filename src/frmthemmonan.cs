@@ -140,9 +140,8 @@ namespace PellaLio.Admin
                     // Setting Text raises TextChanged again. Clearing the flag first makes that
                     // nested call skip formatting and only move the caret, so formatting runs once
                     // per keystroke instead of recursing. For example, with ',' as the group
-                    // separator, 10000 becomes "10,000" and 1000.28 becomes "1,000.28". The two
-                    // required digits in "0,00" turn 5 into "05".
-                    txtgia.Text = numbers.ToString("0,00.##");
+                    // separator, 10000 becomes "10,000" and 1000.28 becomes "1,000.28".
+                    txtgia.Text = numbers.ToString("#,##0.##");
                 }
                 else
                 {

@@ -169,9 +169,8 @@ namespace PellaLio.Admin
                     // Setting Text re-enters this handler; _fSetText is cleared first so that
                     // second call only flips the flag back and moves the caret instead of
                     // reformatting again. Example with an en-US culture: 12000 becomes "12,000",
-                    // 1234.5 becomes "1,234.5", and 5 becomes "05" because of the two-digit
-                    // pattern.
-                    txtgia.Text = result.ToString("0,00.##");
+                    // 1234.5 becomes "1,234.5", and 5 stays "5".
+                    txtgia.Text = result.ToString("#,##0.##");
                 }
                 else
                 {

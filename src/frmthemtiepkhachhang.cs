@@ -157,7 +157,7 @@ namespace PellaLio.Admin
                     double gt;
                     gt = double.Parse(txtsotien.Text.Trim(','));
                     _Billno = false;
-                    txtsotien.Text = gt.ToString("0,00.##");
+                    txtsotien.Text = gt.ToString("#,##0.##");
 
                 }
                 else

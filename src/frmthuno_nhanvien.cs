@@ -541,10 +541,9 @@ namespace PellaLio.Admin
                     // parses back to 1500000.
                     double dc = double.Parse(txtsotiennolantruoc.Text.Trim(','));
                     _khachphaitra = false;
-                    // The format always has at least two integer digits and up to two decimals. 5
-                    // becomes "05", and 1234.5 becomes "1,234.5" when the culture groups digits
+                    // The format keeps up to two decimals. 5 stays "5", and 1234.5 becomes "1,234.5" when the culture groups digits
                     // with commas.
-                    txtsotiennolantruoc.Text = dc.ToString("0,00.##");
+                    txtsotiennolantruoc.Text = dc.ToString("#,##0.##");
                 }
                 else
                 {
@@ -655,7 +654,7 @@ namespace PellaLio.Admin
                     // the reformat so the nested TextChanged only restores the flag and caret.
                     double dc = double.Parse(txtkhachtra.Text.Trim(','));
                     _tra = false;
-                    txtkhachtra.Text = dc.ToString("0,00.##");
+                    txtkhachtra.Text = dc.ToString("#,##0.##");
                 }
                 else
                 {
@@ -691,7 +690,7 @@ namespace PellaLio.Admin
                     // then shown as "1,300,000".
                     double dc = double.Parse(txtconlai.Text.Trim(','));
                     _no = false;
-                    txtconlai.Text = dc.ToString("0,00.##");
+                    txtconlai.Text = dc.ToString("#,##0.##");
                 }
                 else
                 {

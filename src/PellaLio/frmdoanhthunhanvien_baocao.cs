@@ -275,11 +275,10 @@ namespace PellaLio
                     // The switch must be cleared before the assignment on the next line, because
                     // that assignment re-enters this handler synchronously.
                     _tienmat = false;
-                    // "0,00.##" groups thousands, forces at least two integer digits and keeps up
-                    // to two decimals. Examples: 1234567.5 gives "1,234,567.5", 5 gives "05", 0
-                    // gives "00", and 12.345 gives "12.35". The separators come from the current
+                    // "#,##0.##" groups thousands and keeps up to two decimals. Examples: 1234567.5
+                    // gives "1,234,567.5", 5 gives "5", 0 gives "0", and 12.345 gives "12.35". The separators come from the current
                     // culture.
-                    txttienmat.Text = d.ToString("0,00.##");
+                    txttienmat.Text = d.ToString("#,##0.##");
 
 
                 }
@@ -328,7 +327,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttienthe.Text.Trim(','));
                     _tienthe = false;
-                    txttienthe.Text = d.ToString("0,00.##");
+                    txttienthe.Text = d.ToString("#,##0.##");
 
 
                 }
@@ -372,7 +371,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txtnotra.Text.Trim(','));
                     _notra = false;
-                    txtnotra.Text = d.ToString("0,00.##");
+                    txtnotra.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -414,7 +413,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txtbillno.Text.Trim(','));
                     _Billno = false;
-                    txtbillno.Text = d.ToString("0,00.##");
+                    txtbillno.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -456,7 +455,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txtvorchur.Text.Trim(','));
                     _fvorchur = false;
-                    txtvorchur.Text = d.ToString("0,00.##");
+                    txtvorchur.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -498,7 +497,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttiepkhach.Text.Trim(','));
                     _tiepkhach = false;
-                    txttiepkhach.Text = d.ToString("0,00.##");
+                    txttiepkhach.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -540,7 +539,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txtgiamgia.Text.Trim(','));
                     _giamgia = false;
-                    txtgiamgia.Text = d.ToString("0,00.##");
+                    txtgiamgia.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -583,7 +582,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txtdoanhthuthuc.Text.Trim(','));
                     _fdoanhthuthuc = false;
-                    txtdoanhthuthuc.Text = d.ToString("0,00.##");
+                    txtdoanhthuthuc.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -625,7 +624,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttiengiuxe.Text.Trim(','));
                     _fTienGiuXe = false;
-                    txttiengiuxe.Text = d.ToString("0,00.##");
+                    txttiengiuxe.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -668,7 +667,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txtabc_tiengiuxe.Text.Trim(','));
                     _fabc_tiengiuxe = false;
-                    txtabc_tiengiuxe.Text = d.ToString("0,00.##");
+                    txtabc_tiengiuxe.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -710,7 +709,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttienthu.Text.Trim(','));
                     _ftienthu = false;
-                    txttienthu.Text = d.ToString("0,00.##");
+                    txttienthu.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -752,7 +751,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttongtienchi.Text.Trim(','));
                     _TienChi = false;
-                    txttongtienchi.Text = d.ToString("0,00.##");
+                    txttongtienchi.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -795,7 +794,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttongcongtoncuoi.Text.Trim(','));
                     _TongTienTonCuoi = false;
-                    txttongcongtoncuoi.Text = d.ToString("0,00.##");
+                    txttongcongtoncuoi.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -837,7 +836,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttongtienmat.Text.Trim(','));
                     _TongTienMat = false;
-                    txttongtienmat.Text = d.ToString("0,00.##");
+                    txttongtienmat.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -879,7 +878,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttongtienthe.Text.Trim(','));
                     _TongTienThe = false;
-                    txttongtienthe.Text = d.ToString("0,00.##");
+                    txttongtienthe.Text = d.ToString("#,##0.##");
                 }
                 else
                 {

@@ -299,7 +299,7 @@ namespace QuanLyDaiLyQQ.Admin
                     double small = double.Parse(txtmenhgia.Text.Trim(','));
 
                     _fmenhgia = false;
-                    txtmenhgia.Text = small.ToString("0,00.##");
+                    txtmenhgia.Text = small.ToString("#,##0.##");
                 }
                 else
                 {
