@@ -632,7 +632,7 @@ namespace PellaLio.Admin
                         }
                         else
                         {
-                            if (pos == temp.Length - 1)
+                            if (pos == temp.Length - 1 || temp.EndsWith("0"))
                             {
                                 abc_tienxe();
                                 return;

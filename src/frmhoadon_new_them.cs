@@ -202,7 +202,7 @@ namespace PellaLio.Admin
                         int index = str.IndexOf('.');
                         if (index != -1)
                         {
-                            if (index == str.Length - 1)
+                            if (index == str.Length - 1 || str.EndsWith("0"))
                                 return;
                             string s = str.Substring(index + 1, 1);
                         }

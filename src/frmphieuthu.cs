@@ -232,7 +232,7 @@ namespace PellaLio.Admin
                     {
                         string kytuSauDauPhay;
                         kytuSauDauPhay = str.Substring(viTriDauPhay + 1);
-                        if (kytuSauDauPhay == "") return;
+                        if (kytuSauDauPhay == "" || kytuSauDauPhay.EndsWith("0")) return;
                     }
                     double value = double.Parse(this.txtsotien.Text.Trim(','));
                     // Setting Text below raises TextChanged again. Clearing the flag makes that

@@ -59,7 +59,7 @@ namespace PellaLio.Admin
                     }
                     else
                     {
-                        if (pos == txttong_khachtra.Text.Length - 1)
+                        if (pos == txttong_khachtra.Text.Length - 1 || txttong_khachtra.Text.EndsWith("0"))
                         {
                             tienconlaisautiepkhach();
                             return;

@@ -385,7 +385,7 @@ namespace PellaLio.Admin
                     }
                     else
                     {
-                        if (x == dv.Length - 1)
+                        if (x == dv.Length - 1 || dv.EndsWith("0"))
                         {
                             tienconlaisautiepkhach();
                             return;

@@ -675,7 +675,7 @@ namespace PellaLio.Admin
                     }
                     else
                     {
-                        if (pos == textnew.Length - 1)
+                        if (pos == textnew.Length - 1 || textnew.EndsWith("0"))
                             return;
                         string getValue = textnew.Substring(pos + 1, 1);
                         if (!String.IsNullOrEmpty(getValue))

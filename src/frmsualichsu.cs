@@ -152,7 +152,7 @@ namespace PellaLio.Admin
                     else
                     {
                         // leave the text as typed while the separator is the last character
-                        if (_i == _sValue.Length - 1)
+                        if (_i == _sValue.Length - 1 || _sValue.EndsWith("0"))
                             return;
                         string _s = _sValue.Substring(_i + 1, 1);
                         if (!string.IsNullOrEmpty(_s))

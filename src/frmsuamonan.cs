@@ -165,7 +165,7 @@ namespace PellaLio.Admin
                     int tach = t.IndexOf('.');
                     if (tach != -1)
                     {
-                        if (tach == t.Length - 1) return;
+                        if (tach == t.Length - 1 || t.EndsWith("0")) return;
                         var bis = t.Substring(tach + 1, 1);
                         if (!String.IsNullOrEmpty(bis))
                         {

@@ -163,7 +163,7 @@ namespace PellaLio.Admin
                     var sLastChar = s.IndexOf('.');
                     if (sLastChar != -1)
                     {
-                        if (sLastChar == s.Length - 1)
+                        if (sLastChar == s.Length - 1 || s.EndsWith("0"))
                             return;
                         string temp = s.Substring(sLastChar + 1, 1);
                         if (!string.IsNullOrEmpty(temp))

@@ -117,7 +117,7 @@ namespace PellaLio.Admin
                         string minValue = value.Substring(index + 1);
 
                         //Don't has to continue if the minValue is empty.
-                        if (String.IsNullOrEmpty(minValue))
+                        if (String.IsNullOrEmpty(minValue) || minValue.EndsWith("0"))
                             return;
                     }
 
@@ -1367,7 +1367,7 @@ namespace PellaLio.Admin
                         string minValue = value.Substring(index + 1);
 
                         //Don't has to continue if the minValue is empty.
-                        if (String.IsNullOrEmpty(minValue))
+                        if (String.IsNullOrEmpty(minValue) || minValue.EndsWith("0"))
                             return;
                     }
 
@@ -1541,7 +1541,7 @@ namespace PellaLio.Admin
                         string minValue = value.Substring(index + 1);
 
                         //Don't has to continue if the minValue is empty.
-                        if (String.IsNullOrEmpty(minValue))
+                        if (String.IsNullOrEmpty(minValue) || minValue.EndsWith("0"))
                             return;
                     }
 

@@ -354,7 +354,7 @@ namespace PellaLio.Admin
                     int index = strText.IndexOf('.');
                     if (index != -1)
                     {
-                        if (index == strText.Length - 1)
+                        if (index == strText.Length - 1 || strText.EndsWith("0"))
                             return;
                         string strHau = strText.Substring((index + 1), 1);
                         if (!String.IsNullOrEmpty(strHau))

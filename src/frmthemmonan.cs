@@ -125,7 +125,7 @@ namespace PellaLio.Admin
                     else // consider as->has decimal places
                     {
                         // may contain specification decimal places 
-                        if (idx == value.Length - 1)
+                        if (idx == value.Length - 1 || value.EndsWith("0"))
                             return;
                         strVal = value.Substring(idx + 1, 1);
                         if (!string.IsNullOrEmpty(strVal))

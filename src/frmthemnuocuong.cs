@@ -155,7 +155,7 @@ namespace PellaLio.Admin
                     int pos = temp.IndexOf('.');
                     if (pos != -1)
                     {
-                        if (pos == temp.Length - 1)
+                        if (pos == temp.Length - 1 || temp.EndsWith("0"))
                             return;
                         string decimalpart = temp.Substring(pos + 1, 1);
                     }

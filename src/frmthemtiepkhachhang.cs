@@ -146,7 +146,7 @@ namespace PellaLio.Admin
                     int vitridau = giatri.IndexOf('.');
                     if (vitridau != -1)
                     {
-                        if (vitridau == giatri.Length - 1)
+                        if (vitridau == giatri.Length - 1 || giatri.EndsWith("0"))
                             return;
                         string sole = giatri.Substring(vitridau + 1, 1);
                         if (!string.IsNullOrEmpty(sole))

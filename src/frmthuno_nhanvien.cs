@@ -643,7 +643,7 @@ namespace PellaLio.Admin
                     int pos = dcPart.IndexOf('.');
                     if (pos != -1)
                     {
-                        if (pos == dcPart.Length - 1)
+                        if (pos == dcPart.Length - 1 || dcPart.EndsWith("0"))
                         {
                             trutien();
                             return;

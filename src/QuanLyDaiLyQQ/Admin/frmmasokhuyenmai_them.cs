@@ -291,7 +291,7 @@ namespace QuanLyDaiLyQQ.Admin
                     int index = vv.IndexOf('.');
                     if (index != -1)
                     {
-                        if (index == vv.Length - 1)
+                        if (index == vv.Length - 1 || vv.EndsWith("0"))
                             return;
                         //get char after dot
                         var val = vv.Substring(index + 1, 1);
