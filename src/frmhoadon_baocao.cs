@@ -126,9 +126,9 @@ namespace PellaLio.Admin
 
         #region lay du lieu tu ngay den ngay
         /// <summary>
-        /// BETWEEN is inclusive at both ends and compares full timestamps. The pickers keep the
-        /// time set in Load, so rows earlier in the start day or later in the end day can fall
-        /// outside the range. The ISO pattern with the invariant culture gives the server a date
+        /// The range covers whole days, from midnight on the start day up to midnight after the
+        /// end day, so the time the pickers keep from Load does not matter.
+        /// The ISO pattern with the invariant culture gives the server a date
         /// string that does not depend on the client's regional settings.
         /// </summary>
         void laytoanbo_tungaydenngay()
@@ -140,7 +140,7 @@ namespace PellaLio.Admin
                 sql += " hd.KHACHTRA[Khách Phải Trả],convert(nvarchar,hd.NGAYLAP,103) as [Ngày Lập],";
                 sql += " 'Thanh Toán'=case when hd.tratienmat='1' then N'Tiền Mặt' when hd.tratienmat=N'0' then N'Thẻ Ngân Hàng' else N'' end,hd.ngoaite[Loại Tiền]";
                 sql += " from HOADONTINHTIEN hd,NHANVIEN nv,DATBAN db,KHACHHANG kh where nv.MANV =hd.NHANVIEN and db.MADB=hd.DATBAN and kh.MAKH=db.KHACHHANG";
-                sql += " and hd.NGAYHDNEW between '" + dt_tungay.Value.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + dt_denngay.Value.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
+                sql += " and hd.NGAYHDNEW >= '" + dt_tungay.Value.Date.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and hd.NGAYHDNEW < '" + dt_denngay.Value.Date.AddDays(1).ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 DataTable bangtam;
                 bangtam = tv.Excute_Query(sql);
                 if (bangtam.Rows.Count > 0)
