@@ -679,7 +679,8 @@ namespace PellaLio.Admin
             catch (Exception ex)
            {
                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                transaction.Rollback();
+                if (transaction.Connection != null)
+                    transaction.Rollback();
                 tv.ErrorLog(ex.Message);
            }
             finally
