@@ -47,7 +47,15 @@ namespace PellaLio.Admin
                 return;
             }
             SqlConnection cn = tv.GetConnect();
-            cn.Open();
+            try
+            {
+                cn.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi gộp bàn !");
+                return;
+            }
             SqlTransaction tran = cn.BeginTransaction();
             try
             {
