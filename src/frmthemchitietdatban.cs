@@ -163,7 +163,15 @@ namespace PellaLio.Admin
         private void luu_them_client()
         {
             slqcn_luuthem_client = tv.GetConnect();
-            slqcn_luuthem_client.Open();
+            try
+            {
+                slqcn_luuthem_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             // The insert runs inside a transaction on this connection. The command must be given
             // the same transaction, or SqlClient refuses to execute it.
             System.Data.SqlClient.SqlTransaction sqlTran = slqcn_luuthem_client.BeginTransaction();
