@@ -140,7 +140,15 @@ namespace PellaLio.Admin
 		private void luu_them_client()
 		{
 			this.slqcn_luuthem_client = this.tv.GetConnect();
-			this.slqcn_luuthem_client.Open();
+			try
+			{
+				this.slqcn_luuthem_client.Open();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+				return;
+			}
 			SqlTransaction sqlTransaction = this.slqcn_luuthem_client.BeginTransaction();
 			try
 			{
@@ -206,7 +214,15 @@ namespace PellaLio.Admin
 		private void luu_dong_client()
 		{
 			this.slqcn_luudong_client = this.tv.GetConnect();
-			this.slqcn_luudong_client.Open();
+			try
+			{
+				this.slqcn_luudong_client.Open();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+				return;
+			}
 			SqlTransaction sqlTransaction = this.slqcn_luudong_client.BeginTransaction();
 			try
 			{
