@@ -73,7 +73,15 @@ namespace PellaLio.Admin
                 return;
             }
             SqlConnection cn = tv.GetConnect();
-            cn.Open();
+            try
+            {
+                cn.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction tran = cn.BeginTransaction();
             try
             {
