@@ -292,7 +292,15 @@ namespace PellaLio.Admin
         private void sua_datban_client()
         {
             slqcn_client = tv.GetConnect();
-            slqcn_client.Open();
+            try
+            {
+                slqcn_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction transaction = slqcn_client.BeginTransaction();
             try
             {
