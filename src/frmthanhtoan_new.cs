@@ -541,7 +541,15 @@ namespace PellaLio.Admin
         {
             //kết nối tới csdl client
             slqcn_ghino_client = tv.GetConnect();
-            slqcn_ghino_client.Open();
+            try
+            {
+                slqcn_ghino_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             //tạo 1 SqlTransaction cho kết nối này
             SqlTransaction transaction;
             transaction = slqcn_ghino_client.BeginTransaction();
@@ -703,7 +711,15 @@ namespace PellaLio.Admin
         {
             //kết nối tới csdl client
             slqcn_thanhtoan_client = tv.GetConnect();
-            slqcn_thanhtoan_client.Open();
+            try
+            {
+                slqcn_thanhtoan_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             //tạo 1 SqlTransaction cho kết nối này
             SqlTransaction transaction;
             transaction = slqcn_thanhtoan_client.BeginTransaction();
