@@ -154,7 +154,15 @@ namespace PellaLio.Admin
         {
 
             slqcn_luudong_client = tv.GetConnect();
-            slqcn_luudong_client.Open();
+            try
+            {
+                slqcn_luudong_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction transaction = slqcn_luudong_client.BeginTransaction();
             try
             {
