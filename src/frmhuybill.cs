@@ -39,7 +39,15 @@ namespace PellaLio.Admin
                 return;
             }
             SqlConnection cn = tv.GetConnect();
-            cn.Open();
+            try
+            {
+                cn.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi huỷ bill !");
+                return;
+            }
             SqlTransaction tran = cn.BeginTransaction();
             try
             {
