@@ -174,7 +174,8 @@ namespace PellaLio.Admin
                 if (slqcn_client.State == ConnectionState.Open)
                 {
                     slqcn_client.Close();
-                    sqlcmd_them_client.Dispose();
+                    if (sqlcmd_them_client != null)
+                        sqlcmd_them_client.Dispose();
                 }
             }
 
