@@ -697,7 +697,7 @@ namespace PellaLio.Admin
                if (slqcn_ghino_client.State == ConnectionState.Open)
                {
                    slqcn_ghino_client.Close();
-                   sqlcmd_ghino_client.Dispose();
+                   if (sqlcmd_ghino_client != null) sqlcmd_ghino_client.Dispose();
                }
            }
         }
@@ -888,7 +888,7 @@ namespace PellaLio.Admin
                 if (slqcn_thanhtoan_client.State == ConnectionState.Open)
                 {
                     slqcn_thanhtoan_client.Close();
-                    sqlcmd_thanhtoan_client.Dispose();
+                    if (sqlcmd_thanhtoan_client != null) sqlcmd_thanhtoan_client.Dispose();
                 }
             }
         }
