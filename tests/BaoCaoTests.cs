@@ -99,6 +99,9 @@ namespace PellaLio.Tests
                 UI.Field<DateTimeInput>(f, "dt_denngay").Value = new DateTime(2011, 9, 30);
                 xem("rdb_tuan", new DateTime(2011, 8, 14));
                 Assert.Equal(new[] { "T3BC2HD", "T3BC3HD" }, Cot(dgv, "Mã HĐ").Where(x => x.StartsWith("T3BC")).OrderBy(x => x));
+                UI.Field<DateTimeInput>(f, "dt_denngay").Value = new DateTime(2011, 8, 20, 8, 0, 0);
+                xem("rdb_tuan", new DateTime(2011, 8, 13, 22, 0, 0));
+                Assert.Equal(new[] { "T3BC1HD", "T3BC2HD" }, Cot(dgv, "Mã HĐ").Where(x => x.StartsWith("T3BC")).OrderBy(x => x));
                 dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(x => (string)x.Cells[0].Value == "T3BC2HD").Cells[0];
                 UI.Call(f, "dgv_khachhang_DoubleClick", dgv, EventArgs.Empty);
             }), n =>
@@ -131,6 +134,10 @@ namespace PellaLio.Tests
                 UI.Field<CheckBoxX>(f, "rdb_tungay").Checked = true;
                 UI.Field<DateTimeInput>(f, "dt_tungay").Value = new DateTime(2013, 10, 25);
                 UI.Field<DateTimeInput>(f, "dt_denngay").Value = new DateTime(2013, 10, 27, 23, 0, 0);
+                UI.Field<Button>(f, "btnxem").PerformClick();
+                Assert.Equal(301000, so("txttienmat"));
+                UI.Field<DateTimeInput>(f, "dt_tungay").Value = new DateTime(2013, 10, 25, 12, 0, 0);
+                UI.Field<DateTimeInput>(f, "dt_denngay").Value = new DateTime(2013, 10, 27, 9, 0, 0);
                 UI.Field<Button>(f, "btnxem").PerformClick();
                 Assert.Equal(301000, so("txttienmat"));
             }));
@@ -249,6 +256,11 @@ namespace PellaLio.Tests
                 Assert.Equal(new DateTime(2015, 6, 18), UI.Field<DateTimeInput>(s, "dtngaynhap").Value.Date);
                 s.txtsotien.Text = "";
                 UI.Field<Button>(s, "btnluu_them").PerformClick();
+                foreach (var t in new[] { "5", "12.", "12.0" })
+                {
+                    s.txtsotien.Text = t;
+                    Assert.Equal(t, s.txtsotien.Text);
+                }
                 s.txtsotien.Text = "300000";
                 s.txtslnguoi.Text = "5";
                 UI.Field<Button>(s, "btnluu_them").PerformClick();

@@ -151,6 +151,15 @@ namespace PellaLio.Tests
             Assert.Single(mon.Rows);
             Assert.Equal(new object[] { "TD00004", 4 }, mon.Rows[0].ItemArray);
             Assert.Equal(new object[] { makh, 6, "NV00002" }, Db.Query("select khachhang,songuoi,nvchamsoc from datban where madb=@p0", madb).Rows[0].ItemArray);
+            // A line discount is taken off the whole line: 4 × 30000 at 10 % is 108000.
+            Db.Exec("update ctdatmonan set giamgia=10 where ctdatmonan=@p0", madb);
+            MoBan("V029", d =>
+            {
+                if (!(d is frmsuadatban_new f)) return false;
+                Assert.Equal(108000, So(f, "txttongtien_chuavat"));
+                f.Close();
+                return true;
+            });
             BanTro.TrangThai("V029", false, false);
         }
 
