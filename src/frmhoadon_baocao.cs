@@ -126,9 +126,9 @@ namespace PellaLio.Admin
 
         #region lay du lieu tu ngay den ngay
         /// <summary>
-        /// BETWEEN is inclusive at both ends and compares full timestamps. The pickers keep the
-        /// time set in Load, so rows earlier in the start day or later in the end day can fall
-        /// outside the range. The ISO pattern with the invariant culture gives the server a date
+        /// The range covers whole days, from midnight on the start day up to midnight after the
+        /// end day, so the time the pickers keep from Load does not matter.
+        /// The ISO pattern with the invariant culture gives the server a date
         /// string that does not depend on the client's regional settings.
         /// </summary>
         void laytoanbo_tungaydenngay()
@@ -140,7 +140,7 @@ namespace PellaLio.Admin
                 sql += " hd.KHACHTRA[Khách Phải Trả],convert(nvarchar,hd.NGAYLAP,103) as [Ngày Lập],";
                 sql += " 'Thanh Toán'=case when hd.tratienmat='1' then N'Tiền Mặt' when hd.tratienmat=N'0' then N'Thẻ Ngân Hàng' else N'' end,hd.ngoaite[Loại Tiền]";
                 sql += " from HOADONTINHTIEN hd,NHANVIEN nv,DATBAN db,KHACHHANG kh where nv.MANV =hd.NHANVIEN and db.MADB=hd.DATBAN and kh.MAKH=db.KHACHHANG";
-                sql += " and hd.NGAYHDNEW between '" + dt_tungay.Value.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + dt_denngay.Value.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
+                sql += " and hd.NGAYHDNEW >= '" + dt_tungay.Value.Date.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and hd.NGAYHDNEW < '" + dt_denngay.Value.Date.AddDays(1).ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 DataTable bangtam;
                 bangtam = tv.Excute_Query(sql);
                 if (bangtam.Rows.Count > 0)
@@ -270,7 +270,7 @@ namespace PellaLio.Admin
         /// Reformats the total as grouped digits. Setting Text inside this handler raises
         /// TextChanged again. The flag makes that nested call only reset itself and move the caret
         /// to the end, so the formatting does not recurse. Example: 1234567.5 becomes
-        /// "1,234,567.5", and 5 becomes "05", because the format needs at least two integer digits.
+        /// "1,234,567.5", and 5 stays "5".
         /// </summary>
         private void txttongtienkhachtra_TextChanged(object sender, EventArgs e)
         {
@@ -303,7 +303,7 @@ namespace PellaLio.Admin
                     // handler at once.
                     _khachtra = false;
 
-                    txttongtienkhachtra.Text = so.ToString("0,00.##");
+                    txttongtienkhachtra.Text = so.ToString("#,##0.##");
                 }
                 else
                 {
@@ -345,7 +345,7 @@ namespace PellaLio.Admin
                     double so = Double.Parse(txttienno.Text.Trim(','));
                     _ftienno = false;
 
-                    txttienno.Text = so.ToString("0,00.##");
+                    txttienno.Text = so.ToString("#,##0.##");
                 }
                 else
                 {
@@ -387,7 +387,7 @@ namespace PellaLio.Admin
                     double so = Double.Parse(txttientiepkhach.Text.Trim(','));
                     _ftiepkhach = false;
 
-                    txttientiepkhach.Text = so.ToString("0,00.##");
+                    txttientiepkhach.Text = so.ToString("#,##0.##");
                 }
                 else
                 {
@@ -429,7 +429,7 @@ namespace PellaLio.Admin
                     double so = Double.Parse(txtvoucher.Text.Trim(','));
                     _fvoucher = false;
 
-                    txtvoucher.Text = so.ToString("0,00.##");
+                    txtvoucher.Text = so.ToString("#,##0.##");
                 }
                 else
                 {
@@ -472,7 +472,7 @@ namespace PellaLio.Admin
                     double so = Double.Parse(txtphuvu.Text.Trim(','));
                     _text3 = false;
 
-                    txtphuvu.Text = so.ToString("0,00.##");
+                    txtphuvu.Text = so.ToString("#,##0.##");
                 }
                 else
                 {

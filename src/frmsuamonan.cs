@@ -165,6 +165,7 @@ namespace PellaLio.Admin
                     int tach = t.IndexOf('.');
                     if (tach != -1)
                     {
+                        if (tach == t.Length - 1 || t.EndsWith("0")) return;
                         var bis = t.Substring(tach + 1, 1);
                         if (!String.IsNullOrEmpty(bis))
                         {
@@ -176,9 +177,9 @@ namespace PellaLio.Admin
                     // to 12345 and is shown as "12,345".
                     double value = Double.Parse(txtgia.Text.Trim(','));
                     _fSetText = false;
-                    // "0,00.##" keeps at least two integer digits and at most two decimals, so 5
-                    // is shown as "05" and 3.456 as "03.46".
-                    txtgia.Text = value.ToString("0,00.##");
+                    // "#,##0.##" keeps at most two decimals, so 5 is shown as "5" and 3.456 as
+                    // "3.46".
+                    txtgia.Text = value.ToString("#,##0.##");
 
                 }
                 else
@@ -202,7 +203,15 @@ namespace PellaLio.Admin
         private void sua_datban_client()
         {
             slqcn_client = tv.GetConnect();
-            slqcn_client.Open();
+            try
+            {
+                slqcn_client.Open();
+            }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             SqlTransaction tran = slqcn_client.BeginTransaction();
             try
             {
@@ -309,12 +318,16 @@ namespace PellaLio.Admin
         /// </summary>
         private void cmbdvt_DropDown(object sender, System.EventArgs e)
         {
+            object chon = cmbdvt.SelectedValue;
             laydonvitinh();
+            if (chon != null) cmbdvt.SelectedValue = chon;
         }
 
         private void cmbloaima_DropDown(object sender, System.EventArgs e)
         {
+            object chon = cmbloaima.SelectedValue;
             layloaimonan();
+            if (chon != null) cmbloaima.SelectedValue = chon;
         }
 
         private void btnthemdvt_Click(object sender, System.EventArgs e)

@@ -117,7 +117,7 @@ namespace PellaLio.Admin
                         string minValue = value.Substring(index + 1);
 
                         //Don't has to continue if the minValue is empty.
-                        if (String.IsNullOrEmpty(minValue))
+                        if (String.IsNullOrEmpty(minValue) || minValue.EndsWith("0"))
                             return;
                     }
 
@@ -129,10 +129,9 @@ namespace PellaLio.Admin
                     // flag back to true and puts the caret at the end. Without the flag, each
                     // reformat would trigger another reformat.
                     _tra = false;
-                    // With a comma group separator, "0,00.##" turns 1234567.5 into "1,234,567.5"
-                    // and 1234567 into "1,234,567". The two zero placeholders keep at least two
-                    // integer digits, so 5 becomes "05". At most two decimals are kept.
-                    txtkhachtra_vietnam.Text = number.ToString("0,00.##");
+                    // With a comma group separator, "#,##0.##" turns 1234567.5 into "1,234,567.5"
+                    // and 1234567 into "1,234,567". At most two decimals are kept.
+                    txtkhachtra_vietnam.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -185,7 +184,7 @@ namespace PellaLio.Admin
                     // Convert the number to Double.
                     double number = double.Parse(txtnolai_tienvietnam.Text.Trim(new char[] { ',' }));
                     _no = false;
-                    txtnolai_tienvietnam.Text = number.ToString("0,00.##");
+                    txtnolai_tienvietnam.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -295,7 +294,7 @@ namespace PellaLio.Admin
                     double number = double.Parse(txtsotiennolantruoc.Text.Trim(new char[] { ',' }));
 
                     _nolantryuoc = false;
-                    txtsotiennolantruoc.Text = number.ToString("0,00.##");
+                    txtsotiennolantruoc.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -542,7 +541,15 @@ namespace PellaLio.Admin
         {
             //kết nối tới csdl client
             slqcn_ghino_client = tv.GetConnect();
-            slqcn_ghino_client.Open();
+            try
+            {
+                slqcn_ghino_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             //tạo 1 SqlTransaction cho kết nối này
             SqlTransaction transaction;
             transaction = slqcn_ghino_client.BeginTransaction();
@@ -680,7 +687,8 @@ namespace PellaLio.Admin
             catch (Exception ex)
            {
                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                transaction.Rollback();
+                if (transaction.Connection != null)
+                    transaction.Rollback();
                 tv.ErrorLog(ex.Message);
            }
             finally
@@ -689,7 +697,7 @@ namespace PellaLio.Admin
                if (slqcn_ghino_client.State == ConnectionState.Open)
                {
                    slqcn_ghino_client.Close();
-                   sqlcmd_ghino_client.Dispose();
+                   if (sqlcmd_ghino_client != null) sqlcmd_ghino_client.Dispose();
                }
            }
         }
@@ -703,7 +711,15 @@ namespace PellaLio.Admin
         {
             //kết nối tới csdl client
             slqcn_thanhtoan_client = tv.GetConnect();
-            slqcn_thanhtoan_client.Open();
+            try
+            {
+                slqcn_thanhtoan_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             //tạo 1 SqlTransaction cho kết nối này
             SqlTransaction transaction;
             transaction = slqcn_thanhtoan_client.BeginTransaction();
@@ -872,7 +888,7 @@ namespace PellaLio.Admin
                 if (slqcn_thanhtoan_client.State == ConnectionState.Open)
                 {
                     slqcn_thanhtoan_client.Close();
-                    sqlcmd_thanhtoan_client.Dispose();
+                    if (sqlcmd_thanhtoan_client != null) sqlcmd_thanhtoan_client.Dispose();
                 }
             }
         }
@@ -929,10 +945,10 @@ namespace PellaLio.Admin
             // (gift). Otherwise the number is printed as text.
             sql += " dvt.TENDVT,ct.SLMONAN,'DONGIAMA'=case when ct.DONGIAMA=0 then N'Mời' when ct.DONGIAMA<0 then N'Tặng' else cast(LTRIM(STR(ct.DONGIAMA ,500))as nvarchar(max)) end,";
             sql += " ct.GIAMGIA,nv.manv as hotennv,hdtt.mahd,hdtt.vat as PHANTRAMVAT,hdtt.GIAMGIA_ALL as PHANTRAMGIAMGIA,";
-            // Line amount = price × quantity − price × discount% / 100. The discount is taken from
-            // one unit price, not from the line. For example, 100,000 × 2 − 100,000 × 10 / 100 =
-            // 190,000.
-            sql += " 'THANHTIEN'= case when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100))=0 then N'Mời' when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100))<0 then N'Tặng'  else  CAST(LTRIM(STR(((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.GIAMGIA)/100)),500)) AS nvarCHAR(500)) end,";
+            // Line amount = price × quantity − price × quantity × discount% / 100. The discount is
+            // taken from the whole line. For example, 100,000 × 2 − 200,000 × 10 / 100 =
+            // 180,000.
+            sql += " 'THANHTIEN'= case when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100))=0 then N'Mời' when ((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100))<0 then N'Tặng'  else  CAST(LTRIM(STR(((ct.DONGIAMA*ct.SLMONAN)-((ct.DONGIAMA*ct.SLMONAN*ct.GIAMGIA)/100)),500)) AS nvarCHAR(500)) end,";
             sql += " hdtt.voucher as VCH,hdtt.TONGTIEN,hdtt.TINHGIAMGIA as GIAMGIA_ALL,hdtt.PHIPHUCVU,hdtt.TINHVAT as VAT,hdtt.KHACHTRA,hdtt.NOLAI,hdtt.TONGCONG,b.mab,";
             sql += " db.NGAYDAT from KHACHHANG kh,DATBAN db,CTDATMONAN ct,BAN b,MONAN ma,LOAIMONAN l,DONVITINH dvt,nhanvien nv,nhanvien ql,HOADONTINHTIEN hdtt";
             sql += " where nv.manv=hdtt.nhanvien and kh.MAKH=db.KHACHHANG and db.MADB=ct.CTDATMONAN and ma.MAMA=ct.MONAN and ma.DVT=dvt.MADVT";
@@ -1041,7 +1057,7 @@ namespace PellaLio.Admin
                     // Convert the number to Double.
                     double number = double.Parse(txttongtienkhachtra.Text.Trim(new char[] { ',' }));
                     _khachphaitra = false;
-                    txttongtienkhachtra.Text = number.ToString("0,00.##");
+                    txttongtienkhachtra.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1221,7 +1237,7 @@ namespace PellaLio.Admin
                     // Convert the number to Double.
                     double number = double.Parse(txtthanhtien_dadoi.Text.Trim(new char[] { ',' }));
                     _fDaDoi = false;
-                    txtthanhtien_dadoi.Text = number.ToString("0,00.##");
+                    txtthanhtien_dadoi.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1368,7 +1384,7 @@ namespace PellaLio.Admin
                         string minValue = value.Substring(index + 1);
 
                         //Don't has to continue if the minValue is empty.
-                        if (String.IsNullOrEmpty(minValue))
+                        if (String.IsNullOrEmpty(minValue) || minValue.EndsWith("0"))
                             return;
                     }
 
@@ -1376,7 +1392,7 @@ namespace PellaLio.Admin
                     double number = double.Parse(txttygia.Text.Trim(new char[] { ',' }));
 
                     _ftygia = false;
-                    txttygia.Text = number.ToString("0,00.##");
+                    txttygia.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1434,7 +1450,7 @@ namespace PellaLio.Admin
                     double number = double.Parse(txtthu_them.Text.Trim(new char[] { ',' }));
 
                     _fthu_them = false;
-                    txtthu_them.Text = number.ToString("0,00.##");
+                    txtthu_them.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1493,7 +1509,7 @@ namespace PellaLio.Admin
                     double number = double.Parse(txttralai_khach.Text.Trim(new char[] { ',' }));
 
                     _ftralaikhach = false;
-                    txttralai_khach.Text = number.ToString("0,00.##");
+                    txttralai_khach.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1542,7 +1558,7 @@ namespace PellaLio.Admin
                         string minValue = value.Substring(index + 1);
 
                         //Don't has to continue if the minValue is empty.
-                        if (String.IsNullOrEmpty(minValue))
+                        if (String.IsNullOrEmpty(minValue) || minValue.EndsWith("0"))
                             return;
                     }
 
@@ -1550,7 +1566,7 @@ namespace PellaLio.Admin
                     double number = double.Parse(txttienthu.Text.Trim(new char[] { ',' }));
 
                     _ftienthu = false;
-                    txttienthu.Text = number.ToString("0,00.##");
+                    txttienthu.Text = number.ToString("#,##0.##");
                 }
                 else
                 {
@@ -1609,7 +1625,7 @@ namespace PellaLio.Admin
                     double number = double.Parse(txtnolai_ngoaite.Text.Trim(new char[] { ',' }));
 
                     _fnolai_ngoaite = false;
-                    txtnolai_ngoaite.Text = number.ToString("0,00.##");
+                    txtnolai_ngoaite.Text = number.ToString("#,##0.##");
                 }
                 else
                 {

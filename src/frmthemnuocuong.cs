@@ -155,6 +155,8 @@ namespace PellaLio.Admin
                     int pos = temp.IndexOf('.');
                     if (pos != -1)
                     {
+                        if (pos == temp.Length - 1 || temp.EndsWith("0"))
+                            return;
                         string decimalpart = temp.Substring(pos + 1, 1);
                     }
 
@@ -167,9 +169,8 @@ namespace PellaLio.Admin
                     // Setting Text re-enters this handler; _fSetText is cleared first so that
                     // second call only flips the flag back and moves the caret instead of
                     // reformatting again. Example with an en-US culture: 12000 becomes "12,000",
-                    // 1234.5 becomes "1,234.5", and 5 becomes "05" because of the two-digit
-                    // pattern.
-                    txtgia.Text = result.ToString("0,00.##");
+                    // 1234.5 becomes "1,234.5", and 5 stays "5".
+                    txtgia.Text = result.ToString("#,##0.##");
                 }
                 else
                 {
@@ -207,7 +208,15 @@ namespace PellaLio.Admin
         private void luu_them_client()
         {
             slqcn_luuthem_client = tv.GetConnect();
-            slqcn_luuthem_client.Open();
+            try
+            {
+                slqcn_luuthem_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
 
             SqlTransaction aTransaction = slqcn_luuthem_client.BeginTransaction();
             try
@@ -288,7 +297,15 @@ namespace PellaLio.Admin
         private void luu_dong_client()
         {
             slqcn_luudong_client = tv.GetConnect();
-            slqcn_luudong_client.Open();
+            try
+            {
+                slqcn_luudong_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
 
             SqlTransaction aTransaction = slqcn_luudong_client.BeginTransaction();
             try

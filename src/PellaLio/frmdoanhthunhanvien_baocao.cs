@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
@@ -149,8 +150,8 @@ namespace PellaLio
             }
         }
         /// <summary>
-        /// Same sums as laytheongay, but over the range dt_tungay..dt_denngay. BETWEEN includes
-        /// both ends.
+        /// Same sums as laytheongay, but over the range dt_tungay..dt_denngay. Both end days are
+        /// included in full.
         /// </summary>
         private void laytheothang()
         {
@@ -159,11 +160,11 @@ namespace PellaLio
             sql = sql + " SUM(DOANHTHU) as DOANHTHU,SUM(DOANHTHUTHUC) as DOANHTHUTHUC,SUM(TONGCHI) as TONGCHI,SUM(TONGTHU) as TONGTHU,";
             sql = sql + " SUM(TONGTIENMAT) as TONGTIENMAT,SUM(TONGTIENTHE) as TONGTIENTHE,SUM(TONGTONCUOI) as TONGTONCUOI from DOANHTHU_NHANVIEN";
             DataTable dlDataTable;
-            // The DateTime values are turned into text with the current culture's default format,
-            // and that text must be one the database can read as a date. The full values, time of
-            // day included, are used. Both pickers are set to DateTime.Now on load, so the range
-            // edges carry the clock time of the moment the form opened, not midnight.
-            sql = sql + " where TUNGAY between '" + dt_tungay.Value + "' and '" + dt_denngay.Value + "'";
+            // The dates are written as invariant yyyyMMdd text, which the database reads the same
+            // way under any machine culture. Only the date parts are used: the range runs from
+            // midnight on the start day up to, but not including, midnight after the end day, so
+            // the clock time the pickers carry never affects which rows are counted.
+            sql = sql + " where TUNGAY >= '" + dt_tungay.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and TUNGAY < '" + dt_denngay.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             dlDataTable = tv.Excute_Query(sql);
             // Same single-row aggregate behaviour as in laytheongay: no matching rows gives one
             // row of NULLs and so empty boxes.
@@ -222,8 +223,7 @@ namespace PellaLio
         }
 
         /// <summary>
-        /// All three pickers start at the current date and time. The day query ignores the time,
-        /// but the range query does not.
+        /// All three pickers start at the current date and time. Both queries ignore the time.
         /// </summary>
         private void frmdoanhthunhanvien_baocao_Load(object sender, EventArgs e)
         {
@@ -275,11 +275,10 @@ namespace PellaLio
                     // The switch must be cleared before the assignment on the next line, because
                     // that assignment re-enters this handler synchronously.
                     _tienmat = false;
-                    // "0,00.##" groups thousands, forces at least two integer digits and keeps up
-                    // to two decimals. Examples: 1234567.5 gives "1,234,567.5", 5 gives "05", 0
-                    // gives "00", and 12.345 gives "12.35". The separators come from the current
+                    // "#,##0.##" groups thousands and keeps up to two decimals. Examples: 1234567.5
+                    // gives "1,234,567.5", 5 gives "5", 0 gives "0", and 12.345 gives "12.35". The separators come from the current
                     // culture.
-                    txttienmat.Text = d.ToString("0,00.##");
+                    txttienmat.Text = d.ToString("#,##0.##");
 
 
                 }
@@ -328,7 +327,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttienthe.Text.Trim(','));
                     _tienthe = false;
-                    txttienthe.Text = d.ToString("0,00.##");
+                    txttienthe.Text = d.ToString("#,##0.##");
 
 
                 }
@@ -372,7 +371,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txtnotra.Text.Trim(','));
                     _notra = false;
-                    txtnotra.Text = d.ToString("0,00.##");
+                    txtnotra.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -414,7 +413,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txtbillno.Text.Trim(','));
                     _Billno = false;
-                    txtbillno.Text = d.ToString("0,00.##");
+                    txtbillno.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -456,7 +455,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txtvorchur.Text.Trim(','));
                     _fvorchur = false;
-                    txtvorchur.Text = d.ToString("0,00.##");
+                    txtvorchur.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -498,7 +497,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttiepkhach.Text.Trim(','));
                     _tiepkhach = false;
-                    txttiepkhach.Text = d.ToString("0,00.##");
+                    txttiepkhach.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -540,7 +539,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txtgiamgia.Text.Trim(','));
                     _giamgia = false;
-                    txtgiamgia.Text = d.ToString("0,00.##");
+                    txtgiamgia.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -583,7 +582,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txtdoanhthuthuc.Text.Trim(','));
                     _fdoanhthuthuc = false;
-                    txtdoanhthuthuc.Text = d.ToString("0,00.##");
+                    txtdoanhthuthuc.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -625,7 +624,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttiengiuxe.Text.Trim(','));
                     _fTienGiuXe = false;
-                    txttiengiuxe.Text = d.ToString("0,00.##");
+                    txttiengiuxe.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -668,7 +667,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txtabc_tiengiuxe.Text.Trim(','));
                     _fabc_tiengiuxe = false;
-                    txtabc_tiengiuxe.Text = d.ToString("0,00.##");
+                    txtabc_tiengiuxe.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -710,7 +709,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttienthu.Text.Trim(','));
                     _ftienthu = false;
-                    txttienthu.Text = d.ToString("0,00.##");
+                    txttienthu.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -752,7 +751,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttongtienchi.Text.Trim(','));
                     _TienChi = false;
-                    txttongtienchi.Text = d.ToString("0,00.##");
+                    txttongtienchi.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -795,7 +794,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttongcongtoncuoi.Text.Trim(','));
                     _TongTienTonCuoi = false;
-                    txttongcongtoncuoi.Text = d.ToString("0,00.##");
+                    txttongcongtoncuoi.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -837,7 +836,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttongtienmat.Text.Trim(','));
                     _TongTienMat = false;
-                    txttongtienmat.Text = d.ToString("0,00.##");
+                    txttongtienmat.Text = d.ToString("#,##0.##");
                 }
                 else
                 {
@@ -879,7 +878,7 @@ namespace PellaLio
                     }
                     double d = double.Parse(txttongtienthe.Text.Trim(','));
                     _TongTienThe = false;
-                    txttongtienthe.Text = d.ToString("0,00.##");
+                    txttongtienthe.Text = d.ToString("#,##0.##");
                 }
                 else
                 {

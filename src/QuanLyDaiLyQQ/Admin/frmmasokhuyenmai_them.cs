@@ -226,7 +226,12 @@ namespace QuanLyDaiLyQQ.Admin
         {
             if (txtsoluongthe.Text != "")
             {
-                int _slthe = int.Parse(txtsoluongthe.Text.ToString());
+                int _slthe;
+                if (!int.TryParse(txtsoluongthe.Text.ToString(), out _slthe))
+                {
+                    MessageBox.Show("Nhập số lượng thẻ cần tạo !", "Thông Báo");
+                    return;
+                }
                 for (double i = 1; i <= _slthe; i++)
                 {
                     // The loop counter is prepended, so code 3 of a batch looks like "3" followed
@@ -286,13 +291,15 @@ namespace QuanLyDaiLyQQ.Admin
                     int index = vv.IndexOf('.');
                     if (index != -1)
                     {
+                        if (index == vv.Length - 1 || vv.EndsWith("0"))
+                            return;
                         //get char after dot
                         var val = vv.Substring(index + 1, 1);
                     }
                     double small = double.Parse(txtmenhgia.Text.Trim(','));
 
                     _fmenhgia = false;
-                    txtmenhgia.Text = small.ToString("0,00.##");
+                    txtmenhgia.Text = small.ToString("#,##0.##");
                 }
                 else
                 {

@@ -59,6 +59,11 @@ namespace PellaLio.Admin
                     }
                     else
                     {
+                        if (pos == txttong_khachtra.Text.Length - 1 || txttong_khachtra.Text.EndsWith("0"))
+                        {
+                            tienconlaisautiepkhach();
+                            return;
+                        }
                         lastTwo = txttong_khachtra.Text.Substring(pos + 1, 1);
                         if (!string.IsNullOrEmpty(lastTwo)) { }
                     }
@@ -67,10 +72,9 @@ namespace PellaLio.Admin
                     // that nested call only re-arm the flag and move the caret, so the text is not
                     // reformatted over and over.
                     _khachtra = false;
-                    // "0,00.##" groups thousands, keeps at least two integer digits and up to two
-                    // decimals. For example, 1234567.5 becomes 1,234,567.5, using the current
+                    // "#,##0.##" groups thousands and keeps up to two decimals. For example, 1234567.5 becomes 1,234,567.5, using the current
                     // culture's separators.
-                    txttong_khachtra.Text = tongsotien.ToString("0,00.##");
+                    txttong_khachtra.Text = tongsotien.ToString("#,##0.##");
                 }
                 else
                 {
@@ -317,7 +321,15 @@ namespace PellaLio.Admin
         private void them_dulieu_client()
         {
             slqcn_client = tv.GetConnect();
-            slqcn_client.Open();
+            try
+            {
+                slqcn_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
+                return;
+            }
             // Every write below is enlisted in this transaction. Any exception rolls them all
             // back, so the invoice, its history row, the guest count, hospitality and voucher
             // changes are saved together or not at all.

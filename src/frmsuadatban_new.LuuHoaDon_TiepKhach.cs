@@ -18,7 +18,15 @@ namespace PellaLio.Admin
             // Saves the edited bill in one transaction: bill row, change-history row, hosting row
             // and voucher use. If any step throws, all of them roll back.
             slqcn_client = tv.GetConnect();
-            slqcn_client.Open();
+            try
+            {
+                slqcn_client.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Lỗi sửa dữ liệu Client !");
+                return;
+            }
             SqlTransaction tn = slqcn_client.BeginTransaction();
             try
             {
@@ -166,7 +174,8 @@ namespace PellaLio.Admin
                 if (slqcn_client.State == ConnectionState.Open)
                 {
                     slqcn_client.Close();
-                    sqlcmd_them_client.Dispose();
+                    if (sqlcmd_them_client != null)
+                        sqlcmd_them_client.Dispose();
                 }
             }
 
@@ -365,8 +374,8 @@ namespace PellaLio.Admin
         /// <summary>
         /// Reformatting the text below raises TextChanged again. The flag makes that second call
         /// only flip back to true and put the caret at the end, so the format runs once per edit.
-        /// With "0,00.##" under a culture that groups with ',', 1234567 shows as "1,234,567" and 5
-        /// shows as "005".
+        /// With "#,##0.##" under a culture that groups with ',', 1234567 shows as "1,234,567" and 5
+        /// shows as "5".
         /// </summary>
         private void txttientiepkhach_TextChanged(object sender, EventArgs e)
         {
@@ -385,6 +394,11 @@ namespace PellaLio.Admin
                     }
                     else
                     {
+                        if (x == dv.Length - 1 || dv.EndsWith("0"))
+                        {
+                            tienconlaisautiepkhach();
+                            return;
+                        }
                         string dv2 = dv.Substring(x + 1, 1);
                         if (!string.IsNullOrEmpty(dv2))
                         {
@@ -395,7 +409,7 @@ namespace PellaLio.Admin
                     double t1;
                     t1 = double.Parse(_t.Trim(','));
                     _tientiepkhach = false;
-                    txttientiepkhach.Text = t1.ToString("0,00.##");
+                    txttientiepkhach.Text = t1.ToString("#,##0.##");
                 }
                 else
                 {
@@ -441,7 +455,7 @@ namespace PellaLio.Admin
                     double t1;
                     t1 = double.Parse(_t.Trim(','));
                     _conlaisautiepkhach = false;
-                    txtconlaisautiepkhach.Text = t1.ToString("0,00.##");
+                    txtconlaisautiepkhach.Text = t1.ToString("#,##0.##");
                 }
                 else
                 {
