@@ -154,15 +154,7 @@ namespace PellaLio.Admin
         {
 
             slqcn_luudong_client = tv.GetConnect();
-            try
-            {
-                slqcn_luudong_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_luudong_client, "Lỗi thêm dữ liệu Client !")) return;
             SqlTransaction transaction = slqcn_luudong_client.BeginTransaction();
             try
             {

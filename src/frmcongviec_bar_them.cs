@@ -95,15 +95,7 @@ namespace PellaLio.Admin
         private void luu_them_client()
         {
             slqcn_luuthem_client = tv.GetConnect();
-            try
-            {
-                slqcn_luuthem_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_luuthem_client, "Lỗi thêm dữ liệu Client !")) return;
             // The insert runs inside this transaction, and the catch rolls it back, so a failed
             // insert leaves no row.
             SqlTransaction strans = slqcn_luuthem_client.BeginTransaction();
@@ -196,15 +188,7 @@ namespace PellaLio.Admin
         private void luu_dong_client()
         {
             slqcn_luudong_client = tv.GetConnect();
-            try
-            {
-                slqcn_luudong_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_luudong_client, "Lỗi thêm dữ liệu Client !")) return;
             SqlTransaction strans = slqcn_luudong_client.BeginTransaction();
             try
             {

@@ -301,15 +301,7 @@ namespace PellaLio.Admin
             slqcn_client = tv.GetConnect();
             // Open runs outside the main try; a connection failure is reported here and the save
             // stops before any transaction exists.
-            try
-            {
-                slqcn_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_client, "Lỗi thêm dữ liệu Client !")) return;
             SqlTransaction transaction;    //Create a transaction name transaction      
             transaction = slqcn_client.BeginTransaction();   //calulate method BeginTransaction()
             // Must assign both transaction object and connection

@@ -47,15 +47,7 @@ namespace PellaLio.Admin
                 return;
             }
             SqlConnection cn = tv.GetConnect();
-            try
-            {
-                cn.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi gộp bàn !");
-                return;
-            }
+            if (!tv.MoKetNoi(cn, "Lỗi gộp bàn !")) return;
             SqlTransaction tran = cn.BeginTransaction();
             try
             {

@@ -1122,15 +1122,7 @@ namespace PellaLio.Admin
         {
 
             slqcn_client = tv.GetConnect();
-            try
-            {
-                slqcn_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_client, "Lỗi thêm dữ liệu Client !")) return;
             SqlTransaction tran = slqcn_client.BeginTransaction();
             bool daluu = false;
             try

@@ -86,15 +86,7 @@ namespace PellaLio.Admin
         private void luu_dong_client()
         {
             this.slqcn_luudong_client = this.tv.GetConnect();
-            try
-            {
-                this.slqcn_luudong_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!this.tv.MoKetNoi(this.slqcn_luudong_client, "Lỗi thêm dữ liệu Client !")) return;
             // The insert runs inside a transaction so a failed ExecuteNonQuery is rolled back in
             // the catch before the connection is closed.
             SqlTransaction transaction = this.slqcn_luudong_client.BeginTransaction();
@@ -146,15 +138,7 @@ namespace PellaLio.Admin
         private void luu_them_client()
         {
             this.slqcn_luuthem_client = this.tv.GetConnect();
-            try
-            {
-                this.slqcn_luuthem_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!this.tv.MoKetNoi(this.slqcn_luuthem_client, "Lỗi thêm dữ liệu Client !")) return;
             SqlTransaction transaction = this.slqcn_luuthem_client.BeginTransaction();
             try
             {

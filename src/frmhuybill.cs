@@ -39,15 +39,7 @@ namespace PellaLio.Admin
                 return;
             }
             SqlConnection cn = tv.GetConnect();
-            try
-            {
-                cn.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi huỷ bill !");
-                return;
-            }
+            if (!tv.MoKetNoi(cn, "Lỗi huỷ bill !")) return;
             SqlTransaction tran = cn.BeginTransaction();
             try
             {

@@ -53,10 +53,10 @@ namespace PellaLio.Admin
 
         private void xoadulieu_client()
         {
-            // Open and BeginTransaction sit outside the try, so a connection failure propagates to
-            // the click handler with no message from this method.
+            // A connection failure is reported here and the update stops before any transaction
+            // exists.
             slqcn_client = tv.GetConnect();  //mở kết nối
-            slqcn_client.Open();    //mở kết nối
+            if (!tv.MoKetNoi(slqcn_client, "Lỗi")) return;    //mở kết nối
             SqlTransaction tran = slqcn_client.BeginTransaction();
             try
             {
@@ -134,14 +134,7 @@ namespace PellaLio.Admin
                 else
                 {
                     // With either side unreachable, only the local database is updated.
-                    try
-                    {
-                        xoadulieu_client();
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.Message, "Lỗi");
-                    }
+                    xoadulieu_client();
                 }  
             }
             else

@@ -18,15 +18,7 @@ namespace PellaLio.Admin
             // Saves the edited bill in one transaction: bill row, change-history row, hosting row
             // and voucher use. If any step throws, all of them roll back.
             slqcn_client = tv.GetConnect();
-            try
-            {
-                slqcn_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi sửa dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_client, "Lỗi sửa dữ liệu Client !")) return;
             SqlTransaction tn = slqcn_client.BeginTransaction();
             try
             {

@@ -22,15 +22,7 @@ namespace PellaLio.Admin
         private void sua_datban_client()
         {
             slqcn_client = tv.GetConnect();
-            try
-            {
-                slqcn_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_client, "Lỗi thêm dữ liệu Client !")) return;
             SqlTransaction tran = slqcn_client.BeginTransaction();
             try
             {
@@ -289,15 +281,7 @@ namespace PellaLio.Admin
         private void xoadulieu_client()
         {
             slqcn_client = tv.GetConnect();
-            try
-            {
-                slqcn_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_client, "Lỗi")) return;
             SqlTransaction tran = slqcn_client.BeginTransaction();
             try
             {

@@ -321,15 +321,7 @@ namespace PellaLio.Admin
         private void them_dulieu_client()
         {
             slqcn_client = tv.GetConnect();
-            try
-            {
-                slqcn_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_client, "Lỗi thêm dữ liệu Client !")) return;
             // Every write below is enlisted in this transaction. Any exception rolls them all
             // back, so the invoice, its history row, the guest count, hospitality and voucher
             // changes are saved together or not at all.

@@ -274,15 +274,7 @@ namespace PellaLio.Admin
 		{
 			// ket noi toi database
 			slqcn_client= tv.GetConnect();
-			try
-			{
-				slqcn_client.Open();
-			}
-			catch (Exception ex)
-			{
-				MessageBox.Show(ex.Message, "Lỗi sửa dữ liệu Client!");
-				return;
-			}
+			if (!tv.MoKetNoi(slqcn_client, "Lỗi sửa dữ liệu Client!")) return;
 			// The update runs inside this transaction, so a parse or SQL failure rolls it back
 			// before anything is committed.
 			SqlTransaction tran = slqcn_client.BeginTransaction();

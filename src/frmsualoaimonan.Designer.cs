@@ -76,15 +76,7 @@ namespace PellaLio.Admin
 		private void sua_datban_client()
 		{
 			this.slqcn_client = this.tv.GetConnect();
-			try
-			{
-				this.slqcn_client.Open();
-			}
-			catch (Exception exception)
-			{
-				MessageBox.Show(exception.Message, "Lỗi thêm dữ liệu Client !");
-				return;
-			}
+			if (!this.tv.MoKetNoi(this.slqcn_client, "Lỗi thêm dữ liệu Client !")) return;
 			SqlTransaction sqlTransaction = this.slqcn_client.BeginTransaction();
 			try
 			{

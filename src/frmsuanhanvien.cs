@@ -99,15 +99,7 @@ namespace PellaLio.Admin
          {
 
              slqcn_client = tv.GetConnect();
-             try
-             {
-                 slqcn_client.Open();
-             }
-             catch (Exception ex)
-             {
-                 MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                 return;
-             }
+             if (!tv.MoKetNoi(slqcn_client, "Lỗi thêm dữ liệu Client !")) return;
              // The update runs inside this transaction so that a failure rolls back through the
              // catch. Only one statement runs, so the transaction wraps just that update.
              SqlTransaction tran = slqcn_client.BeginTransaction();

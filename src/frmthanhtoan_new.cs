@@ -541,15 +541,7 @@ namespace PellaLio.Admin
         {
             //kết nối tới csdl client
             slqcn_ghino_client = tv.GetConnect();
-            try
-            {
-                slqcn_ghino_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_ghino_client, "Lỗi thêm dữ liệu Client !")) return;
             //tạo 1 SqlTransaction cho kết nối này
             SqlTransaction transaction;
             transaction = slqcn_ghino_client.BeginTransaction();
@@ -711,15 +703,7 @@ namespace PellaLio.Admin
         {
             //kết nối tới csdl client
             slqcn_thanhtoan_client = tv.GetConnect();
-            try
-            {
-                slqcn_thanhtoan_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_thanhtoan_client, "Lỗi thêm dữ liệu Client !")) return;
             //tạo 1 SqlTransaction cho kết nối này
             SqlTransaction transaction;
             transaction = slqcn_thanhtoan_client.BeginTransaction();

@@ -163,15 +163,7 @@ namespace PellaLio.Admin
         private void luu_them_client()
         {
             slqcn_luuthem_client = tv.GetConnect();
-            try
-            {
-                slqcn_luuthem_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_luuthem_client, "Lỗi thêm dữ liệu Client !")) return;
             // The insert runs inside a transaction on this connection. The command must be given
             // the same transaction, or SqlClient refuses to execute it.
             System.Data.SqlClient.SqlTransaction sqlTran = slqcn_luuthem_client.BeginTransaction();

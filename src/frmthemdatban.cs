@@ -538,15 +538,7 @@ namespace PellaLio.Admin
         private void luu_dong_client()
         {
             slqcn_luudong_client = tv.GetConnect();
-            try
-            {
-                slqcn_luudong_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_luudong_client, "Lỗi thêm dữ liệu Client !")) return;
             // The connection is kept in a field because thucthi_luudong reads it from there. Every
             // statement must run on this connection and this transaction, or it would sit outside
             // the rollback.

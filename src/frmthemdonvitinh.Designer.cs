@@ -140,15 +140,7 @@ namespace PellaLio.Admin
 		private void luu_them_client()
 		{
 			this.slqcn_luuthem_client = this.tv.GetConnect();
-			try
-			{
-				this.slqcn_luuthem_client.Open();
-			}
-			catch (Exception ex)
-			{
-				MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-				return;
-			}
+			if (!this.tv.MoKetNoi(this.slqcn_luuthem_client, "Lỗi thêm dữ liệu Client !")) return;
 			SqlTransaction sqlTransaction = this.slqcn_luuthem_client.BeginTransaction();
 			try
 			{
@@ -214,15 +206,7 @@ namespace PellaLio.Admin
 		private void luu_dong_client()
 		{
 			this.slqcn_luudong_client = this.tv.GetConnect();
-			try
-			{
-				this.slqcn_luudong_client.Open();
-			}
-			catch (Exception ex)
-			{
-				MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-				return;
-			}
+			if (!this.tv.MoKetNoi(this.slqcn_luudong_client, "Lỗi thêm dữ liệu Client !")) return;
 			SqlTransaction sqlTransaction = this.slqcn_luudong_client.BeginTransaction();
 			try
 			{

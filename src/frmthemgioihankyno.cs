@@ -271,22 +271,11 @@ namespace PellaLio.Admin
         #region Form Code Luu Dữ Liệu
         void luu_dong_client()
         {
-            SqlTransaction sqltran;
-            try
-            {
-                slqcn_client = tv.GetConnect();
-                slqcn_client.Open();
-                // The insert runs in a transaction. On any error it is rolled back and the dialog
-                // stays open.
-                sqltran = slqcn_client.BeginTransaction();
-            }
-            catch (Exception ex)
-            {
-                if (slqcn_client != null)
-                    slqcn_client.Close();
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client!");
-                return;
-            }
+            slqcn_client = tv.GetConnect();
+            if (!tv.MoKetNoi(slqcn_client, "Lỗi thêm dữ liệu Client!")) return;
+            // The insert runs in a transaction. On any error it is rolled back and the dialog
+            // stays open.
+            SqlTransaction sqltran = slqcn_client.BeginTransaction();
             try
             {
                 double sotien = double.Parse(txtsotien.Text.Trim(new char[] { ',' }));

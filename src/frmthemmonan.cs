@@ -173,15 +173,7 @@ namespace PellaLio.Admin
         void luu_them_client()
         {
             slqcn_luuthem_client = tv.GetConnect();
-            try
-            {
-                slqcn_luuthem_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_luuthem_client, "Lỗi thêm dữ liệu Client !")) return;
             // A failed Open shows a message and returns. The transaction is started outside the
             // try. An error at this point skips the Rollback and message and propagates to the caller.
             SqlTransaction transaction_client = slqcn_luuthem_client.BeginTransaction();
@@ -274,15 +266,7 @@ namespace PellaLio.Admin
         void luu_dong_client()
         {
             slqcn_luudong_client = tv.GetConnect();
-            try
-            {
-                slqcn_luudong_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_luudong_client, "Lỗi thêm dữ liệu Client !")) return;
             SqlTransaction transaction_client = slqcn_luudong_client.BeginTransaction();
             try
             {

@@ -59,24 +59,11 @@ namespace PellaLio.Admin
         SqlCommand sqlcmd_luuthem_client;
         void luu_them_client()
         {
-            SqlTransaction slqtrans;
-            try
-            {
-                slqcn_luuthem_client = tv.GetConnect();
-                slqcn_luuthem_client.Open();
-                // The insert joins this transaction; a failure in the try block rolls it back, so no
-                // partial row is committed.
-                slqtrans = slqcn_luuthem_client.BeginTransaction();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                if (slqcn_luuthem_client != null && slqcn_luuthem_client.State == System.Data.ConnectionState.Open)
-                {
-                    slqcn_luuthem_client.Close();
-                }
-                return;
-            }
+            slqcn_luuthem_client = tv.GetConnect();
+            if (!tv.MoKetNoi(slqcn_luuthem_client, "Lỗi thêm dữ liệu Client !")) return;
+            // The insert joins this transaction; a failure in the try block rolls it back, so no
+            // partial row is committed.
+            SqlTransaction slqtrans = slqcn_luuthem_client.BeginTransaction();
             try
             {
                 string sqlInsert = "insert into ngoaite(mant,tennt,hethong)";

@@ -208,15 +208,7 @@ namespace PellaLio.Admin
         private void luu_them_client()
         {
             slqcn_luuthem_client = tv.GetConnect();
-            try
-            {
-                slqcn_luuthem_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_luuthem_client, "Lỗi thêm dữ liệu Client !")) return;
 
             SqlTransaction aTransaction = slqcn_luuthem_client.BeginTransaction();
             try
@@ -297,15 +289,7 @@ namespace PellaLio.Admin
         private void luu_dong_client()
         {
             slqcn_luudong_client = tv.GetConnect();
-            try
-            {
-                slqcn_luudong_client.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_luudong_client, "Lỗi thêm dữ liệu Client !")) return;
 
             SqlTransaction aTransaction = slqcn_luudong_client.BeginTransaction();
             try

@@ -73,15 +73,7 @@ namespace PellaLio.Admin
                 return;
             }
             SqlConnection cn = tv.GetConnect();
-            try
-            {
-                cn.Open();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(cn, "Lỗi thêm dữ liệu Client !")) return;
             SqlTransaction tran = cn.BeginTransaction();
             try
             {

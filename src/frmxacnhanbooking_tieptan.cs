@@ -49,15 +49,7 @@ namespace PellaLio.Admin
         private void luu_them_dulieu_client()
         {
             slqcn_client = tv.GetConnect();
-            try
-            {
-                slqcn_client.Open();
-            }
-            catch (Exception er)
-            {
-                System.Windows.Forms.MessageBox.Show(er.Message, "Lỗi thêm dữ liệu Client !");
-                return;
-            }
+            if (!tv.MoKetNoi(slqcn_client, "Lỗi thêm dữ liệu Client !")) return;
             System.Data.SqlClient.SqlTransaction transaction = slqcn_client.BeginTransaction();
             try
             {

@@ -58,6 +58,21 @@ namespace CauHinhSerVer_version2
 
         public bool KiemTraKetNoi_Client() { return KiemTra(KeyLocal); }
 
+        /// <summary>Mở kết nối; nếu không mở được thì báo lỗi dưới tiêu đề cho trước và trả về false.</summary>
+        public bool MoKetNoi(SqlConnection conn, string tieude)
+        {
+            try
+            {
+                conn.Open();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message, tieude);
+                return false;
+            }
+        }
+
         public bool KiemTraKetNoi_Server() { return KiemTra(KeyServer); }
 
         public DataTable Excute_Query(string sql)
