@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
+using System.Globalization;
 
 namespace PellaLio.Admin
 {
@@ -201,12 +202,12 @@ namespace PellaLio.Admin
                 sqlcmd_luudong_client.Parameters.AddWithValue("@noidung", txtnoidung.Text);
                 // The start date is sent as a month-first string, not a DateTime, so the database
                 // has to read it in that order.
-                sqlcmd_luudong_client.Parameters.AddWithValue("@ngaybatdau", dt_ngaybatday.Value.ToString("MM/dd/yyyy"));
+                sqlcmd_luudong_client.Parameters.AddWithValue("@ngaybatdau", dt_ngaybatday.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                 sqlcmd_luudong_client.Parameters.AddWithValue("@kieuthongbao", kieu_thongbao.ToString());
                 sqlcmd_luudong_client.Parameters.AddWithValue("@bienao", bienao.ToString());
                 sqlcmd_luudong_client.Parameters.AddWithValue("@thongbaotruoc", tongngay.ToString());
                 // The edit time is also sent as a month-first string with a 24-hour clock.
-                sqlcmd_luudong_client.Parameters.AddWithValue("@ngaysua", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                sqlcmd_luudong_client.Parameters.AddWithValue("@ngaysua", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                 sqlcmd_luudong_client.Parameters.AddWithValue("@nguoisua", TAIKHOAN_them.ToString());
                 sqlcmd_luudong_client.Parameters.AddWithValue("@bothongbao", bothongbao.ToString());
                 sqlcmd_luudong_client.Parameters.AddWithValue("@ancongviec", xoacongviec.ToString());

@@ -5,6 +5,7 @@ using DevComponents.DotNetBar;
 using CauHinhSerVer_version2;
 using System.Management;
 using System.Data.SqlClient;
+using System.Globalization;
 namespace PellaLio.Admin
 {
     public partial class frmcongviec_bar_them : DevComponents.DotNetBar.OfficeForm
@@ -142,11 +143,11 @@ namespace PellaLio.Admin
                 sqlcmd_luuthem_client.Parameters.AddWithValue("@noidung", txtnoidung.Text);
                 // The start date is sent as MM/dd/yyyy text, not as a DateTime, so the column's
                 // conversion decides how it is read.
-                sqlcmd_luuthem_client.Parameters.AddWithValue("@ngaybatdau", dt_ngaybatday.Value.ToString("MM/dd/yyyy"));
+                sqlcmd_luuthem_client.Parameters.AddWithValue("@ngaybatdau", dt_ngaybatday.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                 sqlcmd_luuthem_client.Parameters.AddWithValue("@kieuthongbao", noidungthongbao.ToString());
                 sqlcmd_luuthem_client.Parameters.AddWithValue("@bienao", bienao.ToString());
                 sqlcmd_luuthem_client.Parameters.AddWithValue("@thongbaotruoc", tongngay.ToString());
-                sqlcmd_luuthem_client.Parameters.AddWithValue("@ngaytao", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                sqlcmd_luuthem_client.Parameters.AddWithValue("@ngaytao", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                 sqlcmd_luuthem_client.Parameters.AddWithValue("@nguoitao", TAIKHOAN_them.ToString());
                 sqlcmd_luuthem_client.ExecuteNonQuery();
                 strans.Commit();
@@ -221,11 +222,11 @@ namespace PellaLio.Admin
                 sqlcmd_luudong_client = new SqlCommand(slqthem, slqcn_luudong_client, strans);
                 sqlcmd_luudong_client.Parameters.AddWithValue("@congviec", txttencv.Text);
                 sqlcmd_luudong_client.Parameters.AddWithValue("@noidung", txtnoidung.Text);
-                sqlcmd_luudong_client.Parameters.AddWithValue("@ngaybatdau", dt_ngaybatday.Value.ToString("MM/dd/yyyy"));
+                sqlcmd_luudong_client.Parameters.AddWithValue("@ngaybatdau", dt_ngaybatday.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                 sqlcmd_luudong_client.Parameters.AddWithValue("@kieuthongbao", noidungthongbao.ToString());
                 sqlcmd_luudong_client.Parameters.AddWithValue("@bienao", bienao.ToString());
                 sqlcmd_luudong_client.Parameters.AddWithValue("@thongbaotruoc", tongngay.ToString());
-                sqlcmd_luudong_client.Parameters.AddWithValue("@ngaytao", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                sqlcmd_luudong_client.Parameters.AddWithValue("@ngaytao", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                 sqlcmd_luudong_client.Parameters.AddWithValue("@nguoitao", TAIKHOAN_them.ToString());
                 sqlcmd_luudong_client.ExecuteNonQuery();
                 strans.Commit();

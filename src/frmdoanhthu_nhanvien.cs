@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
+using System.Globalization;
 
 namespace PellaLio.Admin
 {
@@ -1176,8 +1177,8 @@ namespace PellaLio.Admin
                 sqlcmd_them_client.Parameters.AddWithValue("@nhanvien", txtmanv.Text);
                 // Both start and end dates take the chosen day, with its time part, as "MM/dd/yyyy
                 // HH:mm:ss" text. The server converts that string to a date.
-                sqlcmd_them_client.Parameters.AddWithValue("@tungay", dt_tungay.Value.ToString("MM/dd/yyyy HH:mm:ss"));
-                sqlcmd_them_client.Parameters.AddWithValue("@denngay", dt_tungay.Value.ToString("MM/dd/yyyy HH:mm:ss"));
+                sqlcmd_them_client.Parameters.AddWithValue("@tungay", dt_tungay.Value.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
+                sqlcmd_them_client.Parameters.AddWithValue("@denngay", dt_tungay.Value.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                 sqlcmd_them_client.Parameters.AddWithValue("@tienmat", tienmat.ToString());
                 sqlcmd_them_client.Parameters.AddWithValue("@tienthe", tienthe.ToString());
                 sqlcmd_them_client.Parameters.AddWithValue("@notra", notra.ToString());
@@ -1195,7 +1196,7 @@ namespace PellaLio.Admin
                 sqlcmd_them_client.Parameters.AddWithValue("@tongtienmat", tongtienmat.ToString());
                 sqlcmd_them_client.Parameters.AddWithValue("@tongtienthe", tongtienthe.ToString());
                 sqlcmd_them_client.Parameters.AddWithValue("@tongtoncuoi", tongtoncuoi.ToString());
-                sqlcmd_them_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                sqlcmd_them_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                 sqlcmd_them_client.ExecuteNonQuery();
 
                 //--lay du toan bo ngoai te ghi lai ---//
@@ -1225,8 +1226,8 @@ namespace PellaLio.Admin
                         sqlcmd_them_client.Parameters.AddWithValue("@khachdua", sotiendua.ToString());
                         sqlcmd_them_client.Parameters.AddWithValue("@tygia", tygia.ToString());
                         sqlcmd_them_client.Parameters.AddWithValue("@tienquydoi", tienquydoi.ToString());
-                        sqlcmd_them_client.Parameters.AddWithValue("@ngay", dt_tungay.Value.ToString("MM/dd/yyyy"));
-                        sqlcmd_them_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                        sqlcmd_them_client.Parameters.AddWithValue("@ngay", dt_tungay.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
+                        sqlcmd_them_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                         sqlcmd_them_client.ExecuteNonQuery();
                     }
                 }
@@ -1236,8 +1237,8 @@ namespace PellaLio.Admin
                     qu1 += " values(@madoanhthu,'','0','0','0','0',@ngay,@hethong)";
                     sqlcmd_them_client = new SqlCommand(qu1, slqcn_client, tran);
                     sqlcmd_them_client.Parameters.AddWithValue("@madoanhthu", TXTMADT.Text);
-                    sqlcmd_them_client.Parameters.AddWithValue("@ngay", dt_tungay.Value.ToString("MM/dd/yyyy"));
-                    sqlcmd_them_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                    sqlcmd_them_client.Parameters.AddWithValue("@ngay", dt_tungay.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
+                    sqlcmd_them_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                     sqlcmd_them_client.ExecuteNonQuery();
                 }
                 tran.Commit();

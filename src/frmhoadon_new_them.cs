@@ -10,6 +10,7 @@ namespace PellaLio.Admin
     using System.Data;
     using System.Data.SqlClient;
     using System.Windows.Forms;
+    using System.Globalization;
 
     public class frmhoadon_new_them : OfficeForm
     {
@@ -99,12 +100,12 @@ namespace PellaLio.Admin
                 // The visit date is sent as month-first text with no time part, while the picker
                 // shows it day-first; the stored value depends on how the server reads this
                 // string.
-                this.sqlcmd_luudong_client.Parameters.AddWithValue("@ngayden", this.dt_ngay.Value.ToString("MM/dd/yyyy"));
+                this.sqlcmd_luudong_client.Parameters.AddWithValue("@ngayden", this.dt_ngay.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                 // The amount goes in as the plain ToString of the parsed number, without the
                 // grouping shown in the box.
                 this.sqlcmd_luudong_client.Parameters.AddWithValue("@tienchitieu", num.ToString());
                 // The entry time comes from the local clock at save time, not from the picker.
-                this.sqlcmd_luudong_client.Parameters.AddWithValue("@ngaynhap", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                this.sqlcmd_luudong_client.Parameters.AddWithValue("@ngaynhap", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                 this.sqlcmd_luudong_client.Parameters.AddWithValue("@songuoi", this.txtsonguoi.Text);
                 this.sqlcmd_luudong_client.Parameters.AddWithValue("@dichvu", this.txtdichvu.Text);
                 this.sqlcmd_luudong_client.Parameters.AddWithValue("@ghichu", this.txtghichu.Text);
@@ -146,9 +147,9 @@ namespace PellaLio.Admin
                 string cmdText = "insert into lichsu(khachhang,ngayden,tienchitieu,ngaynhap,songuoi,dichvu,ghichu) values(@khachhang,@ngayden,@tienchitieu,@ngaynhap,@songuoi,@dichvu,@ghichu)";
                 this.sqlcmd_luuthem_client = new SqlCommand(cmdText, this.slqcn_luuthem_client, transaction);
                 this.sqlcmd_luuthem_client.Parameters.AddWithValue("@khachhang", this.txtmakh.Text);
-                this.sqlcmd_luuthem_client.Parameters.AddWithValue("@ngayden", this.dt_ngay.Value.ToString("MM/dd/yyyy"));
+                this.sqlcmd_luuthem_client.Parameters.AddWithValue("@ngayden", this.dt_ngay.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                 this.sqlcmd_luuthem_client.Parameters.AddWithValue("@tienchitieu", num.ToString());
-                this.sqlcmd_luuthem_client.Parameters.AddWithValue("@ngaynhap", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                this.sqlcmd_luuthem_client.Parameters.AddWithValue("@ngaynhap", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                 this.sqlcmd_luuthem_client.Parameters.AddWithValue("@songuoi", this.txtsonguoi.Text);
                 this.sqlcmd_luuthem_client.Parameters.AddWithValue("@dichvu", this.txtdichvu.Text);
                 this.sqlcmd_luuthem_client.Parameters.AddWithValue("@ghichu", this.txtghichu.Text);

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using System.Globalization;
 using CauHinhSerVer_version2;
 
 namespace PellaLio.Admin
@@ -44,7 +45,7 @@ namespace PellaLio.Admin
             try
             {
                 clstimkiem.ThucThi(tran, "insert into huybill(mahd,lydohuy,ngayhuy,thungan,quanly) values(@p0,@p1,@p2,@p3,@p4)",
-                    txtmahoadon.Text, txtlydohuy.Text.Trim(), DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"), txtmanv.Text, txtmaql.Text);
+                    txtmahoadon.Text, txtlydohuy.Text.Trim(), DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture), txtmanv.Text, txtmaql.Text);
                 clstimkiem.ThucThi(tran, "update hoadontinhtien set huybill='True' where mahd=@p0", txtmahoadon.Text);
                 clstimkiem.ThucThi(tran, "update ban set trangthai='False',chotinhtien='False' where mab=@p0", txtsoban.Text);
                 tran.Commit();

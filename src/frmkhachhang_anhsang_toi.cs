@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.Globalization;
 using DevComponents.DotNetBar;
 using CauHinhSerVer_version2;
 
@@ -28,9 +29,9 @@ namespace PellaLio.Admin
             // Only an empty box is rejected; a name made only of spaces is still inserted.
             if (txtsophut.Text != "")
             {
-                // Doubled quotes keep the name inside one N'' literal. "/" takes the current
-                // culture's date separator.
-                string sql = "insert into khachhang_anhsang(hotenkh,hethong) values (N'" + txtsophut.Text.Replace("'", "''") + "','" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "')";
+                // Doubled quotes keep the name inside one N'' literal. The time is written
+                // month first with "/", whatever the machine's culture.
+                string sql = "insert into khachhang_anhsang(hotenkh,hethong) values (N'" + txtsophut.Text.Replace("'", "''") + "','" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "')";
                 tv.Excute_NonQuery(sql);
                 MessageBox.Show("Thêm thành công !");
                 txtsophut.Text = "";

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
 using System.Data.SqlClient;
+using System.Globalization;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 namespace PellaLio.Admin
@@ -175,10 +176,10 @@ namespace PellaLio.Admin
                     sqlcmd_them_client.Parameters.AddWithValue("@thunhanvien", this.txtthunhanvien.Text);
                     // The receipt date is passed as MM/dd/yyyy text, not as a DateTime. The server
                     // parses it, so the order month/day matters.
-                    sqlcmd_them_client.Parameters.AddWithValue("@ngaythu", this.dtngay.Value.ToString("MM/dd/yyyy"));
+                    sqlcmd_them_client.Parameters.AddWithValue("@ngaythu", this.dtngay.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                     // The system timestamp records when the row was saved, independent of the
                     // receipt date the user chose.
-                    sqlcmd_them_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                    sqlcmd_them_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                     sqlcmd_them_client.Parameters.AddWithValue("@thungan", this.txtmanv.Text);
                     sqlcmd_them_client.ExecuteNonQuery();
                     // The insert is committed before printing because inphieu reads the receipt

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Globalization;
 using DevComponents.DotNetBar;
 using Microsoft.VisualBasic;
 using DevComponents.DotNetBar.Controls;
@@ -72,7 +73,7 @@ namespace PellaLio.Admin
                 _update += " thanhtien_cothue=N'" + tt_cothue.ToString() + "',giamgia_all='" + giamgia_bill.ToString() + "',tinhgiamgia=N'" + tt_giamgia_bill.ToString() + "',";
                 _update += " conlai_saugiamgia=N'" + tt_giamgia.ToString() + "',voucher=N'" + voucher_conlai.ToString() + "',tiepkhach=N'" + tientiepkhach.ToString() + "',tongcong=N'" + conlaisau.ToString() + "',nolai=N'" + nolai.ToString() + "',khachtra=N'" + conlaisau.ToString() + "',";
                 // ngaylap keeps minutes, hethong keeps seconds, both month first.
-                _update += " ngaylap=N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm") + "',hethong=N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "' where datban=@datban";
+                _update += " ngaylap=N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture) + "',hethong=N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "' where datban=@datban";
                 sqlcmd_them_client = new SqlCommand(_update, slqcn_client, tn);
                 sqlcmd_them_client.Parameters.AddWithValue("@datban", txtmadatban.Text);
                 sqlcmd_them_client.ExecuteNonQuery();
@@ -83,7 +84,7 @@ namespace PellaLio.Admin
                 ls += " N'" + vat.ToString() + "',N'" + tt_vat.ToString() + "',N'" + tt_cothue.ToString() + "',N'" + giamgia_bill.ToString() + "',N'" + tt_giamgia_bill.ToString() + "',";
                 ls += " N'" + tt_giamgia + "',N'" + voucher_conlai.ToString() + "',N'" + tientiepkhach + "',N'" + conlaisau + "',N'" + nolai + "',";
                 // NGAYHDNEW holds only the date of the edit.
-                ls += " N'" + conlaisau + "',N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm") + "',N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',@nhanvien,N'" + DateTime.Now.ToString("MM/dd/yyyy") + "')";
+                ls += " N'" + conlaisau + "',N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',@nhanvien,N'" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "')";
                 sqlcmd_them_client = new SqlCommand(ls, slqcn_client, tn);
                 sqlcmd_them_client.Parameters.AddWithValue("@mahd", txtmahoadon.Text);
                 sqlcmd_them_client.Parameters.AddWithValue("@datban", txtmadatban.Text);
@@ -100,8 +101,8 @@ namespace PellaLio.Admin
                     {
                         string _tiepkhach = "insert into tiepkhach(datban,nguoitiepkhach,sotien,lydo,chitiet,ngay,thungan,hethong)";
                         _tiepkhach += " values(@datban,@nguoitiepkhach,N'" + tientiepkhach.ToString() + "',";
-                        _tiepkhach += " @lydo,@chitiet,N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm") + "',";
-                        _tiepkhach += " @thungan,N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "')";
+                        _tiepkhach += " @lydo,@chitiet,N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture) + "',";
+                        _tiepkhach += " @thungan,N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "')";
                         sqlcmd_them_client = new SqlCommand(_tiepkhach, slqcn_client, tn);
                         sqlcmd_them_client.Parameters.AddWithValue("@datban", txtmadatban.Text);
                         sqlcmd_them_client.Parameters.AddWithValue("@nguoitiepkhach", txtmanguoitiepkhach.Text);
@@ -113,8 +114,8 @@ namespace PellaLio.Admin
                     else
                     {
                         string updatetk = "update tiepkhach set nguoitiepkhach=@nguoitiepkhach,sotien=N'" + tientiepkhach.ToString() + "',";
-                        updatetk += " lydo=@lydo,chitiet=@chitiet,ngay=N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm") + "',";
-                        updatetk += " thungan=@thungan,hethong=N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "' where datban=@datban";
+                        updatetk += " lydo=@lydo,chitiet=@chitiet,ngay=N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture) + "',";
+                        updatetk += " thungan=@thungan,hethong=N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "' where datban=@datban";
                         sqlcmd_them_client = new SqlCommand(updatetk, slqcn_client, tn);
                         sqlcmd_them_client.Parameters.AddWithValue("@nguoitiepkhach", txtmanguoitiepkhach.Text);
                         sqlcmd_them_client.Parameters.AddWithValue("@lydo", txtlydotiepkhach.Text);
@@ -128,8 +129,8 @@ namespace PellaLio.Admin
                 // below is added only when a confirming employee is also given.
                 if (txtmathevoucher.Text != "")
                 {
-                    string update_voucher = "update masothekhuyenmai set dasudung='True',ngaysudung='" + DateTime.Now.ToString("MM/dd/yyyy") + "',";
-                    update_voucher += " hethong='" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "' where idthe=@idthe";
+                    string update_voucher = "update masothekhuyenmai set dasudung='True',ngaysudung='" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "',";
+                    update_voucher += " hethong='" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "' where idthe=@idthe";
                     sqlcmd_them_client = new SqlCommand(update_voucher, slqcn_client, tn);
                     sqlcmd_them_client.Parameters.AddWithValue("@idthe", txtmathevoucher.Text.Trim().ToString());
                     sqlcmd_them_client.ExecuteNonQuery();
@@ -138,7 +139,7 @@ namespace PellaLio.Admin
                         //update voucher tại bảng xác nhận voucher
                         string voucher_sudung = "insert voucher_sudung(datban,nhanvienxacnhan,sotien,ngayv,hethongv,MAVOUCHER)";
                         voucher_sudung += " values (@datban,@nhanvienxacnhan,'" + voucher_conlai.ToString() + "',";
-                        voucher_sudung += " '" + DateTime.Now.ToString("MM/dd/yyyy") + "','" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',@mavoucher)";
+                        voucher_sudung += " '" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "','" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',@mavoucher)";
                         // Uses sqlcmd_sua_client. The finally block disposes only
                         // sqlcmd_them_client.
                         sqlcmd_sua_client = new SqlCommand(voucher_sudung, slqcn_client, tn);

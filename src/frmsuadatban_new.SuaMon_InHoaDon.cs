@@ -10,6 +10,7 @@ using System.IO.Ports;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Data.OleDb;
+using System.Globalization;
 using CrystalDecisions.Windows.Forms;
 namespace PellaLio.Admin
 {
@@ -60,7 +61,7 @@ namespace PellaLio.Admin
                         sqlcmd_sua_client.Parameters.AddWithValue("@songuoi", txtsonguoi.Text);
                         // The booking time is sent as month-first text rather than as a DateTime
                         // value.
-                        sqlcmd_sua_client.Parameters.AddWithValue("@giobookingban", ngaygio_bookingban.ToString("MM/dd/yyyy HH:mm:ss"));
+                        sqlcmd_sua_client.Parameters.AddWithValue("@giobookingban", ngaygio_bookingban.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                         sqlcmd_sua_client.Parameters.AddWithValue("@madb", txtmadatban.Text);
                         sqlcmd_sua_client.ExecuteNonQuery();
 
@@ -109,7 +110,7 @@ namespace PellaLio.Admin
                         sqlcmd_sua_client.Parameters.AddWithValue("@nguoidatho", txtmanv_datdum.Text);
                         sqlcmd_sua_client.Parameters.AddWithValue("@hotennguoidatho", txttennv_datdum.Text);
                         sqlcmd_sua_client.Parameters.AddWithValue("@songuoi", txtsonguoi.Text);
-                        sqlcmd_sua_client.Parameters.AddWithValue("@giobookingban", ngaygio_bookingban.ToString("MM/dd/yyyy HH:mm:ss"));
+                        sqlcmd_sua_client.Parameters.AddWithValue("@giobookingban", ngaygio_bookingban.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                         sqlcmd_sua_client.Parameters.AddWithValue("@madb", txtmadatban.Text);
                         sqlcmd_sua_client.ExecuteNonQuery();
 

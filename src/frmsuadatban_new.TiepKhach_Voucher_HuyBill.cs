@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Globalization;
 using DevComponents.DotNetBar;
 using Microsoft.VisualBasic;
 using CrystalDecisions.Shared;
@@ -51,8 +52,8 @@ namespace PellaLio.Admin
                 sqlcmd_them_client = new SqlCommand(sql6, slqcn_client, transaction);
                 sqlcmd_them_client.Parameters.AddWithValue("@tiepkhach", tiepkhach.ToString());
                 sqlcmd_them_client.Parameters.AddWithValue("@khachtra", khachtra.ToString());
-                sqlcmd_them_client.Parameters.AddWithValue("@ngaylap", dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm"));
-                sqlcmd_them_client.Parameters.AddWithValue("@hethong", System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                sqlcmd_them_client.Parameters.AddWithValue("@ngaylap", dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture));
+                sqlcmd_them_client.Parameters.AddWithValue("@hethong", System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                 sqlcmd_them_client.Parameters.AddWithValue("@datban", txtmadatban.Text);
                 sqlcmd_them_client.ExecuteNonQuery();
 
@@ -77,9 +78,9 @@ namespace PellaLio.Admin
                         sqlcmd_them_client.Parameters.AddWithValue("@sotien", tiepkhach.ToString());
                         sqlcmd_them_client.Parameters.AddWithValue("@lydo", txtlydotiepkhach.Text);
                         sqlcmd_them_client.Parameters.AddWithValue("@chitiet", txtchitiettiepkhach.Text);
-                        sqlcmd_them_client.Parameters.AddWithValue("@ngay", dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm"));
+                        sqlcmd_them_client.Parameters.AddWithValue("@ngay", dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture));
                         sqlcmd_them_client.Parameters.AddWithValue("@thungan", txtmanv.Text);
-                        sqlcmd_them_client.Parameters.AddWithValue("@hethong", System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                        sqlcmd_them_client.Parameters.AddWithValue("@hethong", System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                         sqlcmd_them_client.ExecuteNonQuery();
                     }
                     else
@@ -92,9 +93,9 @@ namespace PellaLio.Admin
                         sqlcmd_them_client.Parameters.AddWithValue("@sotien", tiepkhach.ToString());
                         sqlcmd_them_client.Parameters.AddWithValue("@lydo", txtlydotiepkhach.Text);
                         sqlcmd_them_client.Parameters.AddWithValue("@chitiet", txtchitiettiepkhach.Text);
-                        sqlcmd_them_client.Parameters.AddWithValue("@ngay", dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm"));
+                        sqlcmd_them_client.Parameters.AddWithValue("@ngay", dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture));
                         sqlcmd_them_client.Parameters.AddWithValue("@thungan", txtmanv.Text);
-                        sqlcmd_them_client.Parameters.AddWithValue("@hethong", System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                        sqlcmd_them_client.Parameters.AddWithValue("@hethong", System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                         sqlcmd_them_client.Parameters.AddWithValue("@datban", txtmadatban.Text);
                         sqlcmd_them_client.ExecuteNonQuery();
                     }
@@ -207,7 +208,7 @@ namespace PellaLio.Admin
                 sqlcmd_bao_menu_client.Parameters.AddWithValue("@tenmenu", tenmenu ?? "");
                 sqlcmd_bao_menu_client.Parameters.AddWithValue("@soluong", soluong ?? "");
                 sqlcmd_bao_menu_client.Parameters.AddWithValue("@soban", maban ?? "");
-                sqlcmd_bao_menu_client.Parameters.AddWithValue("@ngaygio", System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                sqlcmd_bao_menu_client.Parameters.AddWithValue("@ngaygio", System.DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                 sqlcmd_bao_menu_client.ExecuteNonQuery();
 
                 string sql5 = "update ctdatmonan set baoxong='True' where ctdatmonan=@datban and monan=@mamenu";

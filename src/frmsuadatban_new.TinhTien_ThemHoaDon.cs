@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Data.SqlClient;
 using System.Management;
+using System.Globalization;
 namespace PellaLio.Admin
 {
     public partial class frmsuadatban_new : DevComponents.DotNetBar.OfficeForm
@@ -399,8 +400,8 @@ namespace PellaLio.Admin
 					 "N'"+tienconlai+"',N'"+dbtienkhachphaitra+"',";
                  // Dates are written month-first as MM/dd/yyyy text, so the server must read them
                  // in that order.
-                 st_hoadontinhtien += " N'" + tienconlai + "',N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm") + "'," +
-					 "N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',@nhanvien,N'"+DateTime.Now.ToString("MM/dd/yyyy")+"')";
+                 st_hoadontinhtien += " N'" + tienconlai + "',N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture) + "'," +
+					 "N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',@nhanvien,N'"+DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture)+"')";
 
                 
                 sqlcmd_them_client = new SqlCommand(st_hoadontinhtien, slqcn_client, tran);
@@ -420,8 +421,8 @@ namespace PellaLio.Admin
 					 "N'"+dbgiamgia_bill+"',N'"+dbgiamgia_bill_sotien+"',";
                 st_hoadontinhtien_nhatky += " N'" + dbtonggiam + "',N'" + dbvoucher + "',N'" + dbtientiepkhach + "'," +
 					 "N'"+tienconlai+"',N'"+dbtienkhachphaitra+"',";
-                st_hoadontinhtien_nhatky += " N'" + tienconlai + "',N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm") + "'," +
-					 "N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',@nhanvien,N'"+DateTime.Now.ToString("MM/dd/yyyy")+"')";
+                st_hoadontinhtien_nhatky += " N'" + tienconlai + "',N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture) + "'," +
+					 "N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',@nhanvien,N'"+DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture)+"')";
                 // The history table gets the same values as the invoice, so the two column lists
                 // must stay in step.
                 sqlcmd_them_client = new SqlCommand(st_hoadontinhtien_nhatky, slqcn_client, tran);
@@ -457,8 +458,8 @@ namespace PellaLio.Admin
                             string s_insert = "insert into tiepkhach(datban,nguoitiepkhach,sotien,lydo,chitiet,ngay,thungan,hethong) " +
                 " values(@datban,@nguoitiepkhach," +
                 " N'" + dbtientiepkhach + "', @lydo," +
-                " @chitiet, N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm") + "'," +
-                " @thungan, N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "')";
+                " @chitiet, N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture) + "'," +
+                " @thungan, N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "')";
                             sqlcmd_them_client = new SqlCommand(s_insert, slqcn_client, tran);
                             sqlcmd_them_client.Parameters.AddWithValue("@datban", txtmadatban.Text);
                             sqlcmd_them_client.Parameters.AddWithValue("@nguoitiepkhach", txtmanguoitiepkhach.Text);
@@ -474,9 +475,9 @@ namespace PellaLio.Admin
                  "sotien=N'" + dbtientiepkhach + "',"
                   + " lydo=@lydo," +
                  "chitiet=@chitiet," +
-                 "ngay=N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm") + "'," +
+                 "ngay=N'" + dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture) + "'," +
                  " thungan=@thungan," +
-                 "hethong=N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "' where datban=@datban";
+                 "hethong=N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "' where datban=@datban";
                             sqlcmd_them_client = new SqlCommand(s_update, slqcn_client, tran);
                             sqlcmd_them_client.Parameters.AddWithValue("@nguoitiepkhach", txtmanguoitiepkhach.Text);
                             sqlcmd_them_client.Parameters.AddWithValue("@lydo", txtlydotiepkhach.Text);
@@ -493,8 +494,8 @@ namespace PellaLio.Admin
                 {
                     // Any entered voucher code is marked used. The usage row below is written only
                     // when a confirming employee is given.
-                    string st_update_voucher = "update masothekhuyenmai set dasudung='True',ngaysudung='" + DateTime.Now.ToString("MM/dd/yyyy") + "'," +
-                        " hethong='" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "' where idthe=@idthe";
+                    string st_update_voucher = "update masothekhuyenmai set dasudung='True',ngaysudung='" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "'," +
+                        " hethong='" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "' where idthe=@idthe";
                     sqlcmd_them_client = new SqlCommand(st_update_voucher,slqcn_client,tran);
                     sqlcmd_them_client.Parameters.AddWithValue("@idthe", txtmathevoucher.Text.Trim().ToString());
                     sqlcmd_them_client.ExecuteNonQuery();
@@ -506,8 +507,8 @@ namespace PellaLio.Admin
                     {
                         string st_inser_voucher_sudung = "insert voucher_sudung(datban,nhanvienxacnhan,sotien,ngayv,hethongv,MAVOUCHER)" +
                             " values (@datban,@nhanvienxacnhan," +
-                            "'" + dbvoucher + "','" + DateTime.Now.ToString("MM/dd/yyyy") + "'," +
-                            "'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',@mavoucher)";
+                            "'" + dbvoucher + "','" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "'," +
+                            "'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',@mavoucher)";
                         sqlcmd_sua_client = new SqlCommand(st_inser_voucher_sudung, slqcn_client, tran);
                         sqlcmd_sua_client.Parameters.AddWithValue("@datban", txtmadatban.Text);
                         sqlcmd_sua_client.Parameters.AddWithValue("@nhanvienxacnhan", txtmanhanvien_xacnhanvoucher.Text);

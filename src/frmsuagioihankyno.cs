@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using System.Globalization;
 using DevComponents.DotNetBar;
 using CauHinhSerVer_version2;
 namespace PellaLio.Admin
@@ -289,7 +290,7 @@ namespace PellaLio.Admin
 				sqlcmd_them_client.Parameters.AddWithValue("@sotienchophep", sotien.ToString());
 				// The change time is sent as text in month/day/year 24-hour form, not as a
 				// DateTime parameter.
-				sqlcmd_them_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+				sqlcmd_them_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
 				sqlcmd_them_client.Parameters.AddWithValue("@nhanvien", txtmaql.Text);
 		        sqlcmd_them_client.ExecuteNonQuery();
 				// ghi vao database

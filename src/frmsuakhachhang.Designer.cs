@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Globalization;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
@@ -739,14 +740,14 @@ namespace PellaLio.Admin
 
                 sqlcmd_sua_client = new SqlCommand(sql_update_khachhang, slqcn_client, tran);
                 sqlcmd_sua_client.Parameters.AddWithValue("@hotenkh", txttenkh.Text);
-                sqlcmd_sua_client.Parameters.AddWithValue("@ngaysinh", dt_ngaysinh.Value.ToString("MM/dd/yyyy"));
+                sqlcmd_sua_client.Parameters.AddWithValue("@ngaysinh", dt_ngaysinh.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                 sqlcmd_sua_client.Parameters.AddWithValue("@gioitinh", check_gioitinh);
                 sqlcmd_sua_client.Parameters.AddWithValue("@diachikh", txtdiachikh.Text);
                 sqlcmd_sua_client.Parameters.AddWithValue("@sdt", sdd);
                 sqlcmd_sua_client.Parameters.AddWithValue("@nghenghiep", txtnghenghiep.Text);
                 sqlcmd_sua_client.Parameters.AddWithValue("@luongkh", luongkh.ToString());
                 sqlcmd_sua_client.Parameters.AddWithValue("@nhanvien", Convert.ToString(cmbnhanvien.SelectedValue));
-                sqlcmd_sua_client.Parameters.AddWithValue("@ngaynhap", DateTime.Now.ToString("MM/dd/yyyy"));
+                sqlcmd_sua_client.Parameters.AddWithValue("@ngaynhap", DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                 sqlcmd_sua_client.Parameters.AddWithValue("@sao", ratingStar1.Rating.ToString());
                 sqlcmd_sua_client.Parameters.AddWithValue("@khuvuc", Convert.ToString(cmbkhuvuc.SelectedValue));
                 sqlcmd_sua_client.Parameters.AddWithValue("@quan", Convert.ToString(cmbquan.SelectedValue));
@@ -814,14 +815,14 @@ namespace PellaLio.Admin
 
                 sqlcmd_sua_server = new SqlCommand(sql_update_khachhang, slqcn_server, tran);
                 sqlcmd_sua_server.Parameters.AddWithValue("@hotenkh", txttenkh.Text);
-                sqlcmd_sua_server.Parameters.AddWithValue("@ngaysinh", dt_ngaysinh.Value.ToString("MM/dd/yyyy"));
+                sqlcmd_sua_server.Parameters.AddWithValue("@ngaysinh", dt_ngaysinh.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                 sqlcmd_sua_server.Parameters.AddWithValue("@gioitinh", check_gioitinh);
                 sqlcmd_sua_server.Parameters.AddWithValue("@diachikh", txtdiachikh.Text);
                 sqlcmd_sua_server.Parameters.AddWithValue("@sdt", sdd);
                 sqlcmd_sua_server.Parameters.AddWithValue("@nghenghiep", txtnghenghiep.Text);
                 sqlcmd_sua_server.Parameters.AddWithValue("@luongkh", luongkh.ToString());
                 sqlcmd_sua_server.Parameters.AddWithValue("@nhanvien", Convert.ToString(cmbnhanvien.SelectedValue));
-                sqlcmd_sua_server.Parameters.AddWithValue("@ngaynhap", DateTime.Now.ToString("MM/dd/yyyy"));
+                sqlcmd_sua_server.Parameters.AddWithValue("@ngaynhap", DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                 sqlcmd_sua_server.Parameters.AddWithValue("@sao", ratingStar1.Rating.ToString());
                 sqlcmd_sua_server.Parameters.AddWithValue("@khuvuc", Convert.ToString(cmbkhuvuc.SelectedValue));
                 sqlcmd_sua_server.Parameters.AddWithValue("@quan", Convert.ToString(cmbquan.SelectedValue));

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Timers;
+using System.Globalization;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Rendering;
 using CauHinhSerVer_version2;
@@ -100,9 +101,9 @@ namespace PellaLio.Admin
                     // inside the text are left for double.Parse to handle.
                     double num = (double.Parse((txtsotien.Text).Trim(',')));
                     // Both ngayden and ngaynhap take the same picker date, written as MM/dd/yyyy.
-                    string sql = "update lichsu set khachhang='" + txtmakh.Text.Replace("'", "''") + "',ngayden=N'" + dtngaynhap.Value.ToString("MM/dd/yyyy")
+                    string sql = "update lichsu set khachhang='" + txtmakh.Text.Replace("'", "''") + "',ngayden=N'" + dtngaynhap.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture)
                         + "',slnguoi=N'" + txtslnguoi.Text.Replace("'", "''") + "',tienchitieu=N'" +num+"',"
-                        + " ngaynhap=N'" + dtngaynhap.Value.ToString("MM/dd/yyyy") + "' where IDLS='" + txtmals.Text.Replace("'", "''") + "'";
+                        + " ngaynhap=N'" + dtngaynhap.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' where IDLS='" + txtmals.Text.Replace("'", "''") + "'";
                     tv.Excute_NonQuery(sql);
                     label_thongbao.Text = "Sửa Thành Công !";
                     

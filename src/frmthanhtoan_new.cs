@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using CauHinhSerVer_version2;
 using CrystalDecisions.Shared;
 using System.Drawing.Imaging;
+using System.Globalization;
 
 
 namespace PellaLio.Admin
@@ -536,15 +537,17 @@ namespace PellaLio.Admin
         /// Records the unpaid remainder as a debt row and writes the paid and owed amounts onto the
         /// invoice, in one transaction. Then it prints the invoice and the matching debt slip. Only
         /// one of the four branches runs, chosen by currency and by who guarantees the debt.
+        /// Returns false when the debt was not recorded, so that the bill is not settled.
         /// </summary>
-        private void ghino_in_client()
+        private bool ghino_in_client()
         {
             //kết nối tới csdl client
             slqcn_ghino_client = tv.GetConnect();
-            if (!tv.MoKetNoi(slqcn_ghino_client, "Lỗi thêm dữ liệu Client !")) return;
+            if (!tv.MoKetNoi(slqcn_ghino_client, "Lỗi thêm dữ liệu Client !")) return false;
             //tạo 1 SqlTransaction cho kết nối này
             SqlTransaction transaction;
             transaction = slqcn_ghino_client.BeginTransaction();
+            bool daghino = false;
             try
             {
                 //kiểm tra chọn tiền
@@ -562,8 +565,8 @@ namespace PellaLio.Admin
                     // Dates are written as MM/dd/yyyy literals, so the database has to read them
                     // month first. ngayno takes the chosen debt date, and hethong takes the
                     // current clock time with seconds.
-                    gi += " values(N'" + sqltext(txtmakh.Text) + "',N'" + nolai_vnd + "',N'" + dt_ngayghino.Value.ToString("MM/dd/yyyy") + "',";
-                    gi += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + sqltext(txtthungan.Text) + "',N'" + sqltext(txtmanv_baolanh.Text) + "',";
+                    gi += " values(N'" + sqltext(txtmakh.Text) + "',N'" + nolai_vnd + "',N'" + dt_ngayghino.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "',";
+                    gi += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',N'" + sqltext(txtthungan.Text) + "',N'" + sqltext(txtmanv_baolanh.Text) + "',";
                     gi += " N'" + sqltext(txtmahoadon.Text) + "',N'False',N'True',N'" + sqltext(txtghichu_nvbaolanh.Text) + "')";
                     sqlcmd_ghino_client = new SqlCommand(gi, slqcn_ghino_client, transaction);
 
@@ -577,6 +580,7 @@ namespace PellaLio.Admin
                     // The commit comes before printing because the debt slip query reads back the
                     // row just inserted.
                     transaction.Commit();
+                    daghino = true;
 
 
                     this.inlaihoadon(txtmahoadon.Text);
@@ -591,8 +595,8 @@ namespace PellaLio.Admin
 
                     string gi = "insert into lichsukhachhang_no(khachhang,sotienno,ngayno,hethong,thungan,sohoadon,datra,nhanvienghino,";
                     gi += " tenkh_ghino,sdtkh_ghino,thechap_kh,khachhang_ghichu)";
-                    gi += " values(N'" + sqltext(txtmakh.Text) + "',N'" + nolai_vnd + "',N'" + dt_ngayghino.Value.ToString("MM/dd/yyyy") + "',";
-                    gi += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + sqltext(txtthungan.Text) + "',";
+                    gi += " values(N'" + sqltext(txtmakh.Text) + "',N'" + nolai_vnd + "',N'" + dt_ngayghino.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "',";
+                    gi += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',N'" + sqltext(txtthungan.Text) + "',";
                     gi += " N'" + sqltext(txtmahoadon.Text) + "',N'False',N'False',N'" + sqltext(txttenkh_thechap.Text) + "',N'" + sqltext(txtsdt_thechap.Text) + "',N'" + sqltext(txtthechap.Text) + "',N'" + sqltext(txtghichu_khachno.Text) + "')";
                     sqlcmd_ghino_client = new SqlCommand(gi, slqcn_ghino_client, transaction);
 
@@ -604,6 +608,7 @@ namespace PellaLio.Admin
                     sqlcmd_ghino_client.ExecuteNonQuery();
 
                     transaction.Commit();
+                    daghino = true;
 
 
                     this.inlaihoadon(txtmahoadon.Text);
@@ -625,8 +630,8 @@ namespace PellaLio.Admin
 
                     string gi = "insert into lichsukhachhang_no(khachhang,sotienno,ngayno,hethong,thungan,nhanvien,sohoadon,datra,";
                     gi += " nhanvienghino,nhanvien_ghichu)";
-                    gi += " values(N'" + sqltext(txtmakh.Text) + "',N'" + nolai_vnd + "',N'" + dt_ngayghino.Value.ToString("MM/dd/yyyy") + "',";
-                    gi += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + sqltext(txtthungan.Text) + "',N'" + sqltext(txtmanv_baolanh.Text) + "',";
+                    gi += " values(N'" + sqltext(txtmakh.Text) + "',N'" + nolai_vnd + "',N'" + dt_ngayghino.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "',";
+                    gi += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',N'" + sqltext(txtthungan.Text) + "',N'" + sqltext(txtmanv_baolanh.Text) + "',";
                     gi += " N'" + sqltext(txtmahoadon.Text) + "',N'False',N'True',N'" + sqltext(txtghichu_nvbaolanh.Text) + "')";
                     sqlcmd_ghino_client = new SqlCommand(gi, slqcn_ghino_client, transaction);
 
@@ -638,6 +643,7 @@ namespace PellaLio.Admin
                     sqlcmd_ghino_client.ExecuteNonQuery();
 
                     transaction.Commit();
+                    daghino = true;
 
 
                     this.inlaihoadon(txtmahoadon.Text);
@@ -654,8 +660,8 @@ namespace PellaLio.Admin
 
                     string gi = "insert into lichsukhachhang_no(khachhang,sotienno,ngayno,hethong,thungan,sohoadon,datra,nhanvienghino,";
                     gi += " tenkh_ghino,sdtkh_ghino,thechap_kh,khachhang_ghichu)";
-                    gi += " values(N'" + sqltext(txtmakh.Text) + "',N'" + nolai_vnd + "',N'" + dt_ngayghino.Value.ToString("MM/dd/yyyy") + "',";
-                    gi += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + sqltext(txtthungan.Text) + "',";
+                    gi += " values(N'" + sqltext(txtmakh.Text) + "',N'" + nolai_vnd + "',N'" + dt_ngayghino.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "',";
+                    gi += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',N'" + sqltext(txtthungan.Text) + "',";
                     gi += " N'" + sqltext(txtmahoadon.Text) + "',N'False',N'False',N'" + sqltext(txttenkh_thechap.Text) + "',N'" + sqltext(txtsdt_thechap.Text) + "',N'" + sqltext(txtthechap.Text) + "',N'" + sqltext(txtghichu_khachno.Text) + "')";
                     sqlcmd_ghino_client = new SqlCommand(gi, slqcn_ghino_client, transaction);
 
@@ -667,6 +673,7 @@ namespace PellaLio.Admin
                     sqlcmd_ghino_client.ExecuteNonQuery();
 
                     transaction.Commit();
+                    daghino = true;
 
 
                     this.inlaihoadon(txtmahoadon.Text);
@@ -682,6 +689,8 @@ namespace PellaLio.Admin
                 if (transaction.Connection != null)
                     transaction.Rollback();
                 tv.ErrorLog(ex.Message);
+                // A failure after the commit (printing) keeps the debt, and the payment goes on.
+                return daghino;
            }
             finally
            {
@@ -692,6 +701,7 @@ namespace PellaLio.Admin
                    if (sqlcmd_ghino_client != null) sqlcmd_ghino_client.Dispose();
                }
            }
+            return true;
         }
 
         /// <summary>
@@ -726,8 +736,8 @@ namespace PellaLio.Admin
 
                     double tongtien = double.Parse(txttongtienkhachtra.Text.Trim(new char[] { ',' }));
                     string query = "insert into lichsu(khachhang,ngayden,tienchitieu,ngaynhap,nhanvien)";
-                    query += " values(N'" + sqltext(txtmakh.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy") + "',N'" + tongtien.ToString() + "',";
-                    query += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + sqltext(txtmanhanvienchamsoc.Text) + "')";
+                    query += " values(N'" + sqltext(txtmakh.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "',N'" + tongtien.ToString() + "',";
+                    query += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',N'" + sqltext(txtmanhanvienchamsoc.Text) + "')";
                     sqlcmd_thanhtoan_client = new SqlCommand(query, slqcn_thanhtoan_client, transaction);
                     sqlcmd_thanhtoan_client.ExecuteNonQuery();
                 }
@@ -748,8 +758,8 @@ namespace PellaLio.Admin
 
                     double tongtien = double.Parse(txttongtienkhachtra.Text.Trim(new char[] { ',' }));
                     string query = "insert into lichsu(khachhang,ngayden,tienchitieu,ngaynhap,nhanvien)";
-                    query += " values(N'" + sqltext(txtmakh.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy") + "',N'" + tongtien.ToString() + "',";
-                    query += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + sqltext(txtmanhanvienchamsoc.Text) + "')";
+                    query += " values(N'" + sqltext(txtmakh.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "',N'" + tongtien.ToString() + "',";
+                    query += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',N'" + sqltext(txtmanhanvienchamsoc.Text) + "')";
                     sqlcmd_thanhtoan_client = new SqlCommand(query, slqcn_thanhtoan_client, transaction);
                     sqlcmd_thanhtoan_client.ExecuteNonQuery();
                 }
@@ -766,8 +776,8 @@ namespace PellaLio.Admin
 
                     double tongtien = double.Parse(txttongtienkhachtra.Text.Trim(new char[] { ',' }));
                     string query = "insert into lichsu(khachhang,ngayden,tienchitieu,ngaynhap,nhanvien)";
-                    query += " values(N'" + sqltext(txtmakh.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy") + "',N'" + tongtien.ToString() + "',";
-                    query += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + sqltext(txtmanhanvienchamsoc.Text) + "')";
+                    query += " values(N'" + sqltext(txtmakh.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "',N'" + tongtien.ToString() + "',";
+                    query += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',N'" + sqltext(txtmanhanvienchamsoc.Text) + "')";
                     sqlcmd_thanhtoan_client = new SqlCommand(query, slqcn_thanhtoan_client, transaction);
                     sqlcmd_thanhtoan_client.ExecuteNonQuery();
                 }
@@ -800,8 +810,8 @@ namespace PellaLio.Admin
 
                     double tongtien = double.Parse(txttongtienkhachtra.Text.Trim(new char[] { ',' }));
                     string query = "insert into lichsu(khachhang,ngayden,tienchitieu,ngaynhap,nhanvien)";
-                    query += " values(N'" + sqltext(txtmakh.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy") + "',N'" + tongtien.ToString() + "',";
-                    query += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + sqltext(txtmanhanvienchamsoc.Text) + "')";
+                    query += " values(N'" + sqltext(txtmakh.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "',N'" + tongtien.ToString() + "',";
+                    query += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',N'" + sqltext(txtmanhanvienchamsoc.Text) + "')";
                     sqlcmd_thanhtoan_client = new SqlCommand(query, slqcn_thanhtoan_client, transaction);
                     sqlcmd_thanhtoan_client.ExecuteNonQuery();
                 }
@@ -828,8 +838,8 @@ namespace PellaLio.Admin
 
                     double tongtien = double.Parse(txttongtienkhachtra.Text.Trim(new char[] { ',' }));
                     string query = "insert into lichsu(khachhang,ngayden,tienchitieu,ngaynhap,nhanvien)";
-                    query += " values(N'" + sqltext(txtmakh.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy") + "',N'" + tongtien.ToString() + "',";
-                    query += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + sqltext(txtmanhanvienchamsoc.Text) + "')";
+                    query += " values(N'" + sqltext(txtmakh.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "',N'" + tongtien.ToString() + "',";
+                    query += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',N'" + sqltext(txtmanhanvienchamsoc.Text) + "')";
                     sqlcmd_thanhtoan_client = new SqlCommand(query, slqcn_thanhtoan_client, transaction);
                     sqlcmd_thanhtoan_client.ExecuteNonQuery();
                 }
@@ -846,8 +856,8 @@ namespace PellaLio.Admin
 
                     double tongtien = double.Parse(txttongtienkhachtra.Text.Trim(new char[] { ',' }));
                     string query = "insert into lichsu(khachhang,ngayden,tienchitieu,ngaynhap,nhanvien)";
-                    query += " values(N'" + sqltext(txtmakh.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy") + "',N'" + tongtien.ToString() + "',";
-                    query += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + sqltext(txtmanhanvienchamsoc.Text) + "')";
+                    query += " values(N'" + sqltext(txtmakh.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "',N'" + tongtien.ToString() + "',";
+                    query += " N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',N'" + sqltext(txtmanhanvienchamsoc.Text) + "')";
                     sqlcmd_thanhtoan_client = new SqlCommand(query, slqcn_thanhtoan_client, transaction);
                     sqlcmd_thanhtoan_client.ExecuteNonQuery();
                 }
@@ -879,7 +889,8 @@ namespace PellaLio.Admin
 
         /// <summary>
         /// The debt is written first, in its own transaction, and then the payment. The two commits
-        /// are independent, so the debt can already be committed when the payment step fails.
+        /// are independent, so the debt can already be committed when the payment step fails. The
+        /// payment runs only when the debt was recorded.
         /// thanhtoan_client closes the form only after its own commit.
         /// </summary>
         private void btnthanhtoan_Click(object sender, EventArgs e)
@@ -899,8 +910,8 @@ namespace PellaLio.Admin
                 // being positive sends the bill through debt recording before payment.
                 if (conno_vnd > 0 || conno_usd > 0)
                 {
-                    ghino_in_client();
-                    thanhtoan_client();
+                    if (ghino_in_client())
+                        thanhtoan_client();
                 }
                 else if (conno_vnd <= 0 && conno_usd <= 0)
                 {
@@ -1268,8 +1279,8 @@ namespace PellaLio.Admin
         /// <summary>
         /// Difference between the bill total and the converted payment. A positive result goes into
         /// the extra-to-collect and collected boxes; for example, 2,500,000 - 2,300,000 = 200,000.
-        /// A negative result goes into the change box as a negative number. A result of exactly
-        /// zero leaves all three boxes as they were.
+        /// A negative or zero result goes into the change box (zero when the payment is exact), and
+        /// the other two boxes are set to 0.
         /// </summary>
         private void thu_tra()
         {
@@ -1288,7 +1299,7 @@ namespace PellaLio.Admin
                         txttienthu.Text = tt.ToString();
                         txttralai_khach.Text = "0";
                     }
-                    else if (tt < 0)
+                    else
                     {
                         txttralai_khach.Text = tt.ToString();
                         txtthu_them.Text = "0";

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.Globalization;
 using CauHinhSerVer_version2;
 
 namespace PellaLio.Admin
@@ -131,8 +132,8 @@ namespace PellaLio.Admin
                 string mabk = tv.NextID(tv.GetLastID("bookingban", "mabk"), "BK" + DateTime.Now.ToString("ddMMyyhhmmss"));
                 clstimkiem.ThucThi("insert into bookingban(mabk,khachhang,tgiandat,nguoidatho,hotennguoidatho,nhanvienchamsoc,cashiernhap,daxacnhan,ghichu,hethong)"
                     + " values(@p0,@p1,@p2,@p3,@p4,@p5,N'False',N'False',@p6,@p7)",
-                    mabk, txtmakh.Text, dt_ngaydat.Value.ToString("MM/dd/yyyy HH:mm"), txtmanv_datdum.Text, txtten_datdum.Text,
-                    txtmanhanvien_cs.Text, txtghichu.Text, DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                    mabk, txtmakh.Text, dt_ngaydat.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture), txtmanv_datdum.Text, txtten_datdum.Text,
+                    txtmanhanvien_cs.Text, txtghichu.Text, DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                 label_thongbao.Text = "Thêm Thành Công !";
                 tv.ghilichsu(NGUOIDUNG, "Danh Mục Booking Bàn", "Thêm");
                 return true;

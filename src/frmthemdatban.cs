@@ -9,6 +9,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Policy;
 using System.Windows.Forms;
+using System.Globalization;
 using Microsoft.VisualBasic;
 
 namespace PellaLio.Admin
@@ -558,9 +559,9 @@ namespace PellaLio.Admin
                     sqlluudatban += " @p7,@p8,@p9,@p10,@p11,";
                     sqlluudatban += " @p12)";
                     thucthi_luudong(sqlluudatban, myTran, txtmadatban.Text, txtmakh.Text, txtmanv.Text, cmbban.Text,
-                        txtsonguoi.Text, dt_ngaydat.Value.ToString("MM/dd/yyyy HH:mm"), DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"),
+                        txtsonguoi.Text, dt_ngaydat.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture), DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture),
                         s.ToString(), txtmanv_phucvu.Text, hh, txtmanv_datdum.Text, txtten_datdum.Text,
-                        DateTime.Now.ToString("MM/dd/yyyy"));
+                        DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                     string sqlluuban = "update ban set trangthai='True',chotinhtien='False' where mab=@p0";
                     thucthi_luudong(sqlluuban, myTran, cmbban.Text);
                     // Only lines with a signing employee write the nguoiky column. An empty signer
@@ -617,9 +618,9 @@ namespace PellaLio.Admin
                             // parameters by position.
                             sqlluudatban += " @p11,@p12,N'True',N'True',@p13)";
                             thucthi_luudong(sqlluudatban, myTran, txtmadatban.Text, txtmakh.Text, txtmanv.Text, cmbban.Text,
-                                txtsonguoi.Text, dt_ngaydat.Value.ToString("MM/dd/yyyy HH:mm"), DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"),
+                                txtsonguoi.Text, dt_ngaydat.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture), DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture),
                                 txtmanhanvien_cs.Text, txtmanv_phucvu.Text, txtsophut.Text, txtmanv_datdum.Text,
-                                txtten_datdum.Text, DateTime.Now.ToString("MM/dd/yyyy"), ngaygiobk.ToString("MM/dd/yyyy HH:mm:ss"));
+                                txtten_datdum.Text, DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), ngaygiobk.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                         }
                         else if (sophuthientai < sophutquydinh)
                         {
@@ -630,9 +631,9 @@ namespace PellaLio.Admin
                             sqlluudatban += " @p7,@p8,@p9,@p10,";
                             sqlluudatban += " @p11,@p12,N'False',N'True',@p13)";
                             thucthi_luudong(sqlluudatban, myTran, txtmadatban.Text, txtmakh.Text, txtmanv.Text, cmbban.Text,
-                                txtsonguoi.Text, dt_ngaydat.Value.ToString("MM/dd/yyyy HH:mm"), DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"),
+                                txtsonguoi.Text, dt_ngaydat.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture), DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture),
                                 txtmanhanvien_cs.Text, txtmanv_phucvu.Text, txtsophut.Text, txtmanv_datdum.Text,
-                                txtten_datdum.Text, DateTime.Now.ToString("MM/dd/yyyy"), ngaygiobk.ToString("MM/dd/yyyy HH:mm:ss"));
+                                txtten_datdum.Text, DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), ngaygiobk.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                         }
 
                         string sqlluuban = "update ban set trangthai='True',chotinhtien='False' where mab=@p0";
@@ -676,9 +677,9 @@ namespace PellaLio.Admin
                             sqlluudatban += " @p7,@p8,@p9,@p10,";
                             sqlluudatban += " @p11,@p12,N'True',N'False',@p13)";
                             thucthi_luudong(sqlluudatban, myTran, txtmadatban.Text, txtmakh.Text, txtmanv.Text, cmbban.Text,
-                                txtsonguoi.Text, dt_ngaydat.Value.ToString("MM/dd/yyyy HH:mm"), DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"),
+                                txtsonguoi.Text, dt_ngaydat.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture), DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture),
                                 txtmanhanvien_cs.Text, txtmanv_phucvu.Text, txtsophut.Text, txtmanv_datdum.Text,
-                                txtten_datdum.Text, DateTime.Now.ToString("MM/dd/yyyy"), ngaygiobk.ToString("MM/dd/yyyy HH:mm:ss"));
+                                txtten_datdum.Text, DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), ngaygiobk.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                         }
                         else if (sophuthientai < sophutquydinh)
                         {
@@ -689,9 +690,9 @@ namespace PellaLio.Admin
                             sqlluudatban += " @p7,@p8,@p9,@p10,";
                             sqlluudatban += " @p11,@p12,N'False',N'False',@p13)";
                             thucthi_luudong(sqlluudatban, myTran, txtmadatban.Text, txtmakh.Text, txtmanv.Text, cmbban.Text,
-                                txtsonguoi.Text, dt_ngaydat.Value.ToString("MM/dd/yyyy HH:mm"), DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"),
+                                txtsonguoi.Text, dt_ngaydat.Value.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture), DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture),
                                 txtmanhanvien_cs.Text, txtmanv_phucvu.Text, txtsophut.Text, txtmanv_datdum.Text,
-                                txtten_datdum.Text, DateTime.Now.ToString("MM/dd/yyyy"), ngaygiobk.ToString("MM/dd/yyyy HH:mm:ss"));
+                                txtten_datdum.Text, DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), ngaygiobk.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                         }
                         string sqlluuban = "update ban set trangthai='True',chotinhtien='False' where mab=@p0";
                         thucthi_luudong(sqlluuban, myTran, cmbban.Text);

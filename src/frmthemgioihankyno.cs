@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using System.Globalization;
 
 namespace PellaLio.Admin
 {
@@ -287,7 +288,7 @@ namespace PellaLio.Admin
                 // conversion.
                 sqlcmd_them_client.Parameters.AddWithValue("@sotienchophep", sotien.ToString());
                 // The timestamp text is month first, with a 24-hour clock.
-                sqlcmd_them_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                sqlcmd_them_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                 sqlcmd_them_client.ExecuteNonQuery();
                 sqltran.Commit();
                 label_thongbao.Text = "Thêm Thành Công";

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Globalization;
 using DevComponents.DotNetBar;
 
 namespace PellaLio.Admin
@@ -74,7 +75,7 @@ namespace PellaLio.Admin
                 sqlcmd_luuthem_client.Parameters.AddWithValue("@tennt", this.txttenq.Text);
                 // The timestamp is sent as text in month-first 24-hour form, e.g. 09/10/2020
                 // 14:05:00, unlike the day-first 12-hour form shown in the status label.
-                sqlcmd_luuthem_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+                sqlcmd_luuthem_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
                 sqlcmd_luuthem_client.ExecuteNonQuery();
                 slqtrans.Commit();
                 this.label_thongbao.Text = "Thêm Thành Công !";

@@ -57,8 +57,8 @@ namespace PellaLio.Admin
                     sotien = double.Parse(txtsotien.Text.Trim(','));
                     string sql;
                     sql = "insert into tiepkhach(nguoitiepkhach,sotien,ngay,thungan,hethong,ghichu)";
-                    sql = sql + " values(N'" + thaythe_nhaydon(txtnguoitepkhach.Text) + "',N'" + sotien.ToString(CultureInfo.InvariantCulture) + "',N'" + dt_ngay.Value.ToString("MM/dd/yyyy HH:mm:ss") + "',";
-                    sql = sql + " N'" + thaythe_nhaydon(txtmanhanvien.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + thaythe_nhaydon(txtghichu.Text) + "')";
+                    sql = sql + " values(N'" + thaythe_nhaydon(txtnguoitepkhach.Text) + "',N'" + sotien.ToString(CultureInfo.InvariantCulture) + "',N'" + dt_ngay.Value.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',";
+                    sql = sql + " N'" + thaythe_nhaydon(txtmanhanvien.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',N'" + thaythe_nhaydon(txtghichu.Text) + "')";
                     tv.Excute_NonQuery(sql);
                     label_thongbao.Text = "Thêm Thành Công !";
                     xoa();
@@ -119,8 +119,8 @@ namespace PellaLio.Admin
                     sotien = double.Parse(txtsotien.Text.Trim(','));
                     string sql;
                     sql = "insert into tiepkhach(nguoitiepkhach,sotien,ngay,thungan,hethong,ghichu)";
-                    sql = sql + " values(N'" + thaythe_nhaydon(txtnguoitepkhach.Text) + "',N'" + sotien.ToString(CultureInfo.InvariantCulture) + "',N'" + dt_ngay.Value.ToString("MM/dd/yyyy HH:mm:ss") + "',";
-                    sql = sql + " N'" + thaythe_nhaydon(txtmanhanvien.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + "',N'" + thaythe_nhaydon(txtghichu.Text) + "')";
+                    sql = sql + " values(N'" + thaythe_nhaydon(txtnguoitepkhach.Text) + "',N'" + sotien.ToString(CultureInfo.InvariantCulture) + "',N'" + dt_ngay.Value.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',";
+                    sql = sql + " N'" + thaythe_nhaydon(txtmanhanvien.Text) + "',N'" + DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "',N'" + thaythe_nhaydon(txtghichu.Text) + "')";
                     tv.Excute_NonQuery(sql);
                     label_thongbao.Text = "Thêm Thành Công !";
                     

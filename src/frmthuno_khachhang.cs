@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using System.Globalization;
 using CauHinhSerVer_version2;
 
 namespace PellaLio.Admin
@@ -80,7 +81,7 @@ namespace PellaLio.Admin
                 // như frmthuno_nhanvien: cập nhật số dư, ghi phiếu trả và lịch sử trả, đánh dấu khoản nợ
                 double conlai = double.Parse(txtsotienno.Text) - khachtra;
                 string tienmat = rdb_tienmat.Checked ? "True" : "False";
-                string ngay = DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss");
+                string ngay = DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
                 clstimkiem.ThucThi(tran, "update khachang_no set sotienno=@p0,thungan=@p1,ngaytru=@p2 where khachhang=@p3",
                     conlai.ToString(), txtthungan.Text, ngay, txtmakh.Text);
                 clstimkiem.ThucThi(tran, "insert into khachang_tra(khachhang,sotien,ngaytra,thungan,hethong,hinhthuctra) values(@p0,@p1,@p2,@p3,@p2,@p4)",

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using PellaLio.AllReport;
 using System.Data.SqlClient;
+using System.Globalization;
 using CrystalDecisions.Shared;
 using CauHinhSerVer_version2;
 
@@ -736,8 +737,8 @@ namespace PellaLio.Admin
             sqlcmd_luuthem_client.Parameters.AddWithValue("@khachtra", khachphaitra.ToString());
             sqlcmd_luuthem_client.Parameters.AddWithValue("@thungan", txtthungan.Text);
             sqlcmd_luuthem_client.Parameters.AddWithValue("@makh", txtmakh.Text);
-            sqlcmd_luuthem_client.Parameters.AddWithValue("@ngay", dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm:ss"));
-            sqlcmd_luuthem_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss"));
+            sqlcmd_luuthem_client.Parameters.AddWithValue("@ngay", dt_ngaylap.Value.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
+            sqlcmd_luuthem_client.Parameters.AddWithValue("@hethong", DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
             sqlcmd_luuthem_client.Parameters.AddWithValue("@id", txtid.Text);
         }
 

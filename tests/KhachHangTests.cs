@@ -142,7 +142,11 @@ namespace PellaLio.Tests
                     UI.Pump();
                     Assert.Contains(UI.Shown, s => s.EndsWith("|Nhập tên khách hàng !"));
                     UI.Find<TextBoxX>(t, "txtsophut").Text = ten;
-                    UI.Find<Button>(t, "btnsua").PerformClick();
+                    // a machine whose culture writes dates as "12. 17. 2026"
+                    var vanhoa = System.Threading.Thread.CurrentThread.CurrentCulture;
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("hu-HU");
+                    try { UI.Find<Button>(t, "btnsua").PerformClick(); }
+                    finally { System.Threading.Thread.CurrentThread.CurrentCulture = vanhoa; }
                     UI.Pump();
                     Assert.True(t.IsDisposed || !t.Visible);
                 }));

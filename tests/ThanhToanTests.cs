@@ -173,8 +173,15 @@ namespace PellaLio.Tests
                 UI.Field<TextBoxX>(f, "txttenkh_thechap").Text = "Trần Thế Chấp";
                 UI.Field<TextBoxX>(f, "txtsdt_thechap").Text = "0933333333";
                 UI.Field<TextBoxX>(f, "txtthechap").Text = "CMND 123";
+                // an emptied paid box fails the debt write: the bill stays open
+                UI.Field<TextBoxX>(f, "txtkhachtra_vietnam").Text = "";
+                UI.Field<Button>(f, "btnthanhtoan").PerformClick();
+                Assert.Equal(0, Db.Query("select id from LICHSUKHACHHANG_NO where khachhang='T3TT2KH'").Rows.Count);
+                Assert.True((bool)Db.Scalar("select trangthai from BAN where mab='T3TT2'"));
+                UI.Field<TextBoxX>(f, "txtkhachtra_vietnam").Text = "200000";
                 UI.Field<Button>(f, "btnthanhtoan").PerformClick();
             });
+            Assert.Contains(UI.Shown, s => s.StartsWith("Lỗi thêm dữ liệu Client !|"));
             Assert.Contains(UI.Shown, s => s.Contains("Chọn Nhân Viên Ghi Nợ hoặc Khách Ghi Nợ !"));
             Assert.Contains(UI.Shown, s => s.Contains("Tên khách hàng thế chấp không được bỏ trống !") && s.Contains("Ghi nhận thông tin khách hàng thế chấp đầy đủ !"));
             var no = Db.Query("select sotienno,tenkh_ghino,thechap_kh,sohoadon,thungan,datra,nhanvienghino from LICHSUKHACHHANG_NO where khachhang='T3TT2KH'");
@@ -194,6 +201,33 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void ThanhToan_KhachGhiNo_MayInLoiSauKhiGhiNo_GiuNoVaThanhToan()
+        {
+            HoaDonMau.Tao("T3TT6", 300000, DateTime.Now);
+            var mayin = Db.Query("select id,tenmayin from MAYIN");
+            Db.Exec("delete from MAYIN");
+            try
+            {
+                HoaDonMau.Chay<frmthanhtoan_new>(() => HoaDonMau.MoThanhToan("T3TT6"), f =>
+                {
+                    UI.Field<CheckBoxX>(f, "rdb_thanhtoantienmat").Checked = true;
+                    UI.Field<TextBoxX>(f, "txtkhachtra_vietnam").Text = "200000";
+                    UI.Field<CheckBoxX>(f, "chk_khachghino").Checked = true;
+                    UI.Field<TextBoxX>(f, "txttenkh_thechap").Text = "Trần Thế Chấp";
+                    UI.Field<TextBoxX>(f, "txtthechap").Text = "CMND 123";
+                    UI.Field<Button>(f, "btnthanhtoan").PerformClick();
+                });
+            }
+            finally
+            {
+                foreach (System.Data.DataRow r in mayin.Rows) Db.Exec("insert into MAYIN(id,tenmayin) values(@p0,@p1)", r[0], r[1]);
+            }
+            Assert.Contains(UI.Shown, s => s.StartsWith("Lỗi thêm dữ liệu Client !|"));
+            Assert.Equal(100000.0, Convert.ToDouble(Db.Scalar("select sotienno from LICHSUKHACHHANG_NO where khachhang='T3TT6KH'")));
+            Assert.False((bool)Db.Scalar("select trangthai from BAN where mab='T3TT6'"));
+        }
+
+        [Fact]
         public void ThanhToan_NgoaiTe_ChonTienQuyDoiTheoTyGiaVaGhiVaoHoaDon()
         {
             HoaDonMau.Tao("T3TT3", 2300000, DateTime.Now);
@@ -209,6 +243,12 @@ namespace PellaLio.Tests
                 UI.Field<TextBoxX>(f, "txtkhachdua_ngoaite").Text = "100";
                 UI.Field<TextBoxX>(f, "txttygia").Text = "23000";
                 Assert.Equal(2300000, double.Parse(UI.Field<TextBoxX>(f, "txtthanhtien_dadoi").Text));
+                // 10 leaves 2,070,000 to collect; 100 pays the bill exactly and clears it again
+                UI.Field<TextBoxX>(f, "txtkhachdua_ngoaite").Text = "10";
+                Assert.Equal(2070000, double.Parse(UI.Field<TextBoxX>(f, "txtthu_them").Text));
+                UI.Field<TextBoxX>(f, "txtkhachdua_ngoaite").Text = "100";
+                Assert.Equal("0|0|0", UI.Field<TextBoxX>(f, "txtthu_them").Text + "|" + UI.Field<TextBoxX>(f, "txttienthu").Text
+                    + "|" + UI.Field<TextBoxX>(f, "txtnolai_ngoaite").Text);
                 UI.Field<Button>(f, "btnthanhtoan").PerformClick();
             }, d =>
             {

@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Security.Cryptography;
+using System.Globalization;
 
 
 namespace QuanLyDaiLyQQ.Admin
@@ -88,8 +89,8 @@ namespace QuanLyDaiLyQQ.Admin
                         string _sql = "insert into masothekhuyenmai(idthe,menhgia,tungay,denngay)";
                         // Dates are written as MM/dd/yyyy regardless of the dd/MM/yyyy shown in
                         // the pickers, so the month comes first in the stored text.
-                        _sql += " values(N'" + mapass.Replace("'", "''") + "',N'" + vv + "',N'"+ dt_tungay.Value.ToString("MM/dd/yyyy") +"'";
-                        _sql += ",N'" + dt_denngay.Value.ToString("MM/dd/yyyy") + "')";
+                        _sql += " values(N'" + mapass.Replace("'", "''") + "',N'" + vv + "',N'"+ dt_tungay.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) +"'";
+                        _sql += ",N'" + dt_denngay.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "')";
                         tv.Excute_NonQuery(_sql);
                     }
                 }
@@ -123,8 +124,8 @@ namespace QuanLyDaiLyQQ.Admin
                     {
                         double vv = double.Parse(txtmenhgia.Text.Trim(','));
                         string _sql = "insert into masothekhuyenmai(idthe,menhgia,tungay,denngay)";
-                        _sql += " values(N'" + mapass.Replace("'", "''") + "',N'" + vv + "',N'" + dt_tungay.Value.ToString("MM/dd/yyyy") + "'";
-                        _sql += ",N'" + dt_denngay.Value.ToString("MM/dd/yyyy") + "')";
+                        _sql += " values(N'" + mapass.Replace("'", "''") + "',N'" + vv + "',N'" + dt_tungay.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "'";
+                        _sql += ",N'" + dt_denngay.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "')";
                         tv.Excute_NonQuery(_sql);
                     }
                 }
